@@ -1,0 +1,9 @@
+namespace PRIVIVAN
+{
+        /// <summary>
+        /// Empty class with no members.
+        /// </summary>
+        class Class1
+        {
+        }
+}

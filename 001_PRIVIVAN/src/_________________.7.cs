@@ -1,0 +1,5 @@
+namespace PRIVIVAN {
+	public partial class SH_ОчаговыеИзменения : SH__Базовый
+	{
+	}
+}
