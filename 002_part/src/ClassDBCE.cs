@@ -81,12 +81,54 @@ namespace ПравкаБД
         /// <summary>
         /// Открыть базу данных
         /// </summary>
-        public void ОткрытьСоединение()
+        public IDbConnection ОткрытьСоединение()
         {
             TypeBDInd();
             PathSettoBase(out connSTR); //Определить строку подключения
             connection.ConnectionString = connSTR;
             connection.Open();
+            return connection;
+        }
+
+        public void OpenDB()
+        {
+            ОткрытьСоединение();
+        }
+
+        public void CloseDB()
+        {
+            ЗакрытьСоединение();
+        }
+
+        /// <summary>
+        /// Выполняет команду SQL в открытом соединении.
+        /// </summary>
+        public void ExecuteSQL(string Command)
+        {
+            string strError;
+            ExecuteWErr(Command, out strError);
+        }
+
+        /// <summary>
+        /// Выполняет команду SQL в своём соединении.
+        /// </summary>
+        public void Execute(string Command)
+        {
+            ОткрытьСоединение();
+            try
+            {
+                ExecuteSQL(Command);
+            }
+            finally
+            {
+                ЗакрытьСоединение();
+            }
+        }
+
+        public void ReadTableSQL(out DataTable dataTable, out string strError, string TableName, string ColumnName = "",
+            string SearchCond = "")
+        {
+            ReadTable(out dataTable, out strError, TableName, ColumnName, SearchCond);
         }
 
         /// <summary>
@@ -108,6 +150,8 @@ namespace ПравкаБД
             else
                 sqlComm = "SELECT " + ColumnName + " FROM [" + TableName +
                           "] WHERE " + SearchCond + ";";
+            bool СвоёСоединение = connection == null || connection.State != ConnectionState.Open;
+            if (СвоёСоединение) ОткрытьСоединение();
             sqlCommand.Connection = connection;
             sqlCommand.CommandText = sqlComm;
             try
@@ -124,6 +168,7 @@ namespace ПравкаБД
             }
             finally
             {
+                if (СвоёСоединение) ЗакрытьСоединение();
             }
 
             dataTable = dataTable1;
@@ -238,7 +283,8 @@ namespace ПравкаБД
             PathtoBase = "";
             if (TypeBD == "CE")
             {
-                PathtoBase = "Data Source=\"" + sFileName1 + "\"";
+                // A file name that isn't a full path to an existing file lies beside the program.
+                PathtoBase = "Data Source=\"" + (System.IO.File.Exists(sFileName1) ? "" : AppPath) + sFileName1 + "\"";
             }
 
             if (TypeBD == "SQLLDB")

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlServerCe;
 using System.Data.OleDb;
+using UpdateDataBases;
 
 namespace ПравкаБД
 {

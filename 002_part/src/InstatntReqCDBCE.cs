@@ -6,13 +6,13 @@ namespace ПравкаБД
     {
         internal DataTable DT;
         internal string strErr;
-        ClassDBCE_DSA CurDB;
+        ClassDBCE CurDB;
         internal static string Folder = "";
 
         internal static InstatntReqCDBCE Execute(string FileName, string REQ)
         {
             InstatntReqCDBCE CurInstRqst = new InstatntReqCDBCE();
-            ClassDBCE_DSA DB1 = new ClassDBCE_DSA();
+            ClassDBCE DB1 = new ClassDBCE();
             // The path is built as a backslash, then Folder, then the file name; with Folder
             // empty, "x.sdf" becomes "\x.sdf". The request returns both the table and the error
             // text, so callers must inspect strErr themselves.
@@ -23,12 +23,12 @@ namespace ПравкаБД
         }
 
         /// <summary>
-        /// Runs a statement that returns no rows on a fresh ClassDBCE_DSA, so every call opens its
+        /// Runs a statement that returns no rows on a fresh ClassDBCE, so every call opens its
         /// own access to the file.
         /// </summary>
         internal static void Execute_Ex(string FileName, string REQ)
         {
-            ClassDBCE_DSA DB2 = new ClassDBCE_DSA();
+            ClassDBCE DB2 = new ClassDBCE();
             DB2.sFileName1 = "\\" + Folder + FileName;
             DB2.Execute(REQ);
         }
@@ -44,7 +44,7 @@ namespace ПравкаБД
 
         internal void OpenConnection(string FileName)
         {
-            CurDB = new ClassDBCE_DSA();
+            CurDB = new ClassDBCE();
             CurDB.sFileName1 = "\\" + Folder + FileName;
             CurDB.OpenDB();
         }

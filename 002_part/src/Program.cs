@@ -11,14 +11,15 @@ namespace ПравкаБД
         /// Главная точка входа для приложения.
         /// </summary>
         [STAThread]
-        static void Main()
+        static void Main(string[] args)
         {
             // The shared ДБ instance is created before any form exists, because forms reach it
             // through Program.DB.
             DB = new ДБ();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new FormStart());
+            // With an argument the table-by-table transfer window starts instead of the install wizard.
+            Application.Run(args.Length > 0 ? (Form)new Form1() : new FormStart());
         }
     }
 }

@@ -35,7 +35,7 @@ namespace ПравкаБД {
         //-----------------------
         internal void Открыть(String FileName)
         {
-            ClassDBCE_DSA mClassDBCE = new ClassDBCE_DSA();
+            ClassDBCE mClassDBCE = new ClassDBCE();
             // The file name is given a leading backslash here, so callers pass a bare name without
             // one.
             mClassDBCE.sFileName1 = "\\"+FileName;
