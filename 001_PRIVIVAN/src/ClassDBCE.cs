@@ -545,12 +545,12 @@ namespace PRIVIVAN
 					if (dlg== System.Windows.Forms.DialogResult.No)
 					{
 						var ФормаНастройкиSQL = new SQL_Server_Настройка();
-						ФормаНастройкиSQL.ПодготовитьКПоказу(Program.ФормаВхода);
+						ФормаНастройкиSQL.ПодготовитьКПоказу((System.Windows.Forms.Form)Program.ФормаВхода);
 						ФормаНастройкиSQL.ShowDialog();
 					}
 					else if (dlg == System.Windows.Forms.DialogResult.Cancel)
 					{
-						Program.ФормаВхода.ЗакрытьВсе();
+						((Вход)Program.ФормаВхода).ЗакрытьВсе();
 						System.Diagnostics.Process.GetCurrentProcess().Kill();
 					}
 				}

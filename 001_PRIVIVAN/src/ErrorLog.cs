@@ -5,7 +5,6 @@ using System.Management;
 using System.Security.Cryptography;
 using System.Text;
 using System.Windows;
-using System.Windows.Controls;
 
 namespace PRIVIVAN
 {

@@ -6,8 +6,6 @@ using System.Management;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.Security.Principal;
-using Microsoft.WindowsAPICodePack.Shell;
-using Microsoft.WindowsAPICodePack.Shell.PropertySystem;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -171,7 +169,7 @@ namespace PRIVIVAN
             return newArray;
         }
         //*****************************************************************************
-        internal static string ФорматироватьДату(DateTime Дата)
+        internal static string ФорматироватьДату(this DateTime Дата)
         {
             // Day without leading zero, month two digits, year four digits, e.g. 5.03.2024.
             return string.Format("{0:0}.{1:00}.{2:0000}", Дата.Day, Дата.Month, Дата.Year);
@@ -185,6 +183,14 @@ namespace PRIVIVAN
         internal static string ФорматироватьВремя(DateTime Дата)
         {
             return string.Format("{0:00}:{1:00}:{2:00}", Дата.Hour, Дата.Minute, Дата.Second);
+        }
+
+        /// <summary>
+        /// Завершает RTF-фрагмент распечатки знаком Знак (правило Текст.завершить).
+        /// </summary>
+        internal static string завершить(this string RTF, string Знак = ".")
+        {
+            return Текст.завершить(RTF, Знак);
         }
 
         //************************************************************************* 

@@ -5,16 +5,17 @@ using System.Windows.Forms;
 
 namespace PRIVIVAN
 {
-    public class Form2 : Form
+    public partial class Form1
     {
         private System.ComponentModel.IContainer components = null;
 
-        public Form2()
+        public Form1()
         {
             SetStyle(ControlStyles.ResizeRedraw, true);
             DoubleBuffered = true;
 
             InitializeComponent();
+            РазместитьЭлементы();
         }
         /// <summary>
         /// Clean up any resources being used.
@@ -232,6 +233,7 @@ namespace PRIVIVAN
             this.СохранитьToolStripMenuItem1.Name = "СохранитьToolStripMenuItem1";
             this.СохранитьToolStripMenuItem1.Size = new System.Drawing.Size(139, 22);
             this.СохранитьToolStripMenuItem1.Text = "Сохранить";
+            this.СохранитьToolStripMenuItem1.Click += new System.EventHandler(this.СохранитьToolStripMenuItem1_Click);
             // 
             // ПацийентToolStripMenuItem
             // 
@@ -267,6 +269,7 @@ namespace PRIVIVAN
             this.НовыйToolStripMenuItem.ShortcutKeyDisplayString = "Ctrl+Н (рус)";
             this.НовыйToolStripMenuItem.Size = new System.Drawing.Size(305, 22);
             this.НовыйToolStripMenuItem.Text = "Новый";
+            this.НовыйToolStripMenuItem.Click += new System.EventHandler(this.НовыйToolStripMenuItem_Click);
             // 
             // ИзОчередиToolStripMenuItem
             // 
@@ -289,6 +292,7 @@ namespace PRIVIVAN
             this.НайтиToolStripMenuItem.ShortcutKeyDisplayString = "Ctrl+F";
             this.НайтиToolStripMenuItem.Size = new System.Drawing.Size(305, 22);
             this.НайтиToolStripMenuItem.Text = "Найти";
+            this.НайтиToolStripMenuItem.Click += new System.EventHandler(this.НайтиToolStripMenuItem_Click);
             // 
             // ToolStripMenuItem2
             // 
@@ -329,24 +333,28 @@ namespace PRIVIVAN
             this.ПервоеПосещениеToolStripMenuItem.Name = "ПервоеПосещениеToolStripMenuItem";
             this.ПервоеПосещениеToolStripMenuItem.Size = new System.Drawing.Size(305, 22);
             this.ПервоеПосещениеToolStripMenuItem.Text = "Первое посещение";
+            this.ПервоеПосещениеToolStripMenuItem.Click += new System.EventHandler(this.ПервоеПосещениеToolStripMenuItem_Click);
             // 
             // ПредыдущееПосещениеToolStripMenuItem
             // 
             this.ПредыдущееПосещениеToolStripMenuItem.Name = "ПредыдущееПосещениеToolStripMenuItem";
             this.ПредыдущееПосещениеToolStripMenuItem.Size = new System.Drawing.Size(305, 22);
             this.ПредыдущееПосещениеToolStripMenuItem.Text = "Предыдущее посещение";
+            this.ПредыдущееПосещениеToolStripMenuItem.Click += new System.EventHandler(this.ПредыдущееПосещениеToolStripMenuItem_Click);
             // 
             // СледующееПосещениеToolStripMenuItem
             // 
             this.СледующееПосещениеToolStripMenuItem.Name = "СледующееПосещениеToolStripMenuItem";
             this.СледующееПосещениеToolStripMenuItem.Size = new System.Drawing.Size(305, 22);
             this.СледующееПосещениеToolStripMenuItem.Text = "Следующее посещение";
+            this.СледующееПосещениеToolStripMenuItem.Click += new System.EventHandler(this.СледующееПосещениеToolStripMenuItem_Click);
             // 
             // ПоследнееПосещениеToolStripMenuItem
             // 
             this.ПоследнееПосещениеToolStripMenuItem.Name = "ПоследнееПосещениеToolStripMenuItem";
             this.ПоследнееПосещениеToolStripMenuItem.Size = new System.Drawing.Size(305, 22);
             this.ПоследнееПосещениеToolStripMenuItem.Text = "Последнее посещение";
+            this.ПоследнееПосещениеToolStripMenuItem.Click += new System.EventHandler(this.ПоследнееПосещениеToolStripMenuItem_Click);
             // 
             // ToolStripMenuItem3
             // 
@@ -973,6 +981,7 @@ namespace PRIVIVAN
             this.сАппаратаУЗИToolStripMenuItem.Name = "сАппаратаУЗИToolStripMenuItem";
             this.сАппаратаУЗИToolStripMenuItem.Size = new System.Drawing.Size(171, 22);
             this.сАппаратаУЗИToolStripMenuItem.Text = "С аппарата УЗИ";
+            this.сАппаратаУЗИToolStripMenuItem.Click += new System.EventHandler(this.сАппаратаУЗИToolStripMenuItem_Click);
             // 
             // ПечатьToolStripMenuItem
             // 
@@ -990,12 +999,14 @@ namespace PRIVIVAN
             this.печатьСПросмотромToolStripMenuItem.Name = "печатьСПросмотромToolStripMenuItem";
             this.печатьСПросмотромToolStripMenuItem.Size = new System.Drawing.Size(208, 22);
             this.печатьСПросмотромToolStripMenuItem.Text = "Печать с просмотром";
+            this.печатьСПросмотромToolStripMenuItem.Click += new System.EventHandler(this.печатьСПросмотромToolStripMenuItem_Click);
             // 
             // печатьБыстраяToolStripMenuItem
             // 
             this.печатьБыстраяToolStripMenuItem.Name = "печатьБыстраяToolStripMenuItem";
             this.печатьБыстраяToolStripMenuItem.Size = new System.Drawing.Size(208, 22);
             this.печатьБыстраяToolStripMenuItem.Text = "Печать быстрая";
+            this.печатьБыстраяToolStripMenuItem.Click += new System.EventHandler(this.печатьБыстраяToolStripMenuItem_Click);
             // 
             // СервисToolStripMenuItem
             // 
@@ -1030,6 +1041,7 @@ namespace PRIVIVAN
             this.НастройкиToolStripMenuItem.Name = "НастройкиToolStripMenuItem";
             this.НастройкиToolStripMenuItem.Size = new System.Drawing.Size(167, 22);
             this.НастройкиToolStripMenuItem.Text = "Настройки";
+            this.НастройкиToolStripMenuItem.Click += new System.EventHandler(this.НастройкиToolStripMenuItem_Click);
             // 
             // ПараметрыToolStripMenuItem
             // 
@@ -1065,84 +1077,98 @@ namespace PRIVIVAN
             this.ToolStripMenuSize100.Name = "ToolStripMenuSize100";
             this.ToolStripMenuSize100.Size = new System.Drawing.Size(112, 22);
             this.ToolStripMenuSize100.Text = "100 %";
+            this.ToolStripMenuSize100.Click += new System.EventHandler(this.РазмерToolStripMenuItem_Click);
             // 
             // ToolStripMenuSize110
             // 
             this.ToolStripMenuSize110.Name = "ToolStripMenuSize110";
             this.ToolStripMenuSize110.Size = new System.Drawing.Size(112, 22);
             this.ToolStripMenuSize110.Text = "110 %";
+            this.ToolStripMenuSize110.Click += new System.EventHandler(this.РазмерToolStripMenuItem_Click);
             // 
             // ToolStripMenuSize125
             // 
             this.ToolStripMenuSize125.Name = "ToolStripMenuSize125";
             this.ToolStripMenuSize125.Size = new System.Drawing.Size(112, 22);
             this.ToolStripMenuSize125.Text = "120 %";
+            this.ToolStripMenuSize125.Click += new System.EventHandler(this.РазмерToolStripMenuItem_Click);
             // 
             // ToolStripMenuSize140
             // 
             this.ToolStripMenuSize140.Name = "ToolStripMenuSize140";
             this.ToolStripMenuSize140.Size = new System.Drawing.Size(112, 22);
             this.ToolStripMenuSize140.Text = "140 %";
+            this.ToolStripMenuSize140.Click += new System.EventHandler(this.РазмерToolStripMenuItem_Click);
             // 
             // ToolStripMenuSize160
             // 
             this.ToolStripMenuSize160.Name = "ToolStripMenuSize160";
             this.ToolStripMenuSize160.Size = new System.Drawing.Size(112, 22);
             this.ToolStripMenuSize160.Text = "160 %";
+            this.ToolStripMenuSize160.Click += new System.EventHandler(this.РазмерToolStripMenuItem_Click);
             // 
             // ToolStripMenuSize180
             // 
             this.ToolStripMenuSize180.Name = "ToolStripMenuSize180";
             this.ToolStripMenuSize180.Size = new System.Drawing.Size(112, 22);
             this.ToolStripMenuSize180.Text = "180 %";
+            this.ToolStripMenuSize180.Click += new System.EventHandler(this.РазмерToolStripMenuItem_Click);
             // 
             // ToolStripMenuSize200
             // 
             this.ToolStripMenuSize200.Name = "ToolStripMenuSize200";
             this.ToolStripMenuSize200.Size = new System.Drawing.Size(112, 22);
             this.ToolStripMenuSize200.Text = "200 %";
+            this.ToolStripMenuSize200.Click += new System.EventHandler(this.РазмерToolStripMenuItem_Click);
             // 
             // ToolStripMenuSize230
             // 
             this.ToolStripMenuSize230.Name = "ToolStripMenuSize230";
             this.ToolStripMenuSize230.Size = new System.Drawing.Size(112, 22);
             this.ToolStripMenuSize230.Text = "230 %";
+            this.ToolStripMenuSize230.Click += new System.EventHandler(this.РазмерToolStripMenuItem_Click);
             // 
             // ToolStripMenuSize260
             // 
             this.ToolStripMenuSize260.Name = "ToolStripMenuSize260";
             this.ToolStripMenuSize260.Size = new System.Drawing.Size(112, 22);
             this.ToolStripMenuSize260.Text = "260 %";
+            this.ToolStripMenuSize260.Click += new System.EventHandler(this.РазмерToolStripMenuItem_Click);
             // 
             // ToolStripMenuSize300
             // 
             this.ToolStripMenuSize300.Name = "ToolStripMenuSize300";
             this.ToolStripMenuSize300.Size = new System.Drawing.Size(112, 22);
             this.ToolStripMenuSize300.Text = "300 %";
+            this.ToolStripMenuSize300.Click += new System.EventHandler(this.РазмерToolStripMenuItem_Click);
             // 
             // ToolStripMenuSize350
             // 
             this.ToolStripMenuSize350.Name = "ToolStripMenuSize350";
             this.ToolStripMenuSize350.Size = new System.Drawing.Size(112, 22);
             this.ToolStripMenuSize350.Text = "350 %";
+            this.ToolStripMenuSize350.Click += new System.EventHandler(this.РазмерToolStripMenuItem_Click);
             // 
             // УвеличитьToolStripMenuItem
             // 
             this.УвеличитьToolStripMenuItem.Name = "УвеличитьToolStripMenuItem";
             this.УвеличитьToolStripMenuItem.Size = new System.Drawing.Size(167, 22);
             this.УвеличитьToolStripMenuItem.Text = "   Увеличить";
+            this.УвеличитьToolStripMenuItem.Click += new System.EventHandler(this.УвеличитьToolStripMenuItem_Click);
             // 
             // УменьшитьToolStripMenuItem
             // 
             this.УменьшитьToolStripMenuItem.Name = "УменьшитьToolStripMenuItem";
             this.УменьшитьToolStripMenuItem.Size = new System.Drawing.Size(167, 22);
             this.УменьшитьToolStripMenuItem.Text = "   Уменьшить";
+            this.УменьшитьToolStripMenuItem.Click += new System.EventHandler(this.УменьшитьToolStripMenuItem_Click);
             // 
             // НормальныйToolStripMenuItem1
             // 
             this.НормальныйToolStripMenuItem1.Name = "НормальныйToolStripMenuItem1";
             this.НормальныйToolStripMenuItem1.Size = new System.Drawing.Size(167, 22);
             this.НормальныйToolStripMenuItem1.Text = "   Нормальный";
+            this.НормальныйToolStripMenuItem1.Click += new System.EventHandler(this.НормальныйToolStripMenuItem1_Click);
             this.НормальныйToolStripMenuItem1.Visible = false;
             // 
             // ЗапомнитьToolStripMenuItem
@@ -1162,18 +1188,21 @@ namespace PRIVIVAN
             this.ИсследовательToolStripMenuItem.Name = "ИсследовательToolStripMenuItem";
             this.ИсследовательToolStripMenuItem.Size = new System.Drawing.Size(167, 22);
             this.ИсследовательToolStripMenuItem.Text = "Исследователи";
+            this.ИсследовательToolStripMenuItem.Click += new System.EventHandler(this.ИсследовательToolStripMenuItem_Click);
             // 
             // МедучреждениеToolStripMenuItem
             // 
             this.МедучреждениеToolStripMenuItem.Name = "МедучреждениеToolStripMenuItem";
             this.МедучреждениеToolStripMenuItem.Size = new System.Drawing.Size(167, 22);
             this.МедучреждениеToolStripMenuItem.Text = "ЛПУ";
+            this.МедучреждениеToolStripMenuItem.Click += new System.EventHandler(this.МедучреждениеToolStripMenuItem_Click);
             // 
             // АппаратыToolStripMenuItem
             // 
             this.АппаратыToolStripMenuItem.Name = "АппаратыToolStripMenuItem";
             this.АппаратыToolStripMenuItem.Size = new System.Drawing.Size(167, 22);
             this.АппаратыToolStripMenuItem.Text = "Аппараты";
+            this.АппаратыToolStripMenuItem.Click += new System.EventHandler(this.АппаратыToolStripMenuItem_Click);
             // 
             // ВидОтчетаToolStripMenuItem
             // 
@@ -1210,6 +1239,7 @@ namespace PRIVIVAN
             this.РегистрацияToolStripMenuItem.Name = "РегистрацияToolStripMenuItem";
             this.РегистрацияToolStripMenuItem.Size = new System.Drawing.Size(167, 22);
             this.РегистрацияToolStripMenuItem.Text = "Регистрация";
+            this.РегистрацияToolStripMenuItem.Click += new System.EventHandler(this.РегистрацияToolStripMenuItem_Click);
             // 
             // ЗапускToolStripMenuItem
             // 
@@ -1269,6 +1299,7 @@ namespace PRIVIVAN
             this.ОПрограммеToolStripMenuItem.Name = "ОПрограммеToolStripMenuItem";
             this.ОПрограммеToolStripMenuItem.Size = new System.Drawing.Size(178, 22);
             this.ОПрограммеToolStripMenuItem.Text = "О программе";
+            this.ОПрограммеToolStripMenuItem.Click += new System.EventHandler(this.ОПрограммеToolStripMenuItem_Click);
             // 
             // toolStripMenuItem6
             // 
@@ -1283,14 +1314,14 @@ namespace PRIVIVAN
             this.panel1.Size = new System.Drawing.Size(610, 100);
             this.panel1.TabIndex = 3;
             // 
-            // Form2
+            // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(800, 450);
             this.Controls.Add(this.panel1);
-            this.Name = "Form2";
-            this.Text = "Form2";
+            this.Name = "Form1";
+            this.Text = "ДиАссистент";
             this.MenuStrip1.ResumeLayout(false);
             this.MenuStrip1.PerformLayout();
             this.panel1.ResumeLayout(false);

@@ -258,7 +258,7 @@ namespace PRIVIVAN
                         // Remembers the position of the protocol with id 1; the index is into the
                         // source table, not the grid.
                         if (DT.Rows[i]["id_Issled"].ToString() == "1") ИндексБрюшнойПолости = i;
-                        ToolTip toolTip = new ScaledToolTip(new Control[] {LB }, DT.Rows[i]["NameLong_" + Program.CurLANG.ToString()].ToString().Trim());
+                        ScaledToolTip toolTip = new ScaledToolTip(new Control[] {LB }, DT.Rows[i]["NameLong_" + Program.CurLANG.ToString()].ToString().Trim());
                     }
                 }
             }

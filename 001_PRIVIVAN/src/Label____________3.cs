@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using DirectShowLib;
-using GrdAPI;
 using Microsoft.Win32;
 using System.Drawing.Drawing2D;
 

@@ -60,12 +60,12 @@ namespace PRIVIVAN
                         RTF2.Select(RTF2.Text.Length, 0);
                         RTF2.SelectedRtf = Знак;
                         RTF2.Select(RTF2.Text.Length, 0);
-                        RTF2.SelectedRtf = RTF1.SelectedRtf;
+                        RTF2.SelectedRtf = КодыMono(RTF1.SelectedRtf, false);
                     }
                     else
                     {
                         RTF2.SelectAll();
-                        RTF2.SelectedRtf = RTF1.SelectedRtf;
+                        RTF2.SelectedRtf = КодыMono(RTF1.SelectedRtf, false);
                     }
                 }
             }
@@ -253,7 +253,7 @@ namespace PRIVIVAN
                 }
             }
             CTR.Select(0, k+1);
-            CTR.Rtf = CTR.SelectedRtf;
+            CTR.Rtf = КодыMono(CTR.SelectedRtf, false);
 
 
             /* вторая часть */
@@ -403,11 +403,13 @@ namespace PRIVIVAN
             string Вышина = "\\fs" + Program._ВысотаСтандартногоRTF.ToString();
             RTF = RTF.Replace("«", "\\'ab");
             RTF = RTF.Replace("»", "\\'bb");
+            RTF = ЭкранироватьДляMono(RTF);
             return "{\\rtf1\\ansi\\ansicpg1251\\deff0{\\fonttbl{\\f0\\fnil\\fcharset204 " + Program.FontName + ";}}" + ПС +
  "\\viewkind4\\uc1\\pard\\f0" + Вышина + " " + RTF + ПС + "}" + ПС;
         }
         public static string MyRTF2RTF(string RTF)
         {
+            RTF = ЭкранироватьДляMono(RTF);
             string ПС = Environment.NewLine;
             string Вышина = "\\fs" + Program._ВысотаСтандартногоRTF.ToString();
             return "{\\rtf1\\ansi\\ansicpg1251\\deff0{\\fonttbl{\\f0\\fnil\\fcharset204 " + Program.FontName + ";}}" + ПС +
@@ -418,6 +420,7 @@ namespace PRIVIVAN
         /// </summary>
         public static string MyRTF2RTFСОтступом(string RTF,int Отступ)
         {
+            RTF = ЭкранироватьДляMono(RTF);
             string ПС = Environment.NewLine;
             string Вышина = "\\fs" + Program._ВысотаСтандартногоRTF.ToString();
             return "{\\rtf1\\ansi\\ansicpg1251\\deff0{\\fonttbl{\\f0\\fnil\\fcharset204 " + Program.FontName + ";}}" + ПС +
@@ -604,10 +607,10 @@ namespace PRIVIVAN
             // round-tripped RTF can be cut out after that marker, independent of whatever header
             // the control writes.
             string Фуф = "{\\rtf1\\ansi\\ansicpg1251\\deff0\\deflang1049{\\fonttbl{\\f0\\fnil\\fcharset0 Arial;}}\\uc1\\pard\\fs" + Program._ВысотаСтандартногоRTF.ToString() + "\\'b6}";
-            RtfИзмеритель.Rtf = RTF;
+            RtfИзмеритель.Rtf = КодыMono(RTF, false);
             RtfИзмеритель.SelectionStart = 0;
             RtfИзмеритель.SelectedRtf = Фуф;
-            string Text = RtfИзмеритель.Rtf;
+            string Text = КодыMono(RtfИзмеритель.Rtf, true);
             // Body starts right after the 4-character "\'b6" escape; if the marker is missing
             // IndexOf gives -1 and Начало becomes 3, so the substring then starts inside the
             // header.
@@ -1009,6 +1012,52 @@ namespace PRIVIVAN
                 else return RTFText.Substring(b + 1, e - b - 1).Trim();
             }
         }
+        private static readonly bool ПодMono = Type.GetType("Mono.Runtime") != null;
+        private static readonly System.Text.Encoding Кодировка1251 = System.Text.Encoding.GetEncoding(1251,
+            System.Text.EncoderFallback.ExceptionFallback, System.Text.DecoderFallback.ExceptionFallback);
+
+        /// <summary>
+        /// The RichTextBox of Mono reads a raw character above 127 as "?", so under Mono such
+        /// characters go into a control as \uN? (п as \u1087?).
+        /// </summary>
+        private static string ЭкранироватьДляMono(string RTF)
+        {
+            if (!ПодMono || RTF == null) return RTF;
+            System.Text.StringBuilder Итог = new System.Text.StringBuilder(RTF.Length);
+            foreach (char Символ in RTF)
+            {
+                if (Символ > 127) Итог.Append("\\u").Append((int)Символ).Append('?');
+                else Итог.Append(Символ);
+            }
+            return Итог.ToString();
+        }
+
+        /// <summary>
+        /// The RichTextBox of Mono writes a character above 127 as \' and the upper-case hex of its
+        /// code point (п as \'43F, ¶ as \'B6), which no reader takes back. Under Mono these are
+        /// rewritten as cp1251 escapes (\'ef, \'b6) that ПеревестиRtfНаРусский and the \'b6 marker
+        /// search read (В1251), or as \uN? to be read by a control again.
+        /// </summary>
+        private static string КодыMono(string RTF, bool В1251)
+        {
+            if (!ПодMono || RTF == null) return RTF;
+            return Regex.Replace(RTF, @"\\'(4[0-5][0-9A-F]|3[89A-C][0-9A-F]|2[0-9A-F]{3}|[89A-F][0-9A-F])", m =>
+            {
+                char Символ = (char)Convert.ToInt32(m.Groups[1].Value, 16);
+                if (В1251)
+                {
+                    try
+                    {
+                        return "\\'" + Кодировка1251.GetBytes(new char[] { Символ })[0].ToString("x2");
+                    }
+                    catch (System.Text.EncoderFallbackException)
+                    {
+                    }
+                }
+                return "\\u" + ((int)Символ).ToString() + "?";
+            });
+        }
+
         /// <summary>
         /// Shared control used by every static helper; the calls are not reentrant, and it must be
         /// used on the UI thread.

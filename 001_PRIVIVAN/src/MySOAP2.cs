@@ -3,8 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
-using DirectShowLib;
-using GrdAPI;
 using Microsoft.Win32;
 using System.Net;
 

@@ -1,13 +1,10 @@
 using System.Windows.Forms;
-using Microsoft.DirectX.AudioVideoPlayback;
-using Microsoft.WindowsAPICodePack.Dialogs;
 
 namespace PRIVIVAN
 {
     public partial class SH_Сердце1 : SH__Базовый
     {
-        private ctr_Флажок Флажок1;
-        private bool ПроверкаДляФормулы(ctr_СписокТекстЧисло[] ctr1)
+        private bool ПроверкаДляФормулы(params ctr_СписокТекстЧисло[] ctr1)
         {
             bool ККC1 = true;
             for (int i = 0; i < ctr1.Length; i++)

@@ -7,7 +7,7 @@ namespace PRIVIVAN
             this.ПБАVmax.Текст = "";
             this.ПБАVmax.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеFloat;
             this.ПБАVmax.Шаблон = null;
-            this.ПБАVmax.ШиринаRTF = ((uint) (25u));
+            this.ПБАVmax.ШиринаRTF = 25;
             this.лАТСМЕМО._Авторазмер = false;
             this.лАТСМЕМО._Многострочный = false;
             this.лАТСМЕМО.BackGround = false;
@@ -33,7 +33,7 @@ namespace PRIVIVAN
             this.лАТСМЕМО.КонтролNUM = 54;
             this.лАТСМЕМО.КонтролИмяДляСохранения = "a54";
             this.лАТСМЕМО.КритичноеЗначение = false;
-            this.лАТСМЕМО.ЛевыйКрайRTF = ((uint) (100u));
+            this.лАТСМЕМО.ЛевыйКрайRTF = 100;
             this.лАТСМЕМО.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.лАТСМЕМО.ЛевыйЛейбл = "";
             this.лАТСМЕМО.НеПодтверждать = false;
@@ -48,7 +48,7 @@ namespace PRIVIVAN
             this.лАТСМЕМО.Текст = "";
             this.лАТСМЕМО.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеRTF;
             this.лАТСМЕМО.Шаблон = null;
-            this.лАТСМЕМО.ШиринаRTF = ((uint) (100u));
+            this.лАТСМЕМО.ШиринаRTF = 100;
             this.ПОБАRI._Авторазмер = false;
             this.ПОБАRI._Многострочный = false;
             this.ПОБАRI.BackGround = false;
@@ -74,7 +74,7 @@ namespace PRIVIVAN
             this.ПОБАRI.КонтролNUM = 8;
             this.ПОБАRI.КонтролИмяДляСохранения = "a62";
             this.ПОБАRI.КритичноеЗначение = false;
-            this.ПОБАRI.ЛевыйКрайRTF = ((uint) (100u));
+            this.ПОБАRI.ЛевыйКрайRTF = 100;
             this.ПОБАRI.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.ПОБАRI.ЛевыйЛейбл = "";
             this.ПОБАRI.НеПодтверждать = false;
@@ -89,7 +89,7 @@ namespace PRIVIVAN
             this.ПОБАRI.Текст = "";
             this.ПОБАRI.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеFloat;
             this.ПОБАRI.Шаблон = null;
-            this.ПОБАRI.ШиринаRTF = ((uint) (25u));
+            this.ПОБАRI.ШиринаRTF = 25;
             this.лМАМЕМО._Авторазмер = false;
             this.лМАМЕМО._Многострочный = false;
             this.лМАМЕМО.BackGround = false;
@@ -115,7 +115,7 @@ namespace PRIVIVAN
             this.лМАМЕМО.КонтролNUM = 48;
             this.лМАМЕМО.КонтролИмяДляСохранения = "a48";
             this.лМАМЕМО.КритичноеЗначение = false;
-            this.лМАМЕМО.ЛевыйКрайRTF = ((uint) (100u));
+            this.лМАМЕМО.ЛевыйКрайRTF = 100;
             this.лМАМЕМО.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.лМАМЕМО.ЛевыйЛейбл = "";
             this.лМАМЕМО.НеПодтверждать = false;
@@ -130,7 +130,7 @@ namespace PRIVIVAN
             this.лМАМЕМО.Текст = "";
             this.лМАМЕМО.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеRTF;
             this.лМАМЕМО.Шаблон = null;
-            this.лМАМЕМО.ШиринаRTF = ((uint) (100u));
+            this.лМАМЕМО.ШиринаRTF = 100;
             this.лЗББАМЕМО._Авторазмер = false;
             this.лЗББАМЕМО._Многострочный = false;
             this.лЗББАМЕМО.BackGround = false;
@@ -156,7 +156,7 @@ namespace PRIVIVAN
             this.лЗББАМЕМО.КонтролNUM = 36;
             this.лЗББАМЕМО.КонтролИмяДляСохранения = "a36";
             this.лЗББАМЕМО.КритичноеЗначение = false;
-            this.лЗББАМЕМО.ЛевыйКрайRTF = ((uint) (100u));
+            this.лЗББАМЕМО.ЛевыйКрайRTF = 100;
             this.лЗББАМЕМО.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.лЗББАМЕМО.ЛевыйЛейбл = "";
             this.лЗББАМЕМО.НеПодтверждать = false;
@@ -171,7 +171,7 @@ namespace PRIVIVAN
             this.лЗББАМЕМО.Текст = "";
             this.лЗББАМЕМО.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеRTF;
             this.лЗББАМЕМО.Шаблон = null;
-            this.лЗББАМЕМО.ШиринаRTF = ((uint) (100u));
+            this.лЗББАМЕМО.ШиринаRTF = 100;
             this.лПКолАМЕМО._Авторазмер = false;
             this.лПКолАМЕМО._Многострочный = false;
             this.лПКолАМЕМО.BackGround = false;
@@ -197,7 +197,7 @@ namespace PRIVIVAN
             this.лПКолАМЕМО.КонтролNUM = 30;
             this.лПКолАМЕМО.КонтролИмяДляСохранения = "a30";
             this.лПКолАМЕМО.КритичноеЗначение = false;
-            this.лПКолАМЕМО.ЛевыйКрайRTF = ((uint) (100u));
+            this.лПКолАМЕМО.ЛевыйКрайRTF = 100;
             this.лПКолАМЕМО.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.лПКолАМЕМО.ЛевыйЛейбл = "";
             this.лПКолАМЕМО.НеПодтверждать = false;
@@ -212,7 +212,7 @@ namespace PRIVIVAN
             this.лПКолАМЕМО.Текст = "";
             this.лПКолАМЕМО.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеRTF;
             this.лПКолАМЕМО.Шаблон = null;
-            this.лПКолАМЕМО.ШиринаRTF = ((uint) (100u));
+            this.лПКолАМЕМО.ШиринаRTF = 100;
             this.ПОБАVmax._Авторазмер = false;
             this.ПОБАVmax._Многострочный = false;
             this.ПОБАVmax.BackGround = false;
@@ -238,7 +238,7 @@ namespace PRIVIVAN
             this.ПОБАVmax.КонтролNUM = 7;
             this.ПОБАVmax.КонтролИмяДляСохранения = "a61";
             this.ПОБАVmax.КритичноеЗначение = false;
-            this.ПОБАVmax.ЛевыйКрайRTF = ((uint) (100u));
+            this.ПОБАVmax.ЛевыйКрайRTF = 100;
             this.ПОБАVmax.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.ПОБАVmax.ЛевыйЛейбл = "";
             this.ПОБАVmax.НеПодтверждать = false;
@@ -253,7 +253,7 @@ namespace PRIVIVAN
             this.ПОБАVmax.Текст = "";
             this.ПОБАVmax.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеFloat;
             this.ПОБАVmax.Шаблон = null;
-            this.ПОБАVmax.ШиринаRTF = ((uint) (25u));
+            this.ПОБАVmax.ШиринаRTF = 25;
             this.лГАБМЕМО._Авторазмер = false;
             this.лГАБМЕМО._Многострочный = false;
             this.лГАБМЕМО.BackGround = false;
@@ -279,7 +279,7 @@ namespace PRIVIVAN
             this.лГАБМЕМО.КонтролNUM = 24;
             this.лГАБМЕМО.КонтролИмяДляСохранения = "a24";
             this.лГАБМЕМО.КритичноеЗначение = false;
-            this.лГАБМЕМО.ЛевыйКрайRTF = ((uint) (100u));
+            this.лГАБМЕМО.ЛевыйКрайRTF = 100;
             this.лГАБМЕМО.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.лГАБМЕМО.ЛевыйЛейбл = "";
             this.лГАБМЕМО.НеПодтверждать = false;
@@ -294,7 +294,7 @@ namespace PRIVIVAN
             this.лГАБМЕМО.Текст = "";
             this.лГАБМЕМО.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеRTF;
             this.лГАБМЕМО.Шаблон = null;
-            this.лГАБМЕМО.ШиринаRTF = ((uint) (100u));
+            this.лГАБМЕМО.ШиринаRTF = 100;
             this.лБАМЕМО._Авторазмер = false;
             this.лБАМЕМО._Многострочный = false;
             this.лБАМЕМО.BackGround = false;
@@ -320,7 +320,7 @@ namespace PRIVIVAN
             this.лБАМЕМО.КонтролNUM = 18;
             this.лБАМЕМО.КонтролИмяДляСохранения = "a18";
             this.лБАМЕМО.КритичноеЗначение = false;
-            this.лБАМЕМО.ЛевыйКрайRTF = ((uint) (100u));
+            this.лБАМЕМО.ЛевыйКрайRTF = 100;
             this.лБАМЕМО.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.лБАМЕМО.ЛевыйЛейбл = "";
             this.лБАМЕМО.НеПодтверждать = false;
@@ -335,7 +335,7 @@ namespace PRIVIVAN
             this.лБАМЕМО.Текст = "";
             this.лБАМЕМО.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеRTF;
             this.лБАМЕМО.Шаблон = null;
-            this.лБАМЕМО.ШиринаRTF = ((uint) (100u));
+            this.лБАМЕМО.ШиринаRTF = 100;
             this.label3.AutoSize = true;
             this.label3.Dock = System.Windows.Forms.DockStyle.Top;
             this.label3.Location = new System.Drawing.Point(485, 1);
@@ -369,7 +369,7 @@ namespace PRIVIVAN
             this.ПНПАPI.КонтролNUM = 3;
             this.ПНПАPI.КонтролИмяДляСохранения = "a57";
             this.ПНПАPI.КритичноеЗначение = false;
-            this.ПНПАPI.ЛевыйКрайRTF = ((uint) (100u));
+            this.ПНПАPI.ЛевыйКрайRTF = 100;
             this.ПНПАPI.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.ПНПАPI.ЛевыйЛейбл = "";
             this.ПНПАPI.НеПодтверждать = false;
@@ -384,7 +384,7 @@ namespace PRIVIVAN
             this.ПНПАPI.Текст = "";
             this.ПНПАPI.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеFloat;
             this.ПНПАPI.Шаблон = null;
-            this.ПНПАPI.ШиринаRTF = ((uint) (25u));
+            this.ПНПАPI.ШиринаRTF = 25;
             this.label5.Location = new System.Drawing.Point(245, 1);
             this.label5.Margin = new System.Windows.Forms.Padding(0, 1, 3, 0);
             this.label5.Name = "label5";
@@ -417,7 +417,7 @@ namespace PRIVIVAN
             this.лАТСPI.КонтролNUM = 51;
             this.лАТСPI.КонтролИмяДляСохранения = "a51";
             this.лАТСPI.КритичноеЗначение = false;
-            this.лАТСPI.ЛевыйКрайRTF = ((uint) (100u));
+            this.лАТСPI.ЛевыйКрайRTF = 100;
             this.лАТСPI.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.лАТСPI.ЛевыйЛейбл = "";
             this.лАТСPI.НеПодтверждать = false;
@@ -432,7 +432,7 @@ namespace PRIVIVAN
             this.лАТСPI.Текст = "";
             this.лАТСPI.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеFloat;
             this.лАТСPI.Шаблон = null;
-            this.лАТСPI.ШиринаRTF = ((uint) (25u));
+            this.лАТСPI.ШиринаRTF = 25;
             this.лНПАPI._Авторазмер = false;
             this.лНПАPI._Многострочный = false;
             this.лНПАPI.BackGround = false;
@@ -458,7 +458,7 @@ namespace PRIVIVAN
             this.лНПАPI.КонтролNUM = 3;
             this.лНПАPI.КонтролИмяДляСохранения = "a3";
             this.лНПАPI.КритичноеЗначение = false;
-            this.лНПАPI.ЛевыйКрайRTF = ((uint) (100u));
+            this.лНПАPI.ЛевыйКрайRTF = 100;
             this.лНПАPI.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.лНПАPI.ЛевыйЛейбл = "";
             this.лНПАPI.НеПодтверждать = false;
@@ -473,7 +473,7 @@ namespace PRIVIVAN
             this.лНПАPI.Текст = "";
             this.лНПАPI.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеFloat;
             this.лНПАPI.Шаблон = null;
-            this.лНПАPI.ШиринаRTF = ((uint) (25u));
+            this.лНПАPI.ШиринаRTF = 25;
             this.лМАPI._Авторазмер = false;
             this.лМАPI._Многострочный = false;
             this.лМАPI.BackGround = false;
@@ -499,7 +499,7 @@ namespace PRIVIVAN
             this.лМАPI.КонтролNUM = 45;
             this.лМАPI.КонтролИмяДляСохранения = "a45";
             this.лМАPI.КритичноеЗначение = false;
-            this.лМАPI.ЛевыйКрайRTF = ((uint) (100u));
+            this.лМАPI.ЛевыйКрайRTF = 100;
             this.лМАPI.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.лМАPI.ЛевыйЛейбл = "";
             this.лМАPI.НеПодтверждать = false;
@@ -514,7 +514,7 @@ namespace PRIVIVAN
             this.лМАPI.Текст = "";
             this.лМАPI.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеFloat;
             this.лМАPI.Шаблон = null;
-            this.лМАPI.ШиринаRTF = ((uint) (25u));
+            this.лМАPI.ШиринаRTF = 25;
             this.лНПАVmax._Авторазмер = false;
             this.лНПАVmax._Многострочный = false;
             this.лНПАVmax.BackGround = false;
@@ -540,7 +540,7 @@ namespace PRIVIVAN
             this.лНПАVmax.КонтролNUM = 1;
             this.лНПАVmax.КонтролИмяДляСохранения = "a1";
             this.лНПАVmax.КритичноеЗначение = false;
-            this.лНПАVmax.ЛевыйКрайRTF = ((uint) (100u));
+            this.лНПАVmax.ЛевыйКрайRTF = 100;
             this.лНПАVmax.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.лНПАVmax.ЛевыйЛейбл = "";
             this.лНПАVmax.НеПодтверждать = false;
@@ -555,7 +555,7 @@ namespace PRIVIVAN
             this.лНПАVmax.Текст = "";
             this.лНПАVmax.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеFloat;
             this.лНПАVmax.Шаблон = null;
-            this.лНПАVmax.ШиринаRTF = ((uint) (25u));
+            this.лНПАVmax.ШиринаRTF = 25;
             this.лОБАVmax._Авторазмер = false;
             this.лОБАVmax._Многострочный = false;
             this.лОБАVmax.BackGround = false;
@@ -581,7 +581,7 @@ namespace PRIVIVAN
             this.лОБАVmax.КонтролNUM = 7;
             this.лОБАVmax.КонтролИмяДляСохранения = "a7";
             this.лОБАVmax.КритичноеЗначение = false;
-            this.лОБАVmax.ЛевыйКрайRTF = ((uint) (100u));
+            this.лОБАVmax.ЛевыйКрайRTF = 100;
             this.лОБАVmax.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.лОБАVmax.ЛевыйЛейбл = "";
             this.лОБАVmax.НеПодтверждать = false;
@@ -596,7 +596,7 @@ namespace PRIVIVAN
             this.лОБАVmax.Текст = "";
             this.лОБАVmax.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеFloat;
             this.лОБАVmax.Шаблон = null;
-            this.лОБАVmax.ШиринаRTF = ((uint) (25u));
+            this.лОБАVmax.ШиринаRTF = 25;
             this.лНПАRI._Авторазмер = false;
             this.лНПАRI._Многострочный = false;
             this.лНПАRI.BackGround = false;
@@ -622,7 +622,7 @@ namespace PRIVIVAN
             this.лНПАRI.КонтролNUM = 2;
             this.лНПАRI.КонтролИмяДляСохранения = "a2";
             this.лНПАRI.КритичноеЗначение = false;
-            this.лНПАRI.ЛевыйКрайRTF = ((uint) (100u));
+            this.лНПАRI.ЛевыйКрайRTF = 100;
             this.лНПАRI.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.лНПАRI.ЛевыйЛейбл = "";
             this.лНПАRI.НеПодтверждать = false;
@@ -637,7 +637,7 @@ namespace PRIVIVAN
             this.лНПАRI.Текст = "";
             this.лНПАRI.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеFloat;
             this.лНПАRI.Шаблон = null;
-            this.лНПАRI.ШиринаRTF = ((uint) (25u));
+            this.лНПАRI.ШиринаRTF = 25;
             this.лОБАRI._Авторазмер = false;
             this.лОБАRI._Многострочный = false;
             this.лОБАRI.BackGround = false;
@@ -663,7 +663,7 @@ namespace PRIVIVAN
             this.лОБАRI.КонтролNUM = 8;
             this.лОБАRI.КонтролИмяДляСохранения = "a8";
             this.лОБАRI.КритичноеЗначение = false;
-            this.лОБАRI.ЛевыйКрайRTF = ((uint) (100u));
+            this.лОБАRI.ЛевыйКрайRTF = 100;
             this.лОБАRI.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.лОБАRI.ЛевыйЛейбл = "";
             this.лОБАRI.НеПодтверждать = false;
@@ -678,7 +678,7 @@ namespace PRIVIVAN
             this.лОБАRI.Текст = "";
             this.лОБАRI.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеFloat;
             this.лОБАRI.Шаблон = null;
-            this.лОБАRI.ШиринаRTF = ((uint) (25u));
+            this.лОБАRI.ШиринаRTF = 25;
             this.лЗББАPI._Авторазмер = false;
             this.лЗББАPI._Многострочный = false;
             this.лЗББАPI.BackGround = false;
@@ -704,7 +704,7 @@ namespace PRIVIVAN
             this.лЗББАPI.КонтролNUM = 33;
             this.лЗББАPI.КонтролИмяДляСохранения = "a33";
             this.лЗББАPI.КритичноеЗначение = false;
-            this.лЗББАPI.ЛевыйКрайRTF = ((uint) (100u));
+            this.лЗББАPI.ЛевыйКрайRTF = 100;
             this.лЗББАPI.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.лЗББАPI.ЛевыйЛейбл = "";
             this.лЗББАPI.НеПодтверждать = false;
@@ -719,7 +719,7 @@ namespace PRIVIVAN
             this.лЗББАPI.Текст = "";
             this.лЗББАPI.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеFloat;
             this.лЗББАPI.Шаблон = null;
-            this.лЗББАPI.ШиринаRTF = ((uint) (25u));
+            this.лЗББАPI.ШиринаRTF = 25;
             this.лПКолАPI._Авторазмер = false;
             this.лПКолАPI._Многострочный = false;
             this.лПКолАPI.BackGround = false;
@@ -745,7 +745,7 @@ namespace PRIVIVAN
             this.лПКолАPI.КонтролNUM = 27;
             this.лПКолАPI.КонтролИмяДляСохранения = "a27";
             this.лПКолАPI.КритичноеЗначение = false;
-            this.лПКолАPI.ЛевыйКрайRTF = ((uint) (100u));
+            this.лПКолАPI.ЛевыйКрайRTF = 100;
             this.лПКолАPI.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.лПКолАPI.ЛевыйЛейбл = "";
             this.лПКолАPI.НеПодтверждать = false;
@@ -760,7 +760,7 @@ namespace PRIVIVAN
             this.лПКолАPI.Текст = "";
             this.лПКолАPI.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеFloat;
             this.лПКолАPI.Шаблон = null;
-            this.лПКолАPI.ШиринаRTF = ((uint) (25u));
+            this.лПКолАPI.ШиринаRTF = 25;
             this.лГАБPI._Авторазмер = false;
             this.лГАБPI._Многострочный = false;
             this.лГАБPI.BackGround = false;
@@ -786,7 +786,7 @@ namespace PRIVIVAN
             this.лГАБPI.КонтролNUM = 21;
             this.лГАБPI.КонтролИмяДляСохранения = "a21";
             this.лГАБPI.КритичноеЗначение = false;
-            this.лГАБPI.ЛевыйКрайRTF = ((uint) (100u));
+            this.лГАБPI.ЛевыйКрайRTF = 100;
             this.лГАБPI.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.лГАБPI.ЛевыйЛейбл = "";
             this.лГАБPI.НеПодтверждать = false;
@@ -801,7 +801,7 @@ namespace PRIVIVAN
             this.лГАБPI.Текст = "";
             this.лГАБPI.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеFloat;
             this.лГАБPI.Шаблон = null;
-            this.лГАБPI.ШиринаRTF = ((uint) (25u));
+            this.лГАБPI.ШиринаRTF = 25;
             this.лБАPI._Авторазмер = false;
             this.лБАPI._Многострочный = false;
             this.лБАPI.BackGround = false;
@@ -827,7 +827,7 @@ namespace PRIVIVAN
             this.лБАPI.КонтролNUM = 15;
             this.лБАPI.КонтролИмяДляСохранения = "a15";
             this.лБАPI.КритичноеЗначение = false;
-            this.лБАPI.ЛевыйКрайRTF = ((uint) (100u));
+            this.лБАPI.ЛевыйКрайRTF = 100;
             this.лБАPI.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.лБАPI.ЛевыйЛейбл = "";
             this.лБАPI.НеПодтверждать = false;
@@ -842,7 +842,7 @@ namespace PRIVIVAN
             this.лБАPI.Текст = "";
             this.лБАPI.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеFloat;
             this.лБАPI.Шаблон = null;
-            this.лБАPI.ШиринаRTF = ((uint) (25u));
+            this.лБАPI.ШиринаRTF = 25;
             this.лОБАPI._Авторазмер = false;
             this.лОБАPI._Многострочный = false;
             this.лОБАPI.BackGround = false;
@@ -868,7 +868,7 @@ namespace PRIVIVAN
             this.лОБАPI.КонтролNUM = 9;
             this.лОБАPI.КонтролИмяДляСохранения = "a9";
             this.лОБАPI.КритичноеЗначение = false;
-            this.лОБАPI.ЛевыйКрайRTF = ((uint) (100u));
+            this.лОБАPI.ЛевыйКрайRTF = 100;
             this.лОБАPI.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.лОБАPI.ЛевыйЛейбл = "";
             this.лОБАPI.НеПодтверждать = false;
@@ -883,7 +883,7 @@ namespace PRIVIVAN
             this.лОБАPI.Текст = "";
             this.лОБАPI.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеFloat;
             this.лОБАPI.Шаблон = null;
-            this.лОБАPI.ШиринаRTF = ((uint) (25u));
+            this.лОБАPI.ШиринаRTF = 25;
             this.ПНПАRI._Авторазмер = false;
             this.ПНПАRI._Многострочный = false;
             this.ПНПАRI.BackGround = false;
@@ -909,7 +909,7 @@ namespace PRIVIVAN
             this.ПНПАRI.КонтролNUM = 2;
             this.ПНПАRI.КонтролИмяДляСохранения = "a56";
             this.ПНПАRI.КритичноеЗначение = false;
-            this.ПНПАRI.ЛевыйКрайRTF = ((uint) (100u));
+            this.ПНПАRI.ЛевыйКрайRTF = 100;
             this.ПНПАRI.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.ПНПАRI.ЛевыйЛейбл = "";
             this.ПНПАRI.НеПодтверждать = false;
@@ -924,7 +924,7 @@ namespace PRIVIVAN
             this.ПНПАRI.Текст = "";
             this.ПНПАRI.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеFloat;
             this.ПНПАRI.Шаблон = null;
-            this.ПНПАRI.ШиринаRTF = ((uint) (25u));
+            this.ПНПАRI.ШиринаRTF = 25;
             this.лНПАМЕМО._Авторазмер = false;
             this.лНПАМЕМО._Многострочный = false;
             this.лНПАМЕМО.BackGround = false;
@@ -950,7 +950,7 @@ namespace PRIVIVAN
             this.лНПАМЕМО.КонтролNUM = 6;
             this.лНПАМЕМО.КонтролИмяДляСохранения = "a6";
             this.лНПАМЕМО.КритичноеЗначение = false;
-            this.лНПАМЕМО.ЛевыйКрайRTF = ((uint) (100u));
+            this.лНПАМЕМО.ЛевыйКрайRTF = 100;
             this.лНПАМЕМО.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.лНПАМЕМО.ЛевыйЛейбл = "";
             this.лНПАМЕМО.НеПодтверждать = false;
@@ -965,7 +965,7 @@ namespace PRIVIVAN
             this.лНПАМЕМО.Текст = "";
             this.лНПАМЕМО.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеRTF;
             this.лНПАМЕМО.Шаблон = null;
-            this.лНПАМЕМО.ШиринаRTF = ((uint) (100u));
+            this.лНПАМЕМО.ШиринаRTF = 100;
             this.лОБАМЕМО._Авторазмер = false;
             this.лОБАМЕМО._Многострочный = false;
             this.лОБАМЕМО.BackGround = false;
@@ -991,7 +991,7 @@ namespace PRIVIVAN
             this.лОБАМЕМО.КонтролNUM = 12;
             this.лОБАМЕМО.КонтролИмяДляСохранения = "a12";
             this.лОБАМЕМО.КритичноеЗначение = false;
-            this.лОБАМЕМО.ЛевыйКрайRTF = ((uint) (100u));
+            this.лОБАМЕМО.ЛевыйКрайRTF = 100;
             this.лОБАМЕМО.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.лОБАМЕМО.ЛевыйЛейбл = "";
             this.лОБАМЕМО.НеПодтверждать = false;
@@ -1006,7 +1006,7 @@ namespace PRIVIVAN
             this.лОБАМЕМО.Текст = "";
             this.лОБАМЕМО.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеRTF;
             this.лОБАМЕМО.Шаблон = null;
-            this.лОБАМЕМО.ШиринаRTF = ((uint) (100u));
+            this.лОБАМЕМО.ШиринаRTF = 100;
             this.лАТСRI._Авторазмер = false;
             this.лАТСRI._Многострочный = false;
             this.лАТСRI.BackGround = false;
@@ -1032,7 +1032,7 @@ namespace PRIVIVAN
             this.лАТСRI.КонтролNUM = 50;
             this.лАТСRI.КонтролИмяДляСохранения = "a50";
             this.лАТСRI.КритичноеЗначение = false;
-            this.лАТСRI.ЛевыйКрайRTF = ((uint) (100u));
+            this.лАТСRI.ЛевыйКрайRTF = 100;
             this.лАТСRI.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.лАТСRI.ЛевыйЛейбл = "";
             this.лАТСRI.НеПодтверждать = false;
@@ -1047,7 +1047,7 @@ namespace PRIVIVAN
             this.лАТСRI.Текст = "";
             this.лАТСRI.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеFloat;
             this.лАТСRI.Шаблон = null;
-            this.лАТСRI.ШиринаRTF = ((uint) (25u));
+            this.лАТСRI.ШиринаRTF = 25;
             this.label4.Location = new System.Drawing.Point(165, 1);
             this.label4.Margin = new System.Windows.Forms.Padding(0, 1, 3, 0);
             this.label4.Name = "label4";
@@ -1080,7 +1080,7 @@ namespace PRIVIVAN
             this.лМАRI.КонтролNUM = 44;
             this.лМАRI.КонтролИмяДляСохранения = "a44";
             this.лМАRI.КритичноеЗначение = false;
-            this.лМАRI.ЛевыйКрайRTF = ((uint) (100u));
+            this.лМАRI.ЛевыйКрайRTF = 100;
             this.лМАRI.ЛевыйКрайВыравнивание = ctr_СписокТекстЧисло._ЛевыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             this.лМАRI.ЛевыйЛейбл = "";
             this.лМАRI.НеПодтверждать = false;

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using GuardantDotNetApi;
-using DirectShowLib;
 using System.Data.SqlServerCe;
 using System.Data.SqlClient;
 using System.Runtime.InteropServices.ComTypes;

@@ -1,11 +1,8 @@
 using System;
 using System.Data.SqlClient;
-using СуперДиалоги;
 using System.IO.Compression;
-using Ext;
 using System.Drawing;
 using System.Windows.Forms;
-using ns1;
 namespace PRIVIVAN
 {
     public partial class SH_VExtInfL : SH__Базовый

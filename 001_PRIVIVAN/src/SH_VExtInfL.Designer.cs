@@ -997,5 +997,172 @@ namespace PRIVIVAN
             this.InitializeComponentPart4();
             this.InitializeComponentPart5();
         }
+
+        /// <summary> 
+        /// Требуется переменная конструктора.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Освободить все используемые ресурсы.
+        /// </summary>
+        /// <param name="disposing">истинно, если управляемый ресурс должен быть удален; иначе ложно.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
+        private ctr_СписокТекстЧисло БВд;
+        private System.Windows.Forms.Label label21;
+        private ctr_СписокТекстЧисло ЗГдиам;
+        private ctr_СписокТекстЧисло ЛГдиам;
+        private ctr_СписокТекстЧисло ПВБдиам;
+        private ctr_СписокТекстЧисло ЗГраст;
+        private ctr_СписокТекстЧисло ЛГраст;
+        private ctr_СписокТекстЧисло МГраст;
+        private ctr_СписокТекстЧисло ПВБраст;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label1;
+        private ctr_СписокТекстЧисло ЗГрефлюкс;
+        private ctr_СписокТекстЧисло ЛГрефлюкс;
+        private ctr_СписокТекстЧисло МГрефлюкс;
+        private ctr_СписокТекстЧисло ПВБрефлюкс;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel10;
+        private ctr_СписокТекстЧисло МПВОК;
+        private ctr_СписокТекстЧисло МПВОКМЕМО;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel27;
+        private ctr_СписокТекстЧисло БПВОК;
+        private ctr_СписокТекстЧисло БПВОКМЕМО;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel21;
+        private ctr_СписокТекстЧисло ВеныГолениФК;
+        private ctr_СписокТекстЧисло ВеныГолениФКМЕМО;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel22;
+        private ctr_СписокТекстЧисло ПКолВФК;
+        private ctr_СписокТекстЧисло ПКолВФКМЕМО;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel23;
+        private ctr_СписокТекстЧисло ГБВФК;
+        private ctr_СписокТекстЧисло ГБВФКМЕМО;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel24;
+        private ctr_СписокТекстЧисло БВФК;
+        private ctr_СписокТекстЧисло БВФКМЕМО;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel25;
+        private ctr_СписокТекстЧисло МПВВарикознаяТрансформация;
+        private ctr_СписокТекстЧисло МПВВарикознаяТрансформацияМЕМО;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel26;
+        private ctr_СписокТекстЧисло БПВВарикознаяТрансформация;
+        private ctr_СписокТекстЧисло БПВВарикознаяТрансформацияМЕМО;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel11;
+        private ctr_СписокТекстЧисло ВеныГолениКровоток;
+        private ctr_СписокТекстЧисло ВеныГолениКровотокМЕМО;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel17;
+        private ctr_СписокТекстЧисло ПКолВКровоток;
+        private ctr_СписокТекстЧисло ПКолВКровотокМЕМО;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel18;
+        private ctr_СписокТекстЧисло БВКровоток;
+        private ctr_СписокТекстЧисло БВКровотокМЕМО;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel19;
+        private ctr_СписокТекстЧисло МПВПроходимость;
+        private ctr_СписокТекстЧисло МПВПроходимостьМЕМО;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel20;
+        private ctr_СписокТекстЧисло БПВПроходимость;
+        private ctr_СписокТекстЧисло БПВПроходимостьМЕМО;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel12;
+        private ctr_СписокТекстЧисло ВеныГолениПроходимость;
+        private ctr_СписокТекстЧисло ВеныГолениПроходимостьМЕМО;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel13;
+        private ctr_СписокТекстЧисло ПКолВПроходимость;
+        private ctr_СписокТекстЧисло ПКолВПроходимостьМЕМО;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel14;
+        private ctr_СписокТекстЧисло ГБВПроходимость;
+        private ctr_СписокТекстЧисло ГБВПроходимостьМЕМО;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel15;
+        private ctr_СписокТекстЧисло БВПроходимость;
+        private ctr_СписокТекстЧисло БВПроходимостьМЕМО;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel5;
+        private ctr_СписокТекстЧисло МПВрасширена;
+        private ctr_СписокТекстЧисло МПВрасширенаМЕМО;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel6;
+        private ctr_СписокТекстЧисло БПВрасширена;
+        private ctr_СписокТекстЧисло БПВрасширенаМЕМО;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel7;
+        private ctr_СписокТекстЧисло ПКолВКомпрессия;
+        private ctr_СписокТекстЧисло ПКолВКомпрессияМЕМО;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel8;
+        private ctr_СписокТекстЧисло ГБВКомпрессия;
+        private ctr_СписокТекстЧисло ГБВКомпрессияМЕМО;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
+        private ctr_СписокТекстЧисло ОБВКомпрессия;
+        private ctr_СписокТекстЧисло ОБВКомпрессияМЕМО;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel9;
+        private ctr_СписокТекстЧисло ОБВПроходимостьМЕМО;
+        private ctr_СписокТекстЧисло ОБВПроходимость;
+        private ctr_СписокТекстЧисло ДополнительноМЕМО;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel4;
+        private ctr_СписокТекстЧисло БВКомпрессия;
+        private ctr_СписокТекстЧисло БВКомпрессияМЕМО;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label23;
+        private ctr_СписокТекстЧисло МПВрефлюкс;
+        private ctr_СписокТекстЧисло БПВрефлюкс;
+        private System.Windows.Forms.Label label15;
+        private ctr_СписокТекстЧисло ВеныГолениРефлюкс;
+        private System.Windows.Forms.Label label14;
+        private ctr_СписокТекстЧисло ВеныГолениМЕМО;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label6;
+        private ctr_СписокТекстЧисло ПКолВрефлюкс;
+        private ctr_СписокТекстЧисло БВрефлюкс;
+        private System.Windows.Forms.Label label5;
+        private ctr_СписокТекстЧисло ОБВМЕМО;
+        private ctr_СписокТекстЧисло БВМЕМО;
+        private ctr_СписокТекстЧисло ГБВМЕМО;
+        private ctr_СписокТекстЧисло ПКолВМЕМО;
+        private ctr_СписокТекстЧисло БПВМЕМО;
+        private ctr_СписокТекстЧисло МПВМЕМО;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label24;
+        private ctr_СписокТекстЧисло ПКолВпроба;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel16;
+        private ctr_СписокТекстЧисло ОБВКровоток;
+        private ctr_СписокТекстЧисло ОБВКровотокМЕМО;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label38;
+        private ctr_СписокТекстЧисло МГдиам;
+        private ctr_СписокТекстЧисло МПВд;
+        private ctr_СписокТекстЧисло ОБВд;
+        private ctr_СписокТекстЧисло ГБВд;
+        private ctr_СписокТекстЧисло ВГд;
+        private ctr_СписокТекстЧисло ПКолВд;
+        private ctr_СписокТекстЧисло БПВд;
+        private ctr_RichLabel ОБВ;
+        private ctr_RichLabel БВ;
+        private ctr_RichLabel ГБВ;
+        private ctr_RichLabel ПКолВ;
+        private ctr_RichLabel БПВ;
+        private ctr_RichLabel МПВ;
     }
 }

@@ -1,19 +1,32 @@
 namespace PRIVIVAN
 {
     using PRIVIVAN;
-    using MyDocClArch;
-    using Ns;
     using System.Drawing;
     using System.IO.Compression;
     using System.Timers;
     using System.Windows.Forms;
-    using Tricks;
 
     /// <summary>
     /// Вены голени и подколенной вены, трансформация, компрессия.
     /// </summary>
     public partial class SH_VExtInfL : SH__Базовый
     {
+        public SH_VExtInfL()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Общий обработчик выбора в списках вкладки (подключен ко всем полям со списком).
+        /// </summary>
+        private void ОБВКомпрессия_IndexChanged(object sender, System.EventArgs eventArgs)
+        {
+        }
+
+        private void БПВрефлюкс_FontChanged(object sender, System.EventArgs e)
+        {
+        }
+
         /// <summary>
         /// Вторая часть инициализация контролов.
         /// </summary>

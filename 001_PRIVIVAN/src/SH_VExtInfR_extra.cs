@@ -1,5 +1,3 @@
-using DSA.Аппаратные_настройки;
-
 namespace PRIVIVAN {
     public partial class SH_VExtInfR {
         /// <summary>

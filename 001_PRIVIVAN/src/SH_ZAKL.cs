@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Data;
-using WordOut;
 using System.Data.OleDb;
 
 namespace PRIVIVAN

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace PRIVIVAN
 {
-    public class SH_Сердце1 : SH__Базовый
+    public partial class SH_Сердце1 : SH__Базовый
     {
          
         #region Распознано           

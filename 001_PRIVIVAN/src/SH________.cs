@@ -3,14 +3,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 
-using PRIVIVAN_программа;
-using f = PRIVIVAN_программа.Ф_общие_функции;
-using fs = PRIVIVAN_программа.Ф_SqlКоманда;
-using fc = PRIVIVAN_программа.Ф_поля_и_константы;
 
-using DLL;
-using DLL.Docs;
-using DLL.СтандартныеДиалоги;
 
 namespace PRIVIVAN
 {

@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using СобщегоНазначенияКлассКлиентСервер;
-using СобщегоНазначенияКлассКлиент;
 using System.Xml.XPath;
 
 namespace PRIVIVAN

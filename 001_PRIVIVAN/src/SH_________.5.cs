@@ -1,17 +1,11 @@
 using System;
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Controls.Primitives;
-using System.Windows.Media;
-using System.Windows.Threading;
 using System.Security.Cryptography;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.IO.Ports;
 using System.Data.SqlServerCe;
-using System.Windows.Interop;
-using System.Windows.Shapes;
 using PRIVIVAN;
 
 #pragma warning disable CS0108

@@ -406,7 +406,60 @@ namespace PRIVIVAN
                     // CopyToDataTable throws on an empty selection, so every number passed in must
                     // exist in ФормулыВсе.
                     var dt1 = ФормулыВсе.Select("id_formula=" + НомераФормул[I].ToString()).CopyToDataTable();
+                    ФормулыЗначенияПолей(dt1);
                     var R = Формулы_Элемент.ФормулыСтрокаОбработать(dt1);
+                    ФормулыРезультатЗаписать(НомераФормул[I], R);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Кладёт в строки формулы значения полей-аргументов (ArgType - номер сохранения поля).
+        /// Пустое или не числовое поле остаётся DBNull.
+        /// </summary>
+        internal void ФормулыЗначенияПолей(DataTable Формула)
+        {
+            if (!Формула.Columns.Contains(Формулы_Элемент.КолонкаЗначения))
+                Формула.Columns.Add(Формулы_Элемент.КолонкаЗначения, typeof(double));
+            foreach (DataRow Строка in Формула.Rows)
+            {
+                string Номер = Строка["ArgType"].ToString();
+                if (Номер == "0") continue;
+                foreach (i_СохраняемыйCTR Z in ЗагружаемыеКонтролы)
+                {
+                    if (Z.КонтролИмяДляСохранения.Substring(1) != Номер) continue;
+                    if (Z is ctr_Флажок)
+                        Строка[Формулы_Элемент.КолонкаЗначения] = ((ctr_Флажок)Z).Checked ? 1.0 : 0.0;
+                    else if (Z is ctr_СписокТекстЧисло)
+                    {
+                        double x;
+                        string Текст = ((ctr_СписокТекстЧисло)Z).Текст.Trim().Replace(",", ".");
+                        if (double.TryParse(Текст, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out x))
+                            Строка[Формулы_Элемент.КолонкаЗначения] = x;
+                    }
+                    break;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Пишет итог формулы в поля, которые она меняет (SH_N_FormulaTab.id_field - номер
+        /// сохранения поля). Без итога поле очищается; целое поле получает округлённое значение.
+        /// </summary>
+        internal void ФормулыРезультатЗаписать(int id_formula, double? Итог)
+        {
+            if (ФормулыТабВсе == null) return;
+            foreach (DataRow Цель in ФормулыТабВсе.Select("id_formula=" + id_formula.ToString()))
+            {
+                foreach (i_СохраняемыйCTR Z in ЗагружаемыеКонтролы)
+                {
+                    if (!(Z is ctr_СписокТекстЧисло) || Z.КонтролИмяДляСохранения.Substring(1) != Цель["id_field"].ToString()) continue;
+                    var Поле = (ctr_СписокТекстЧисло)Z;
+                    if (Итог == null) Поле.Текст = "";
+                    else if (Поле.ТипКонтрола == ctr_СписокТекстЧисло.ТипыКонтрола.ПолеInt || Поле.ТипКонтрола == ctr_СписокТекстЧисло.ТипыКонтрола.ПолеUInt)
+                        Поле.ПрисвоитьValue(Math.Round(Итог.Value));
+                    else
+                        Поле.ПрисвоитьValue(Math.Round(Итог.Value, 2));
                 }
             }
         }
@@ -487,6 +540,76 @@ namespace PRIVIVAN
 
         internal virtual void НастроитьДляИсследования(string id_Issled)
         {
+        }
+
+        /// <summary>
+        /// Запись значений панели в её собственную таблицу. База ничего не пишет; панели со своей
+        /// таблицей переопределяют и зовут ШаблонЗаписиВБД.
+        /// </summary>
+        public virtual void ЗаписатьВБазу(DataTable Таблица, object[] Значения)
+        {
+        }
+
+        /// <summary>
+        /// Описания (JSON) столбцов собственной таблицы панели; у базы их нет.
+        /// </summary>
+        public virtual string[] ПланТаблицы { get { return new string[] { }; } }
+
+        /// <summary>
+        /// Пишет Значения[i] в столбец Столбцы[i] строки таблицы ИмяТаблицы в файле шаблона.
+        /// Строка ищется по КлючевойСтолбец = Ключ (пустые - GUID_REC этой панели). Таблица - уже
+        /// прочитанная строка: без строк запись вставляется, иначе обновляется. Значения идут
+        /// параметрами.
+        /// </summary>
+        internal void ШаблонЗаписиВБД(DataTable Таблица, object[] Значения, string ИмяТаблицы, string КлючевойСтолбец, string Ключ, params string[] Столбцы)
+        {
+            if (КлючевойСтолбец == "") КлючевойСтолбец = "GUID_REC";
+            if (Ключ == "") Ключ = GUID_REC.ToString();
+            int N = Math.Min(Значения.Length, Столбцы.Length);
+            if (N == 0) return;
+
+            string ИмяФайла = "SH_" + Program.ТаблицыШаблонов[ID_SHABLON.ToString()] + ".sdf";
+            ClassDBCE БД = new ClassDBCE();
+            БД.sFileName1 = SQL_Server_Настройка.ТипСервера == "SQL" ? ИмяФайла.Remove(ИмяФайла.Length - 4) : @"\" + ИмяФайла;
+            IDbConnection Соединение = БД.ОткрытьСоединение();
+            try
+            {
+                using (IDbCommand Команда = Соединение.CreateCommand())
+                {
+                    string Запрос;
+                    if (Таблица != null && Таблица.Rows.Count > 0)
+                    {
+                        Запрос = "update [" + ИмяТаблицы + "] set ";
+                        for (int i = 0; i < N; i++) Запрос += (i > 0 ? ", " : "") + "[" + Столбцы[i] + "] = @p" + i;
+                        Запрос += " where [" + КлючевойСтолбец + "] = @key";
+                    }
+                    else
+                    {
+                        Запрос = "insert into [" + ИмяТаблицы + "] ([" + КлючевойСтолбец + "]";
+                        for (int i = 0; i < N; i++) Запрос += ", [" + Столбцы[i] + "]";
+                        Запрос += ") values (@key";
+                        for (int i = 0; i < N; i++) Запрос += ", @p" + i;
+                        Запрос += ")";
+                    }
+                    Команда.CommandText = Запрос;
+                    for (int i = 0; i < N; i++)
+                    {
+                        IDbDataParameter П = Команда.CreateParameter();
+                        П.ParameterName = "@p" + i;
+                        П.Value = Значения[i] ?? DBNull.Value;
+                        Команда.Parameters.Add(П);
+                    }
+                    IDbDataParameter ПК = Команда.CreateParameter();
+                    ПК.ParameterName = "@key";
+                    ПК.Value = Ключ;
+                    Команда.Parameters.Add(ПК);
+                    Команда.ExecuteNonQuery();
+                }
+            }
+            finally
+            {
+                Соединение.Close();
+            }
         }
 
         internal virtual void ОбработатьПриЗагрузкеЗаписи()
@@ -1288,7 +1411,7 @@ namespace PRIVIVAN
         {
             if (v.CtrMEMO != null)
                 ((ctr_СписокТекстЧисло)v.CtrMEMO).УстановитьПсевдоRTF(v.MEMO);
-            ПоследнийКонтролСоСканера = v.CtrMEMO;
+            ПоследнийКонтролСоСканера = (Control)v.CtrMEMO;
         }
 
         internal virtual void Распознано_Подтвердить()

@@ -5,18 +5,10 @@ using System.Windows.Forms;
 using System.Runtime.Remoting.Contexts;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
-using Дуплексный_канал;
 
 
 namespace PRIVIVAN { public partial class SH_Фетометрия1 : SH__Базовый {// Блок: Фетометрия
-        ctr_СписокТекстЧисло ДПКп_ГС2;
-        ctr_СписокТекстЧисло ДПКп_ГС1;
-        ctr_СписокТекстЧисло ДПКп;
 
-        ctr_СписокТекстЧисло ДПКл;
-        ctr_СписокТекстЧисло ДПКл_Авторы;
-        ctr_СписокТекстЧисло ДПКл_ГС2;
-        ctr_СписокТекстЧисло ДПКл_ГС1;
 
         private void ДПКл_Validated(object sender, EventArgs e) {
             // The size estimate is refreshed even when the length is empty or zero.

@@ -1,6 +1,3 @@
-using DSA.Ctrs;
-using DSA.Печать;
-using DSA.СФА;
 using Microsoft.Win32;
 using System;
 using System.Drawing.Imaging;
@@ -12,12 +9,6 @@ namespace PRIVIVAN
     {
         #region ФИЗИЧЕСКИЕ РАЗМЕРЫ, ВЕС плода Hadlock ФИЗИЧЕСКИЕ РАЗМЕРЫ, ВЕС плода Hadlock ФИЗИЧЕСКИЕ РАЗМЕРЫ, ВЕС плода Hadlock 
 
-        ctr_СписокТекстЧисло БПР;
-        ctr_СписокТекстЧисло ДБКп;
-        ctr_СписокТекстЧисло ДБКл;
-        ctr_СписокТекстЧисло ОЖ;
-        ctr_СписокТекстЧисло нед_Hadlock;
-        ctr_СписокТекстЧисло нед_Hadlock1;
 
         /// <summary> поле БПР, ДБК, ОЖ по этим данным вычисляются: поля нд_Hadlock, нд_Hadlock1 </summary>
         void Размеры_плода_Hadlock()

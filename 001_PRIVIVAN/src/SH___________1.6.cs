@@ -1,4 +1,3 @@
-using PRIVIVAN.БД;
 using System;
 using System.Windows;
 using System.Windows.Forms;

@@ -1,21 +1,13 @@
 using System;
-using MyOffice;
 using System.Windows.Forms;
 
 namespace PRIVIVAN
 {
-    public class SH_Фетометрия1 : SH__Базовый
+    public partial class SH_Фетометрия1 : SH__Базовый
     {
         #region поля и их доступ
 
-        private ctr_СписокТекстЧисло ДКГп_ГС2;
-        private ctr_СписокТекстЧисло ДКГп_ГС1;
-        private ctr_СписокТекстЧисло ДКГп;
 
-        private ctr_СписокТекстЧисло ДКГл_Авторы;
-        private ctr_СписокТекстЧисло ДКГл_ГС2;
-        private ctr_СписокТекстЧисло ДКГл_ГС1;
-        private ctr_СписокТекстЧисло ДКГл;
         #endregion
 
         #region    проверки

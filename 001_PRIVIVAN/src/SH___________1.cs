@@ -71,5 +71,13 @@ namespace PRIVIVAN
             }
         }
 
+        /// <summary>
+        /// Validated handler of the weight field; the weight formulas (МассаПлодаСреднее,
+        /// МассаПлодаНормативы) and the weight author list Ott call it after the weight changes.
+        /// No norm table for the weight is known to this panel, so it has nothing to update.
+        /// </summary>
+        private void МассаПлода_Validated(object sender, EventArgs e)
+        {
+        }
     }
 }

@@ -1,4 +1,3 @@
-using EmbeddedLib;
 using System;
 using System.Windows.Forms;
 

@@ -89,15 +89,15 @@ namespace PRIVIVAN
         void ctr_RichLabel6_Click(object sender, EventArgs e)
         {
             // Opens the reference table for the author chosen for this measurement.
-            ПоказатьТаблицу(this, КТР_Авторы.Value, КТР.КонтролNUM);
+            ПоказатьТаблицу(КТР_Авторы.Value, КТР.КонтролNUM);
         }
         void ctr_RichLabel3_Click(object sender, EventArgs e)
         {
-            ПоказатьТаблицу(this, ТВП_Авторы.Value, ТВП.КонтролNUM);
+            ПоказатьТаблицу(ТВП_Авторы.Value, ТВП.КонтролNUM);
         }
         void ctr_RichLabel2_Click(object sender, EventArgs e)
         {
-            ПоказатьТаблицу(this, НК_Авторы.Value, НК.КонтролNUM);
+            ПоказатьТаблицу(НК_Авторы.Value, НК.КонтролNUM);
         }
         void СДМП_Авторы_IndexChanged(object sender, EventArgs eventArgs)
         {

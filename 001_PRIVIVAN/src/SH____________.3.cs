@@ -1,10 +1,5 @@
 using System;
 using System.Windows.Forms;
-using MetaData;
-using BaseDLL;
-using GalsazaDB_WORK_CSharp.DownloadingImages;
-using GalsazaDB_WORK_CSharp.SendingMessages;
-using GalsazaDB_WORK_CSharp.mdicontrols;
 
 
 namespace PRIVIVAN

@@ -3,9 +3,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Management;
-using Guardant;
 using PRIVIVAN;
-using Vista.Controls;
 
 namespace PRIVIVAN
 {

@@ -1,9 +1,6 @@
 namespace PRIVIVAN
 {
     using System.Windows.Forms;
-    using US.Forms;
-    using US.Forms.Contr;
-    using US.Forms.Re;
 
     public partial class SH_РанниеСроки : SH__Базовый
     {

@@ -833,8 +833,7 @@ namespace PRIVIVAN
 
         private void splitContainer1_SplitterMoving(object sender, SplitterCancelEventArgs e)
         {
-            System.Diagnostics.Debug.Print(System.Windows.Input.Mouse.LeftButton.ToString());
-            var FocusedElement = System.Windows.Input.Mouse.Captured;
+            System.Diagnostics.Debug.Print((System.Windows.Forms.Control.MouseButtons & MouseButtons.Left).ToString());
             // Marks the move as user-driven, so layout-caused SplitterMoved events do not
             // propagate.
             if ((System.Windows.Forms.Control.MouseButtons & MouseButtons.Left) == MouseButtons.Left)
@@ -873,7 +872,7 @@ namespace PRIVIVAN
 
         private void buttonВидео_Click(object sender, EventArgs e)
         {
-            Видео Форма = new Видео();
+            Видео Форма = new Видео(cur_guid_Picture);
             Форма.ПодготовитьКПоказу(Program.ГлавнаяФорма);
             Форма.Show();
         }

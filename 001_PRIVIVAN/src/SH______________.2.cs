@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using PRIVIVAN_программированное;
 namespace PRIVIVAN
 {
   public partial class SH_АнатомияПлода : SH__Базовый

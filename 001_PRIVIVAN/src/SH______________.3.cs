@@ -9,7 +9,7 @@ namespace PRIVIVAN
     {
       if ((this.ДПл.Value != 0) & (this.ДПл.Value != null))
       {
-        double НормПоВозрасту = this.ДПл_Авторы.КодСоответствует(12660001) ? this.ЗаполняемСрокПоНорме(this, this.Нормативы_Найти("16", "1", "2", "5", ""), 1, this.ДПл.Value) : 0.0;
+        double НормПоВозрасту = this.ДПл_Авторы.КодСоответствует(12660001) ? this.ЗаполняемСрокПоНорме(this.Нормативы_Найти("16", "1", "2", "5", ""), 1, this.ДПл.Value) : 0.0;
         // Zero covers both an author that does not apply and no norm found; both clear the age.
         if (НормПоВозрасту == 0.0)
         {
@@ -33,7 +33,7 @@ namespace PRIVIVAN
     {
       if ((this.ДПп.Value != 0) & (this.ДПп.Value != null))
       {
-        double НормПоВозрасту = this.ДПл_Авторы.КодСоответствует(12660001) ? this.ЗаполняемСрокПоНорме(this, this.Нормативы_Найти("16", "1", "2", "5", ""), 1, this.ДПп.Value) : 0.0;
+        double НормПоВозрасту = this.ДПл_Авторы.КодСоответствует(12660001) ? this.ЗаполняемСрокПоНорме(this.Нормативы_Найти("16", "1", "2", "5", ""), 1, this.ДПп.Value) : 0.0;
         if (НормПоВозрасту == 0.0)
         {
           this.ДПп_ГС1.Value = null;

@@ -1,4 +1,3 @@
-using DSA.Properties;
 using System;
 using System.Windows.Forms;
 

@@ -1,11 +1,8 @@
 #pragma warning disable 108
 
 using System.Windows;
-using System.Windows.Controls;
-using DirectShowLib;
 using System.IO.Compression;
 using System.Management;
-using Microsoft.WindowsAPICodePack.Shell;
 using System.Windows.Forms;
 using System.Security.Principal;
 using Microsoft.VisualBasic.Devices;

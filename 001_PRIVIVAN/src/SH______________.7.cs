@@ -1,4 +1,3 @@
-using DSA.Reports;
 using System.ComponentModel;
 using System.Windows.Forms;
 

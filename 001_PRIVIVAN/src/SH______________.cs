@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 
-using PRIVIVAN.доп_классы;
 
 namespace PRIVIVAN
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using System.Windows.Threading;
 
-using Guardant;
 
 namespace PRIVIVAN
 {

@@ -3,6 +3,10 @@ using System.Windows.Forms;
 
 namespace PRIVIVAN {
 	public partial class SH_ОчаговыеИзменения:SH__Базовый {
+		public SH_ОчаговыеИзменения() {
+			InitializeComponent();
+		}
+
 		#region Methods
 		/// <summary>
 		/// Runs the location boxes through Функ, then recalculates the lesion volume.

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlServerCe;
-using System.Windows.Controls;
-using System.IO.Packaging;
 
 namespace PRIVIVAN
 {

@@ -1,8 +1,5 @@
 using System.Windows;
-using System.Windows.Controls;
-using DSA.display;
 using Microsoft.Win32;
-using static PRIVIVAN.CDManager;
 using Microsoft.CSharp.RuntimeBinder;
 
 namespace PRIVIVAN

@@ -1,4 +1,3 @@
-using System.Windows.Controls;
 using System.Data;
 
 namespace PRIVIVAN

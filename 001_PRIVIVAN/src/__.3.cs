@@ -8,8 +8,8 @@ using System.Data.SqlServerCe;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
-using ЛПУ;
-using Аппараты;
+using static PRIVIVAN.ЛПУ;
+using static PRIVIVAN.Аппараты;
 
 namespace PRIVIVAN
 {

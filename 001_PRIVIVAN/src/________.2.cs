@@ -1,7 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
-using DirectShowLib;
 namespace PRIVIVAN
 {
     public class отчет_СердцеТД : отчетШаблона

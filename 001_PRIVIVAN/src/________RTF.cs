@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Security.Cryptography;
-using DirectShowLib;
 
 namespace PRIVIVAN
 {
@@ -118,7 +117,7 @@ namespace PRIVIVAN
         }
 
         private void button1_Click(object sender, EventArgs e)
-        {   string t = MyRTF.RTF2MyRTF(НоваяФраза.richTextBox1.Rtf, CompressionOn:true, MergeRun:true);
+        {   string t = MyRTF.RTF2MyRTF(НоваяФраза.richTextBox1.Rtf, true, true);
             string r = Program.DB.RTF2Table(t);
 
             if ( r.Length >= 3900 ) { MessageBox.Show("Слишком длинный код! Измените или удалите лишнее."); }

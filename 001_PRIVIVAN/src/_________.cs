@@ -1,7 +1,4 @@
 using System.Data;
-using ФункцииООП;
-using МедИС_ЭХОКГ;
-using МедИС;
 
 namespace PRIVIVAN
 {

@@ -1,5 +1,4 @@
 using System.Security.Cryptography;
-using Guardant;
 using System.Windows.Forms;
 
 namespace PRIVIVAN

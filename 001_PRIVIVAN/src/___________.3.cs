@@ -2,7 +2,6 @@ using System.Data;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Management;
-using System.Printing;
 
 namespace PRIVIVAN
 {

@@ -1,11 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ЭлектроТабло;
-using ExtensionMethods;
-using DirectShowLib;
 using System.Timers;
-using Parameters;
-using Параметры;
 using System.Data.SqlServerCe;
 
 namespace PRIVIVAN

@@ -1,9 +1,7 @@
 using System.Windows;
-using System.Windows.Controls;
 using System.Data;
 using System.Runtime.Remoting.Contexts;
 using System.Windows.Forms;
-using System.Windows.Media.Media3D;
 
 namespace PRIVIVAN
 {

@@ -1,15 +1,9 @@
 using Microsoft.WindowsAPICodePack.Dialogs;
 using System.Data;
 using System.Management;
-using DirectShowLib;
 using System.Windows;
-using System.Windows.Threading;
 using PRIVIVAN;
-using System.Windows.Controls;
-using System.Windows.Interop;
 using System.Windows.Forms;
-using System.Windows.Media.Media3D;
-using Microsoft.DirectX;
 
 
 namespace PRIVIVAN

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using PRIVIVAN.ExtensionMethods;
 using System.Windows;
 
 namespace PRIVIVAN

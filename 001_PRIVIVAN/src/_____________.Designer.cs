@@ -1,8 +1,9 @@
 namespace PRIVIVAN
 {
-  partial class ОкноДокумента
+  partial class Документ
   {
     private System.ComponentModel.IContainer components = null;
+    internal pan_Документ pan_Документ1;
 
     protected override void Dispose(bool disposing)
     {
@@ -16,9 +17,19 @@ namespace PRIVIVAN
     private void InitializeComponent()
     {
       this.components = new System.ComponentModel.Container();
+      this.pan_Документ1 = new PRIVIVAN.pan_Документ();
+      this.SuspendLayout();
+      // pan_Документ1
+      this.pan_Документ1.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.pan_Документ1.Name = "pan_Документ1";
+      // Документ
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
       this.ClientSize = new System.Drawing.Size(800, 450);
-      this.Text = "ОкноДокумента";
+      this.Controls.Add(this.pan_Документ1);
+      this.Name = "Документ";
+      this.Text = "Документ";
+      this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Документ_FormClosing);
+      this.ResumeLayout(false);
     }
   }
 }

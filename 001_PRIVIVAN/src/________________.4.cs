@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using PRIVIVAN;
-using PRIVIVAN_ШР;
 using System.Linq;
 using System.Data;
 
@@ -27,7 +26,7 @@ namespace PRIVIVAN
         public ctr_СписокТекстЧисло Дополнительно;
         public ctr_СписокТекстЧисло Локализация_МЕМО;
         public System.Data.DataTable Данные;
-        public PRIVIVAN_ШР.отчетШаблона Шаблон;
+        public PRIVIVAN.отчетШаблона Шаблон;
         //переменные, связанные с распознаванием размеров
         public bool ОкруглаяФормаСИ = false; private int ЧислоРазмеров = 0; private double Минимальное = 10000; private double Максимальеное = 0;
         //переменные для печати

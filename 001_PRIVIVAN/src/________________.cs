@@ -1,8 +1,5 @@
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Controls.Primitives;
 using System.Data;
-using DSAClient;
 using PRIVIVAN;
 
 namespace PRIVIVAN

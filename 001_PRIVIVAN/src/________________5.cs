@@ -1,8 +1,5 @@
 using System;
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Threading;
-using MI.Toq.UserControls;
 
 namespace PRIVIVAN
 {

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using Размещение;
-using DirectShowLib;
 
 
 namespace PRIVIVAN
@@ -72,6 +70,7 @@ namespace PRIVIVAN
 
     private void ФормаБлокирования_KeyPress(object sender, KeyEventArgs e)
     {
+        НажатыеКлавиши.Add((int)e.KeyCode);
         if (e.KeyCode == Keys.Return)
         {
         }
@@ -127,6 +126,20 @@ namespace PRIVIVAN
         [System.Runtime.InteropServices.DllImport("USER32.DLL")]
         public static extern int GetAsyncKeyState(int VKey); //VKey = 118 F7
 
+        private static readonly System.Collections.Generic.HashSet<int> НажатыеКлавиши = new System.Collections.Generic.HashSet<int>();
+
+        /// <summary>
+        /// GetAsyncKeyState where USER32 has it; where it has not (Mono on Linux) the keys this
+        /// window received since the last poll (Keys codes equal the virtual key codes).
+        /// </summary>
+        private static int СостояниеКлавиши(int VKey)
+        {
+            try { return GetAsyncKeyState(VKey); }
+            catch (EntryPointNotFoundException) { }
+            catch (DllNotFoundException) { }
+            return НажатыеКлавиши.Remove(VKey) ? 1 : 0;
+        }
+
         /// <summary>
         /// Polls the keyboard every 300 ms through GetAsyncKeyState, so keys are seen even when
         /// another window has focus; a key held across ticks fires again on each tick.
@@ -135,7 +148,7 @@ namespace PRIVIVAN
         {
             if (!Visible)
                 return;
-            int iTest = GetAsyncKeyState(118); //F7
+            int iTest = СостояниеКлавиши(118); //F7
             if (iTest != 0)
             {
                 Boolean bПоказ = true;
@@ -151,7 +164,7 @@ namespace PRIVIVAN
                 }
             }
                     
-            iTest = GetAsyncKeyState(120); //F9
+            iTest = СостояниеКлавиши(120); //F9
             if (iTest != 0)
             {
                 // F9 acts only for a board without its own program, and only while the main form
@@ -164,7 +177,7 @@ namespace PRIVIVAN
 
             // Virtual key 13 is Enter; it is checked against the other board check,
             // АппаратРаботаетСПлатой.
-            iTest = GetAsyncKeyState(13);
+            iTest = СостояниеКлавиши(13);
             if (iTest != 0) 
                 if (cl_ЗагрузчикФайловСАппарата.АппаратРаботаетСПлатой(Program.guid_Machine)
                   & Program.ГлавнаяФорма.РежимЗагрузкиСАппарата)

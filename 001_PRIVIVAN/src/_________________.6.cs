@@ -1,5 +1,4 @@
 using System;
-using DSA.Классы.Прочее;
 using System.Windows.Forms;
 
 namespace PRIVIVAN

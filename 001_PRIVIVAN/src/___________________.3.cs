@@ -2,15 +2,10 @@
 
 using System.Data;
 using System.Windows;
-using System.Windows.Controls;
-using DirectShowLib;
 using System.IO.Compression;
 using System.Management;
-using Microsoft.WindowsAPICodePack.Shell;
 using System.Windows.Forms;
-using Microsoft.DirectX.AudioVideoPlayback;
 using System.Security.Principal;
-using GuardantLib;
 using Microsoft.VisualBasic.Devices;
 using Microsoft.VisualBasic;
 using Microsoft.CSharp;

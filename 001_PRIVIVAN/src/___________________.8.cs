@@ -1,6 +1,4 @@
-using System.Windows.Controls;
 using System.Windows.Forms;
-using DirectShowLib;
 
 namespace PRIVIVAN
 {

@@ -1,8 +1,5 @@
-using DirectShowLib;
-using DirectShow;
 using System.Windows.Forms;
 using System.Data;
-using ExecuteCommand;
 
 namespace PRIVIVAN
 {

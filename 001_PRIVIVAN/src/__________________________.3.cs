@@ -1,4 +1,3 @@
-using DevExpress.XtraReports.UI;
 using System.Data;
 namespace PRIVIVAN
 {

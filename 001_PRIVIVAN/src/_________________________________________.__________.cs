@@ -5,7 +5,7 @@ using System.Xml.XPath;
 
 namespace PRIVIVAN
 {
-    public class SH_Фетометрия1 : SH__Базовый
+    public partial class SH_Фетометрия1 : SH__Базовый
     {
         private void БПР_Validated(object sender, EventArgs e)
         {

@@ -70,7 +70,7 @@ namespace PRIVIVAN
 
                 Program.ГлавнаяФорма.Hide();
                 СкрытьФормы(Program.ГлавнаяФорма);
-                Program.ФормаВхода.Show();
+                ((Form)Program.ФормаВхода).Show();
             }
         }
         #endregion form_KeyDown(object sender, KeyEventArgs e)

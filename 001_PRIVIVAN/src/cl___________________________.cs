@@ -755,7 +755,7 @@ namespace PRIVIVAN
                         if (Размеры[J] != "")
                         {
                             l++;
-                            ans = (string[])cl_ЗагрузчикФайловСАппарата.Redim(ans, l + 1);
+                            ans = (string[])Program.Redim(ans, l + 1);
                             ans[l] = Размеры[J];
                         }
                 }
@@ -776,7 +776,7 @@ namespace PRIVIVAN
                 if (cl_ЗагрузчикФайловСАппарата.MyInStrSmallLetters(v.Размеры[J], "Dist", 1, 0) > -1)   //Если в этой строчке есть фрагмент на латинском Dist, то это строчка с измеренным размером с аппарата
                 {
                     Jx++;
-                    vs = (string[])cl_ЗагрузчикФайловСАппарата.Redim(vs, Jx);
+                    vs = (string[])Program.Redim(vs, Jx);
                     vs[Jx - 1] = v.Размеры[J];
                 }
             }
@@ -876,7 +876,7 @@ namespace PRIVIVAN
                     // Jx starts at -1, so the first match overwrites the placeholder "" at index
                     // 0.
                     Jx++;
-                    v1 = (string[])cl_ЗагрузчикФайловСАппарата.Redim(v1, Jx + 1);
+                    v1 = (string[])Program.Redim(v1, Jx + 1);
                     v1[Jx] = vs[J];
                 }
             }
@@ -893,7 +893,7 @@ namespace PRIVIVAN
                 if (cl_ЗагрузчикФайловСАппарата.MyInStrSmallLetters(vs[J], "площ", 1, 0) > -1 | cl_ЗагрузчикФайловСАппарата.MyInStrSmallLetters(vs[J], "area", 1, 0) > -1)
                 {
                     Jx++;
-                    v1 = (string[])cl_ЗагрузчикФайловСАппарата.Redim(v1, Jx + 1);
+                    v1 = (string[])Program.Redim(v1, Jx + 1);
                     v1[Jx] = vs[J];
                 }
             }
@@ -913,7 +913,7 @@ namespace PRIVIVAN
                     | cl_ЗагрузчикФайловСАппарата.MyInStrSmallLetters(vs[J], "cm3", 1, 0) > (vs[J].Length - 3) | cl_ЗагрузчикФайловСАппарата.MyInStrSmallLetters(vs[J], "об.", 1, 0) > -1 | cl_ЗагрузчикФайловСАппарата.MyInStrSmallLetters(vs[J], "объ", 1, 0) > -1 | cl_ЗагрузчикФайловСАппарата.MyInStrSmallLetters(vs[J], "volume", 1, 0) > -1)
                 {
                     Jx++;
-                    v1 = (string[])cl_ЗагрузчикФайловСАппарата.Redim(v1, Jx + 1);
+                    v1 = (string[])Program.Redim(v1, Jx + 1);
                     v1[Jx] = vs[J];
                 }
             }
@@ -938,7 +938,7 @@ namespace PRIVIVAN
                     | cl_ЗагрузчикФайловСАппарата.MyInStrSmallLetters(vs[J], "m/ms", 1, 0) > -1 | cl_ЗагрузчикФайловСАппарата.MyInStrSmallLetters(vs[J], "м/мс", 1, 0) > -1)
                 {
                     Jx++;
-                    v1 = (string[])cl_ЗагрузчикФайловСАппарата.Redim(v1, Jx + 1);
+                    v1 = (string[])Program.Redim(v1, Jx + 1);
                     v1[Jx] = vs[J];
                 }
             }
@@ -994,7 +994,7 @@ namespace PRIVIVAN
                 if (IsTime && !IsSpeed)
                 {
                     Jx++;
-                    v1 = (string[])cl_ЗагрузчикФайловСАппарата.Redim(v1, Jx + 1);
+                    v1 = (string[])Program.Redim(v1, Jx + 1);
                     v1[Jx] = vs[J];
                 }
             }
@@ -1014,7 +1014,7 @@ namespace PRIVIVAN
                     (cl_ЗагрузчикФайловСАппарата.MyInStrSmallLetters(vs[J], " " + PiRi + " ", 1, 0) == 0))
                 {
                     Jx++;
-                    v1 = (string[])cl_ЗагрузчикФайловСАппарата.Redim(v1, Jx + 1);
+                    v1 = (string[])Program.Redim(v1, Jx + 1);
                     v1[Jx] = vs[J];
                 }
             }
@@ -1033,7 +1033,7 @@ namespace PRIVIVAN
                 if (PosPro > 0 | PosPro>vs[J].Length - 3)
                 {
                     Jx++;
-                    v1 = (string[])cl_ЗагрузчикФайловСАппарата.Redim(v1, Jx + 1);
+                    v1 = (string[])Program.Redim(v1, Jx + 1);
                     v1[Jx] = vs[J];
                 }
             }
@@ -1114,7 +1114,7 @@ namespace PRIVIVAN
                     if (cl_ЗагрузчикФайловСАппарата.MyInStr(Размеры[J], СписокРазмеров[Jx1], 1, 0) > -1)
                     {
                         Jx++;
-                        vs = (string[])cl_ЗагрузчикФайловСАппарата.Redim(vs, Jx + 1);
+                        vs = (string[])Program.Redim(vs, Jx + 1);
                         vs[Jx] = Размеры[J];
                         break;
                     }
@@ -1486,7 +1486,7 @@ namespace PRIVIVAN
 
             if (ФОРМА.ДопCTR() == null)
             {
-                System.Windows.MessageBox.Show("Не прописан ДопCTR!");
+                MessageBox.Show("Не прописан ДопCTR!");
             }
             else
             {
@@ -1985,12 +1985,12 @@ namespace PRIVIVAN
                             if ((Jx - tt - 1) > 0)
                             {
                                 srt += 1;
-                                DelCharArray1 = (string[])cl_ЗагрузчикФайловСАппарата.Redim(DelCharArray1, srt);
+                                DelCharArray1 = (string[])Program.Redim(DelCharArray1, srt);
                                 DelCharArray1[srt - 1] = DelChar.Substring(tt + 1, Jx - tt - 1);
                             }
                         }
                         srt += 1;
-                        DelCharArray1 = (string[])cl_ЗагрузчикФайловСАппарата.Redim(DelCharArray1, srt);
+                        DelCharArray1 = (string[])Program.Redim(DelCharArray1, srt);
                         DelCharArray1[srt - 1] = "-";
                         // tt of -2 marks that a "-" was just emitted. The next character starts a
                         // new name.
@@ -2003,7 +2003,7 @@ namespace PRIVIVAN
                             if ((Jx - tt - 1) > 0)
                             {
                                 srt += 1;
-                                DelCharArray1 = (string[])cl_ЗагрузчикФайловСАппарата.Redim(DelCharArray1, srt);
+                                DelCharArray1 = (string[])Program.Redim(DelCharArray1, srt);
                                 DelCharArray1[srt - 1] = DelChar.Substring(tt + 1, Jx - tt - 1);
                             }
                         }
@@ -2019,7 +2019,7 @@ namespace PRIVIVAN
                     if ((DelChar.Length - tt - 1) > 0)
                     {
                         srt += 1;
-                        DelCharArray1 = (string[])cl_ЗагрузчикФайловСАппарата.Redim(DelCharArray1, srt);
+                        DelCharArray1 = (string[])Program.Redim(DelCharArray1, srt);
                         DelCharArray1[srt - 1] = DelChar.Substring(tt + 1, DelChar.Length - tt - 1);
                     }
 
@@ -2107,7 +2107,7 @@ namespace PRIVIVAN
             }
 
             int NNaposTxt = NaposTxt.Length;
-            NaposTxt = (string[])cl_ЗагрузчикФайловСАппарата.Redim(NaposTxt, NaposTxt.Length + КлючиМЕМО.Length);
+            NaposTxt = (string[])Program.Redim(NaposTxt, NaposTxt.Length + КлючиМЕМО.Length);
             for (int Jv = 0; Jv < КлючиМЕМО.Length; Jv++)
             {
                 NaposTxt[NNaposTxt + Jv] = КлючиМЕМО[Jv] + ":";

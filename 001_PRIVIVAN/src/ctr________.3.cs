@@ -8,10 +8,6 @@ namespace PRIVIVAN
 {
     public partial class ctr_Вкладка : UserControl, ВладелецБиблиотеки
     {
-        internal enum Стороны { обе, справа, слева };
-
-        internal enum ТипыВкладок { Обычная, Множественная, Двойная };
-
         private void ПолеНомер_Validated(object sender, EventArgs e)
         {
             // Non-numeric text makes Convert.ToInt32 throw. Numeric input is clamped to

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using DirectShowLib;
 
 namespace PRIVIVAN
 {
@@ -51,6 +50,7 @@ namespace PRIVIVAN
             ОбщиеДанные = 0,
             Заключение = 10,
             Сонограммы = 11,
+            Протокол = 12,
         }
         #endregion
     }

@@ -1890,7 +1890,7 @@ namespace PRIVIVAN
                 else if (ТипКонтрола == ТипыКонтрола.Дата)
                 {
                     СохраненнаяДата = value;
-                    richTextBox1.Text = СохраненнаяДата.ФорматироватьДату();
+                    richTextBox1.Text = Extension.ФорматироватьДату(СохраненнаяДата);
                 }
                 else if (ТипКонтрола == ТипыКонтрола.ПолеInt) richTextBox1.Text = value.ToString();
                 else if (ТипКонтрола == ТипыКонтрола.ПолеUInt) richTextBox1.Text = value.ToString();
@@ -2329,7 +2329,7 @@ namespace PRIVIVAN
                 {
                     string Данное = ctrValue.ToString();
                     СохраненнаяДата = field2date(Данное);
-                    richTextBox1.Text = СохраненнаяДата.ФорматироватьДату();
+                    richTextBox1.Text = Extension.ФорматироватьДату(СохраненнаяДата);
                 }
                 else if (_ТипКонтрола == ТипыКонтрола.ПолеInt) richTextBox1.Text = ctrValue.ToString();
                 else if (_ТипКонтрола == ТипыКонтрола.ПолеUInt) richTextBox1.Text = ctrValue.ToString();

@@ -1367,7 +1367,8 @@ namespace PRIVIVAN
                 {
                     string Text_result = "";
                     DialogResult dr = System.Windows.Forms.DialogResult.None;
-                    dr = MyInputBox.Show("Раздел", "", "Новое название раздела:", out Text_result, текущийКонтролФразы.Text);
+                    Text_result = текущийКонтролФразы.Text;
+                    dr = Extension.InputQuery("Раздел", "Новое название раздела:", ref Text_result) ? DialogResult.OK : DialogResult.Cancel;
                     if (dr != System.Windows.Forms.DialogResult.OK)
                     {
                         return;
@@ -1505,7 +1506,7 @@ namespace PRIVIVAN
         {
             string x = "";
             DialogResult dr = System.Windows.Forms.DialogResult.None;
-            dr = MyInputBox.Show("Раздел", "", "Название нового раздела:", out x);
+            dr = Extension.InputQuery("Раздел", "Название нового раздела:", ref x) ? DialogResult.OK : DialogResult.Cancel;
             if (dr != System.Windows.Forms.DialogResult.OK)
             {
 

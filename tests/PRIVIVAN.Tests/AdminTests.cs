@@ -1,0 +1,105 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using PRIVIVAN;
+using Xunit;
+
+namespace PRIVIVAN.Tests
+{
+    public class AdminTests
+    {
+        public AdminTests()
+        {
+            if (Program.DB == null) Program.DB = new ДБ();
+        }
+
+        static T Поле<T>(object форма, string имя) =>
+            (T)форма.GetType().GetField(имя, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(форма);
+
+        static void Вызвать(object форма, string метод) =>
+            форма.GetType().GetMethod(метод, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(форма, new object[] { null, EventArgs.Empty });
+
+        [Fact]
+        public void PermissionsDialogSavesPrintEditAndCopy()
+        {
+            bool Правка = Program.РазрешеноРедактированиеРаспечатки, Копия = Program.РазрешеноКопированиеРаспечатки;
+            string Edit = Program.DB.Настройка_Загрузить("Edit", "PRINT", "0"), Copy = Program.DB.Настройка_Загрузить("Copy", "PRINT", "0");
+            try
+            {
+                using (РазрешенияРазные Окно = new РазрешенияРазные())
+                {
+                    Поле<CheckBox>(Окно, "checkBoxРедактирование").Checked = true;
+                    Поле<CheckBox>(Окно, "checkBoxКопирование").Checked = false;
+                    Окно.Сохранить();
+                }
+                Assert.True(Convert.ToBoolean(Program.DB.Настройка_Загрузить("Edit", "PRINT", "0")));
+                Assert.False(Convert.ToBoolean(Program.DB.Настройка_Загрузить("Copy", "PRINT", "0")));
+                Assert.True(Program.РазрешеноРедактированиеРаспечатки);
+            }
+            finally
+            {
+                Program.РазрешеноРедактированиеРаспечатки = Правка;
+                Program.РазрешеноКопированиеРаспечатки = Копия;
+                Program.DB.Настройка_Запомнить("Edit", Edit, "PRINT", "0");
+                Program.DB.Настройка_Запомнить("Copy", Copy, "PRINT", "0");
+            }
+        }
+
+        [Fact]
+        public void ServicesDialogSavesANewService()
+        {
+            string id = null;
+            try
+            {
+                using (Услуги Окно = new Услуги())
+                {
+                    Вызвать(Окно, "Услуги_Load");
+                    Вызвать(Окно, "buttonДобавить_Click");
+                    DataTable Таблица = Поле<DataTable>(Окно, "ТаблицаУслуг");
+                    DataRow Новая = Таблица.Rows[Таблица.Rows.Count - 1];
+                    id = Новая["id"].ToString();
+                    Новая["text"] = "УЗИ печени";
+                    Новая["price_1"] = 500.0;
+                    Окно.Сохранить();
+                }
+                DataTable Сохранено = Program.DB.Услуга_Найти(id);
+                Assert.Equal(1, Сохранено.Rows.Count);
+                Assert.Equal("УЗИ печени", Сохранено.Rows[0]["text"]);
+                Assert.Equal(500.0, Convert.ToDouble(Сохранено.Rows[0]["price_1"]));
+            }
+            finally
+            {
+                if (id != null) Program.DB.Услуга_Удалить(id);
+            }
+        }
+
+        [Fact]
+        public void NewServiceCodeFollowsTheHighestOfItsPrefix()
+        {
+            DataTable Таблица = new DataTable();
+            Таблица.Columns.Add("id");
+            Таблица.Rows.Add("My_SERV_2");
+            Таблица.Rows.Add("my_serv_7");
+            Таблица.Rows.Add("MIS_40");
+            Таблица.Rows.Add("My_SERV_x");
+            Assert.Equal("My_SERV_8", Услуги.СледующийКод(Таблица, "My_SERV_"));
+            Assert.Equal("MIS_1", Услуги.СледующийКод(new DataTable { Columns = { "id" } }, "MIS_"));
+        }
+
+        [Fact]
+        public void MandatoryFlagsGoOnlyToColumnsTheTableHas()
+        {
+            DataTable Таблица = new DataTable();
+            Таблица.Columns.Add("id_Vkl");
+            Таблица.Columns.Add("M12");
+            Таблица.Columns.Add("M13");
+            ctr_СписокТекстЧисло Размер = new ctr_СписокТекстЧисло { КонтролИмяДляСохранения = "F12", Обязательное = true };
+            ctr_СписокТекстЧисло Форма = new ctr_СписокТекстЧисло { КонтролИмяДляСохранения = "F13", Обязательное = false };
+            ctr_СписокТекстЧисло Новое = new ctr_СписокТекстЧисло { КонтролИмяДляСохранения = "F99", Обязательное = true };
+            ctr_СписокТекстЧисло БезИмени = new ctr_СписокТекстЧисло { КонтролИмяДляСохранения = "" };
+            Assert.Equal("M12=1, M13=0",
+                ОбязательныеПоля.СтрокаПолей(new i_СохраняемыйCTR[] { Размер, Форма, Новое, БезИмени }, Таблица.Columns));
+        }
+    }
+}

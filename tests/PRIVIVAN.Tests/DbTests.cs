@@ -1,0 +1,226 @@
+using System;
+using System.Data;
+using System.IO;
+using PRIVIVAN;
+using Xunit;
+
+namespace PRIVIVAN.Tests
+{
+    /// <summary>
+    /// The database layer through the program's own code: InstatntReqCDBCE/ClassDBCE over the
+    /// SQL Server Compact stand-in (SQLite), ДБ's queries against the database files the build
+    /// makes beside the tests, and the T-SQL the stand-in rewrites for SQLite.
+    /// </summary>
+    public class DbTests : IDisposable
+    {
+        // a scratch database beside the tests: an empty file is an empty SQLite database
+        readonly string Файл = "DbTest_" + Guid.NewGuid().ToString("N") + ".sdf";
+        readonly string ФайлШаблона;
+        readonly string id_Шаблона;
+
+        static string Путь(string Имя) { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Имя); }
+
+        public DbTests()
+        {
+            // the error log writes into its folder beside the program, which the build doesn't make
+            Directory.CreateDirectory(new ErrorLog().LogFilePath.TrimEnd('\\'));
+            File.WriteAllBytes(Путь(Файл), new byte[0]);
+            id_Шаблона = (9000 + new Random().Next(999)).ToString();
+            ФайлШаблона = "SH_" + id_Шаблона + ".sdf";
+            File.WriteAllBytes(Путь(ФайлШаблона), new byte[0]);
+            if (Program.DB == null) Program.DB = new ДБ();
+            Program.ТаблицыШаблонов[id_Шаблона] = id_Шаблона;
+        }
+
+        public void Dispose()
+        {
+            File.Delete(Путь(Файл));
+            File.Delete(Путь(ФайлШаблона));
+        }
+
+        DataTable Запрос(string SQL) { return InstatntReqCDBCE.Execute(Файл, SQL).DT; }
+
+        void Выполнить(string SQL) { InstatntReqCDBCE.Execute_Ex(Файл, SQL); }
+
+        [Fact]
+        public void WritesAndReadsARowThroughClassDBCE()
+        {
+            Выполнить("CREATE TABLE [T] ([id] int, [Name] nvarchar(100), [guid] uniqueidentifier)");
+            Выполнить("insert into T (id, Name, guid) values (7, N'Печень', '0a7f5c3e-1111-2222-3333-444455556666')");
+
+            DataTable DT = Запрос("select * from T where id=7");
+
+            Assert.Equal(1, DT.Rows.Count);
+            Assert.Equal("Печень", DT.Rows[0]["Name"]);
+            Assert.Equal(new Guid("0a7f5c3e-1111-2222-3333-444455556666"), DT.Rows[0]["guid"]);
+        }
+
+        [Fact]
+        public void FailingQueryGivesAnEmptyTableAndTheError()
+        {
+            InstatntReqCDBCE Ответ = InstatntReqCDBCE.Execute(Файл, "select * from НетТакой");
+
+            Assert.Equal(0, Ответ.DT.Columns.Count);
+            Assert.StartsWith("Error", Ответ.strErr);
+        }
+
+        [Fact]
+        public void TopBecomesALimitAlsoInASubquery()
+        {
+            Выполнить("CREATE TABLE [T] ([id] int)");
+            for (int i = 1; i <= 5; i++) Выполнить("insert into T (id) values (" + i + ")");
+
+            Assert.Equal(3, Запрос("select top 3 * from T order by id").Rows.Count);
+            DataTable DT = Запрос("select top 2 * from ( select top (4) * from T order by id desc) as Z order by id");
+            Assert.Equal(2, DT.Rows.Count);
+            Assert.Equal(2, Convert.ToInt32(DT.Rows[0]["id"]));
+        }
+
+        [Fact]
+        public void DateWrittenWithoutLeadingZerosReadsBackAsADate()
+        {
+            Выполнить("CREATE TABLE [V] ([Date] datetime)");
+            // ДБ.Посещение_создать and Пациента_Сохранить write dates as year-month-day without zeros
+            Выполнить("insert into V (Date) values ('2024-3-7')");
+
+            DataTable DT = Запрос("select * from V where Date>='2024-3-1' and Date<'2024-3-8'");
+
+            Assert.Equal(1, DT.Rows.Count);
+            Assert.Equal(new DateTime(2024, 3, 7), DT.Rows[0]["Date"]);
+        }
+
+        [Fact]
+        public void MissingTemplateTableIsCreatedByДБ()
+        {
+            Assert.True(Program.DB.Шаблон_НетТаблицы(id_Шаблона, "_mandate"));
+
+            Program.DB.Шаблон_СверитьТаблицу(id_Шаблона, "_mandate");
+            Program.DB.Шаблон_СверитьТаблицу(id_Шаблона, "_PhraseGroup");
+
+            Assert.False(Program.DB.Шаблон_НетТаблицы(id_Шаблона, "_mandate"));
+            // [Id] int IDENTITY(1,1) numbers the rows itself
+            string Таблица = "SH_" + id_Шаблона + "_mandate";
+            InstatntReqCDBCE.Execute_Ex(ФайлШаблона, "insert into " + Таблица + " (id_Owner, id_Shablon, id_VKL) values (1, 4, 10001)");
+            InstatntReqCDBCE.Execute_Ex(ФайлШаблона, "insert into " + Таблица + " (id_Owner, id_Shablon, id_VKL) values (1, 4, 10002)");
+            DataTable DT = InstatntReqCDBCE.Execute(ФайлШаблона, "select Id from " + Таблица + " order by Id").DT;
+            Assert.Equal(new long[] { 1, 2 }, new[] { Convert.ToInt64(DT.Rows[0][0]), Convert.ToInt64(DT.Rows[1][0]) });
+            // the primary key added by ALTER TABLE keeps a second group with the same key out
+            Таблица = "SH_" + id_Шаблона + "_PhraseGroup";
+            InstatntReqCDBCE.Execute_Ex(ФайлШаблона, "insert into " + Таблица + " (id_Field, id_Group, Text_1) values (5, 1, 'а')");
+            InstatntReqCDBCE.Execute_Ex(ФайлШаблона, "insert into " + Таблица + " (id_Field, id_Group, Text_1) values (5, 1, 'б')");
+            Assert.Equal(1, Program.DB.DCount(ФайлШаблона, Таблица));
+        }
+
+        [Fact]
+        public void DmaxGivesTheDefaultOnAnEmptyTable()
+        {
+            Выполнить("CREATE TABLE [T] ([id] int)");
+            Assert.Equal(1100, Program.DB.Dmax("id", "T", "id>1100", Файл, 1100));
+
+            Выполнить("insert into T (id) values (1105)");
+            Assert.Equal(1105, Program.DB.Dmax("id", "T", "id>1100", Файл, 1100));
+        }
+
+        [Fact]
+        public void SettingIsStoredAndReplaced()
+        {
+            string Имя = "DbTest_" + Guid.NewGuid().ToString("N");
+            try
+            {
+                Assert.Equal("нет", Program.DB.Настройка_Загрузить(Имя, "TEST", "0", "нет"));
+
+                Program.DB.Настройка_Запомнить(Имя, "1", "TEST");
+                Program.DB.Настройка_Запомнить(Имя, "2", "TEST");
+
+                Assert.Equal("2", Program.DB.Настройка_Загрузить(Имя, "TEST"));
+                Assert.Equal(1, Program.DB.DCount("Environment_Local.sdf", "Settings", "var='" + Имя + "'"));
+            }
+            finally
+            {
+                InstatntReqCDBCE.Execute_Ex("Environment_Local.sdf", "delete from Settings where var='" + Имя + "'");
+            }
+        }
+
+        [Fact]
+        public void SettingsOfTheStartAreInTheDatabase()
+        {
+            Assert.Equal("false", Program.DB.Настройка_Загрузить("Edit", "PRINT", "0", null));
+            Assert.Equal("false", Program.DB.Настройка_Загрузить("Copy", "PRINT", "0", null));
+            Assert.Equal("", Program.DB.Настройка_Загрузить("MIS_Name", "MIS", "0", null));
+        }
+
+        [Fact]
+        public void ProtocolsOneAndTwoAreAvailableWithTheirTabs()
+        {
+            using (DataTable Протоколы = Program.DB.Проект_ISSLED_НайтиВсе(true))
+            {
+                Assert.Equal(new[] { "1", "2" }, new[] { Протоколы.Rows[0]["id_Issled"].ToString(), Протоколы.Rows[1]["id_Issled"].ToString() });
+                Assert.Equal("True", Протоколы.Rows[0]["publ"].ToString());
+            }
+            var Таблицы = Program.DB.Проект_ТаблицыШаблонов();
+            Assert.Equal("0", Таблицы["0"]);
+            Assert.Equal("101", Таблицы["101"]);
+            using (DataTable Вкладки = Program.DB.Проект_Исследования_Найти("1"))
+            {
+                // general data first, echograms last (pan_ПанельЯрлыков)
+                Assert.Equal("0", Вкладки.Rows[0]["Type"].ToString());
+                Assert.Equal(22000, Convert.ToInt32(Вкладки.Rows[Вкладки.Rows.Count - 1]["Nsort"]));
+                foreach (DataRow Вкладка in Вкладки.Rows)
+                    Assert.True(Таблицы.ContainsKey(Вкладка["BaseTable"].ToString()));
+            }
+        }
+
+        [Fact]
+        public void SeededUserSignsInWithPasswordOne()
+        {
+            string[,] Пользователи = Program.DB.Пользователи_Найти();
+            Assert.Equal(1, Пользователи.GetLength(0));
+
+            cl_Пользователь Пользователь = Program.DB.Пользователя_Заполнить(Пользователи[0, 0], new cl_Пользователь());
+
+            Assert.Equal("1", Пользователь.IDUser);
+            Assert.True(Вход.ПарольПодходит(Пользователь, "1"));
+            Assert.False(Вход.ПарольПодходит(Пользователь, "2"));
+            Assert.Single(Program.DB.ЛПУ_Загрузить("Скрыть", "False"));
+        }
+
+        [Fact]
+        public void PatientIsSavedAndFound()
+        {
+            string guid = Guid.NewGuid().ToString();
+            try
+            {
+                Program.DB.Пациента_Сохранить("Петр", "Петров", "Петрович", 1, 7, 3, 1980, guid, guid, Guid.NewGuid().ToString(),
+                                              0, 643, "", "", "", 13, 12, 2026, false);
+
+                DataTable DT = Program.DB.Пациента_Найти(guid);
+
+                Assert.Equal("Петров", DT.Rows[0]["LastName"]);
+                Assert.Equal(new DateTime(1980, 3, 7), DT.Rows[0]["BirthDate"]);
+                Assert.True(Program.DB.Пациент_былРанееСохранен(guid, new DateTime(2026, 12, 14)));
+                Assert.False(Program.DB.Пациент_былРанееСохранен(guid, new DateTime(2026, 12, 13)));
+            }
+            finally
+            {
+                InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "delete from PATIENTS where guid_Patient='" + guid + "'");
+            }
+        }
+
+        [Fact]
+        public void SurveyIsCreatedOnce()
+        {
+            string guid = Guid.NewGuid().ToString();
+            Program.Пользователь = new cl_Пользователь { IDUser = "1", id_view = "1" };
+            try
+            {
+                Assert.True(Program.DB.Обследование_Сохранить("1", guid, Guid.NewGuid().ToString()));
+                Assert.False(Program.DB.Обследование_Сохранить("1", guid, Guid.NewGuid().ToString()));
+                Assert.Equal(1, Program.DB.Обследование_Найти(guid).Rows.Count);
+            }
+            finally
+            {
+                InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "delete from SURVEYS where guid_SURVEY='" + guid + "'");
+            }
+        }
+    }
+}

@@ -1,0 +1,149 @@
+using System;
+using System.Data;
+using PRIVIVAN;
+using Xunit;
+
+namespace PRIVIVAN.Tests
+{
+    public class DocTests
+    {
+        // Строки формулы, как их читает SH__Базовый из SH_N_Formula, со значениями полей.
+        private static DataTable Формула(params object[][] Строки)
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("id_formula", typeof(int));
+            dt.Columns.Add("id_arg", typeof(int));
+            dt.Columns.Add("ArgType", typeof(int));
+            dt.Columns.Add("Arg1", typeof(double));
+            dt.Columns.Add("Arg2", typeof(double));
+            dt.Columns.Add(Формулы_Элемент.КолонкаЗначения, typeof(double));
+            for (int i = 0; i < Строки.Length; i++)
+                dt.Rows.Add(570001, i + 1, Строки[i][0], Строки[i][1], Строки[i][2], Строки[i][3] ?? DBNull.Value);
+            return dt;
+        }
+
+        [Fact]
+        public void FormulaComputesEllipsoidVolumeFromThreeFields()
+        {
+            // 0.523 * 40 * 20 * 30 (мм) - объём, как у щитовидной доли.
+            var dt = Формула(
+                new object[] { 0, 0.523, 0.0, null },
+                new object[] { 12, 1.0, 1.0, 40.0 },
+                new object[] { 13, 1.0, 1.0, 20.0 },
+                new object[] { 14, 1.0, 1.0, 30.0 });
+            double? R = Формулы_Элемент.ФормулыСтрокаОбработать(dt);
+            Assert.NotNull(R);
+            Assert.Equal(12552.0, R.Value, 6);
+        }
+
+        [Fact]
+        public void FormulaWithAnEmptyFieldHasNoValue()
+        {
+            var dt = Формула(
+                new object[] { 12, 1.0, 1.0, 40.0 },
+                new object[] { 13, 1.0, -1.0, null });
+            Assert.Null(Формулы_Элемент.ФормулыСтрокаОбработать(dt));
+        }
+
+        [Fact]
+        public void FormulaDividingByAZeroFieldHasNoValue()
+        {
+            var dt = Формула(
+                new object[] { 12, 1.0, 1.0, 40.0 },
+                new object[] { 13, 1.0, -1.0, 0.0 });
+            Assert.Null(Формулы_Элемент.ФормулыСтрокаОбработать(dt));
+        }
+
+        [Fact]
+        public void FactoryMapsTemplateCodesToPanels()
+        {
+            var Печень = SH__Базовый.Создать("4");
+            Assert.IsType<SH_Печень>(Печень);
+            Assert.Equal(4, Печень.ID_SHABLON);
+            // Коды 8 и 47 - один класс, неизвестный код - базовая панель.
+            Assert.IsType<SH_Почки>(SH__Базовый.Создать("47"));
+            Assert.IsType<SH__ОбщиеДанные>(SH__Базовый.Создать("100"));
+            var Неизвестный = SH__Базовый.Создать("999");
+            Assert.Equal(typeof(SH__Базовый), Неизвестный.GetType());
+            Assert.Equal(999, Неизвестный.ID_SHABLON);
+        }
+
+        [Fact]
+        public void FactoryRejectsANonNumericCode()
+        {
+            Assert.Throws<FormatException>(() => SH__Базовый.Создать("x"));
+        }
+
+        [Fact]
+        public void ListItemsCarryFlagsAndAdditionalItemsAddADivider()
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("id_ListItem", typeof(int));
+            dt.Columns.Add("Text_1", typeof(string));
+            dt.Columns.Add("Flags", typeof(int));
+            dt.Rows.Add(570001, "норма", 2);        // Bold
+            dt.Rows.Add(570002, "увеличена", 32);   // Additional
+            var Поле = new ctr_СписокТекстЧисло();
+            Panel_LIST_Free.ДанныеИФлаги[] Пункты = null;
+            Поле.ЗагрузитьСписокВМассив(dt.Select(), ref Пункты);
+
+            Assert.Equal(3, Пункты.Length);
+            Assert.Equal("норма", Пункты[0].Текст);
+            Assert.Equal(570001, Пункты[0].Код);
+            Assert.True(Пункты[0].Bold);
+            Assert.True(Пункты[1].Additional);
+            Assert.Equal(" [+]", Пункты[2].Текст);
+            Assert.True(Пункты[2].Divided);
+        }
+
+        [Fact]
+        public void ListWithoutAdditionalItemsLeavesTheLastSlotEmpty()
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("id_ListItem", typeof(int));
+            dt.Columns.Add("Text_1", typeof(string));
+            dt.Columns.Add("Flags", typeof(int));
+            dt.Rows.Add(570001, "норма", DBNull.Value);
+            var Поле = new ctr_СписокТекстЧисло();
+            Panel_LIST_Free.ДанныеИФлаги[] Пункты = null;
+            Поле.ЗагрузитьСписокВМассив(dt.Select(), ref Пункты);
+
+            Assert.Equal(2, Пункты.Length);
+            Assert.False(Пункты[0].Bold);
+            Assert.Null(Пункты[1].Текст);
+        }
+
+        [Fact]
+        public void FieldTakesPartInFormulasOnlyWithFormulaRows()
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("id_formula", typeof(int));
+            dt.Rows.Add(570001);
+            dt.Rows.Add(570001);
+            dt.Rows.Add(570002);
+            var Поле = new ctr_СписокТекстЧисло();
+            Поле.ЗагрузитьНомераФормул(dt.Select());
+            Assert.True(Поле.ВходитВФормулу);
+            Поле.ЗагрузитьНомераФормул(new DataRow[0]);
+            Assert.False(Поле.ВходитВФормулу);
+        }
+
+        [Fact]
+        public void LibraryGrowsTheAdditionalListOfItsField()
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("id_ListItem", typeof(int));
+            dt.Columns.Add("Text_1", typeof(string));
+            dt.Rows.Add(570003, "киста");
+            dt.Rows.Add(570004, DBNull.Value);
+            var Поле = new ctr_СписокТекстЧисло();
+            Поле.Библиотека.Фраза_ДобавитьВДополнительныйПеречень(dt.Rows[0]);
+            Поле.Библиотека.Фраза_ДобавитьВДополнительныйПеречень(dt.Rows[1]);
+
+            Assert.Equal(2, Поле.ДанныеИФлаги.Доп.Length);
+            Assert.Equal(570003, Поле.ДанныеИФлаги.Доп[0].Код);
+            Assert.Equal("киста", Поле.ДанныеИФлаги.Доп[0].Текст);
+            Assert.Equal("", Поле.ДанныеИФлаги.Доп[1].Текст);
+        }
+    }
+}

@@ -1,0 +1,104 @@
+using System;
+using System.Reflection;
+using PRIVIVAN;
+using Xunit;
+
+namespace PRIVIVAN.Tests
+{
+    public class HeartTests
+    {
+        static ctr_СписокТекстЧисло Поле(object панель, string имя) =>
+            (ctr_СписокТекстЧисло)панель.GetType().GetField(имя, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(панель);
+
+        static object Значение(object панель, string имя) => Поле(панель, имя).Value;
+
+        static void Вызвать(object панель, string метод, params object[] аргументы) =>
+            панель.GetType().GetMethod(метод, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(панель, аргументы);
+
+        [Theory]
+        [InlineData("14", typeof(SH_Фетометрия1))]
+        [InlineData("15", typeof(SH_Фетометрия2))]
+        [InlineData("16", typeof(SH_АнатомияПлода))]
+        [InlineData("22", typeof(SH_РанниеСроки))]
+        [InlineData("23", typeof(SH_Допплерометрия))]
+        [InlineData("42", typeof(SH_Сердце1))]
+        [InlineData("43", typeof(SH_СердцеМК))]
+        [InlineData("57", typeof(SH_СердцеТД))]
+        [InlineData("83", typeof(SH_Фолликулогенез))]
+        public void FactoryOpensTheHeartOrObstetricPanelOfItsCode(string код, Type тип)
+        {
+            // The obstetric panels read the pregnancy term from the main window when a new record
+            // is set up; without a main window they are opened as in the settings mode.
+            FieldInfo режимАдмин = typeof(SH__Базовый).Assembly.GetType("PRIVIVAN.Program")
+                .GetField("РежимАдмин", BindingFlags.Static | BindingFlags.NonPublic);
+            режимАдмин.SetValue(null, true);
+            try
+            {
+                using (SH__Базовый панель = SH__Базовый.Создать(код))
+                {
+                    Assert.IsType(тип, панель);
+                    Assert.Equal(Convert.ToInt32(код), панель.ID_SHABLON);
+                }
+            }
+            finally
+            {
+                режимАдмин.SetValue(null, false);
+            }
+        }
+
+        [Fact]
+        public void LeftVentricleSizesGiveTeichholzVolumesAndFractions()
+        {
+            using (SH__Базовый панель = SH__Базовый.Создать("42"))
+            {
+                Поле(панель, "ЛЖд").Value = 50;
+                Поле(панель, "ЛЖс").Value = 30;
+                Вызвать(панель, "ЛЖд_Validated", null, EventArgs.Empty);
+                Вызвать(панель, "ЛЖс_Validated", null, EventArgs.Empty);
+                Assert.Equal(118.0, (double)Значение(панель, "КДО"));
+                Assert.Equal(83.0, (double)Значение(панель, "УО"));
+                Assert.Equal(70.0, (double)Значение(панель, "ФВ"));
+                Assert.Equal(40.0, (double)Значение(панель, "ФУ"));
+                Assert.Equal(118.0, (double)Значение(панель, "КДОunvis"));
+            }
+        }
+
+        [Fact]
+        public void FormulaOfAnotherFieldLeavesTheResultEmpty()
+        {
+            using (SH__Базовый панель = SH__Базовый.Создать("42"))
+            {
+                Поле(панель, "ЛЖд").Value = 50;
+                Поле(панель, "ЛЖс").Value = 30;
+                Вызвать(панель, "ЧСС_Validated", null, EventArgs.Empty);
+                Assert.Null(Значение(панель, "КДО"));
+            }
+        }
+
+        [Fact]
+        public void MinuteVolumeFollowsStrokeVolumeAndHeartRate()
+        {
+            using (SH__Базовый панель = SH__Базовый.Создать("42"))
+            {
+                Поле(панель, "КДО2").Value = 120;
+                Поле(панель, "КСО").Value = 50;
+                Поле(панель, "ЧСС").Value = 70;
+                Вызвать(панель, "КСО_Validated", null, EventArgs.Empty);
+                Assert.Equal(70.0, (double)Значение(панель, "УО2"));
+                Assert.Equal(58.0, (double)Значение(панель, "ФВ2"));
+                Assert.Equal(4.9, (double)Значение(панель, "МОК"));
+            }
+        }
+
+        [Fact]
+        public void MitralPeakVelocityGivesTheMaximalGradient()
+        {
+            using (SH__Базовый панель = SH__Базовый.Создать("43"))
+            {
+                Поле(панель, "VE").Value = 1.5;
+                Вызвать(панель, "РасчетФормул", "VE");
+                Assert.Equal(9.0, (double)Значение(панель, "Градиентmax"));
+            }
+        }
+    }
+}
