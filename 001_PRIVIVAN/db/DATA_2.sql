@@ -18,7 +18,8 @@ CREATE TABLE [PATIENTS] (
   [Number] nvarchar(50),
   [MedDoc] nvarchar(50),
   [SaveDate] datetime,
-  [id_PatientMIS] nvarchar(100)
+  [id_PatientMIS] nvarchar(100),
+  [guid_MIS] nvarchar(36)
 );
 CREATE TABLE [VISITS] (
   [Id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -89,7 +90,8 @@ CREATE TABLE [SURVEY_VKL] (
   [f_permission_2_add] int,
   [f_addition] int,
   [f_conclusion] int,
-  [f_Remark] int
+  [f_Remark] int,
+  [warning] int NOT NULL DEFAULT 0
 );
 CREATE TABLE [VKL_RECORDS] (
   [guid_REC] uniqueidentifier,

@@ -32,6 +32,9 @@ CREATE TABLE [VKL] (
   [NameShort_1] nvarchar(100),
   [NameShort_2] nvarchar(100),
   [NameShort_3] nvarchar(100),
+  [PrintName_1] nvarchar(200),
+  [PrintName_2] nvarchar(200),
+  [PrintName_3] nvarchar(200),
   [LabelZAKL_1] nvarchar(200),
   [LabelZAKL_2] nvarchar(200),
   [LabelZAKL_3] nvarchar(200),
@@ -95,27 +98,27 @@ CREATE TABLE [LANG] (
 );
 INSERT INTO [ISSLED] ([id_Issled], [Name_1], [NameShort_1], [NameLong_1], [Command_1], [Nsort], [Hidden], [Publ], [GenderType]) VALUES (1, 'Брюшная полость', 'ОБП', 'УЗИ органов брюшной полости', 'брюшная полость', 1, 0, 1, 0);
 INSERT INTO [ISSLED] ([id_Issled], [Name_1], [NameShort_1], [NameLong_1], [Command_1], [Nsort], [Hidden], [Publ], [GenderType]) VALUES (2, 'Молочные железы', 'МЖ', 'УЗИ молочных желез', 'молочные железы', 2, 0, 1, 1);
-INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (10000, 0, 0, 0, '100', 'Общие данные', 'Общие', 'Общие данные', 0, 0, 0);
+INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [PrintName_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (10000, 0, 0, 0, '100', 'Общие данные', 'Общие', 'Общие данные', 'Общие данные', 0, 0, 0);
 INSERT INTO [VKL_SHABLON] ([id_VKL], [id_Shablon], [id_Table], [Nsort]) VALUES (10000, 100, 100, 1);
-INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (10001, 1, 1, 1, '4', 'Печень', 'Печень', 'Печень', 1, 0, 0);
+INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [PrintName_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (10001, 1, 1, 1, '4', 'Печень', 'Печень', 'Печень', 'Печень', 1, 0, 0);
 INSERT INTO [VKL_SHABLON] ([id_VKL], [id_Shablon], [id_Table], [Nsort]) VALUES (10001, 4, 4, 1);
-INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (10002, 1, 2, 1, '5', 'Желчный пузырь', 'ЖП', 'Желчный пузырь', 1, 0, 0);
+INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [PrintName_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (10002, 1, 2, 1, '5', 'Желчный пузырь', 'ЖП', 'Желчный пузырь', 'Желчный пузырь', 1, 0, 0);
 INSERT INTO [VKL_SHABLON] ([id_VKL], [id_Shablon], [id_Table], [Nsort]) VALUES (10002, 5, 5, 1);
-INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (10003, 1, 3, 1, '6', 'Поджелудочная железа', 'ПЖ', 'Поджелудочная железа', 1, 0, 0);
+INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [PrintName_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (10003, 1, 3, 1, '6', 'Поджелудочная железа', 'ПЖ', 'Поджелудочная железа', 'Поджелудочная железа', 1, 0, 0);
 INSERT INTO [VKL_SHABLON] ([id_VKL], [id_Shablon], [id_Table], [Nsort]) VALUES (10003, 6, 6, 1);
-INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (10004, 1, 4, 1, '7', 'Селезенка', 'Селезенка', 'Селезенка', 1, 0, 0);
+INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [PrintName_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (10004, 1, 4, 1, '7', 'Селезенка', 'Селезенка', 'Селезенка', 'Селезенка', 1, 0, 0);
 INSERT INTO [VKL_SHABLON] ([id_VKL], [id_Shablon], [id_Table], [Nsort]) VALUES (10004, 7, 7, 1);
-INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (10005, 1, 5, 2, '8', 'Почки', 'Почки', 'Почки', 1, 0, 0);
+INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [PrintName_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (10005, 1, 5, 2, '8', 'Почки', 'Почки', 'Почки', 'Почки', 1, 0, 0);
 INSERT INTO [VKL_SHABLON] ([id_VKL], [id_Shablon], [id_Table], [Nsort]) VALUES (10005, 8, 8, 1);
-INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (20001, 2, 1, 1, '32', 'Очаговые изменения', 'Очаги', 'Очаговые изменения', 1, 0, 0);
+INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [PrintName_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (20001, 2, 1, 1, '32', 'Очаговые изменения', 'Очаги', 'Очаговые изменения', 'Очаговые изменения', 1, 0, 0);
 INSERT INTO [VKL_SHABLON] ([id_VKL], [id_Shablon], [id_Table], [Nsort]) VALUES (20001, 32, 32, 1);
-INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (20002, 2, 2, 1, '34', 'Жировая инволюция', 'Инволюция', 'Жировая инволюция', 1, 0, 0);
+INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [PrintName_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (20002, 2, 2, 1, '34', 'Жировая инволюция', 'Инволюция', 'Жировая инволюция', 'Жировая инволюция', 1, 0, 0);
 INSERT INTO [VKL_SHABLON] ([id_VKL], [id_Shablon], [id_Table], [Nsort]) VALUES (20002, 34, 34, 1);
-INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (9997, 0, 20000, 1, '101', 'Дополнительно', 'Доп.', 'Дополнительно', 1, 0, 0);
+INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [PrintName_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (9997, 0, 20000, 1, '101', 'Дополнительно', 'Доп.', 'Дополнительно', 'Дополнительно', 1, 0, 0);
 INSERT INTO [VKL_SHABLON] ([id_VKL], [id_Shablon], [id_Table], [Nsort]) VALUES (9997, 101, 101, 1);
-INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (9999, 0, 21000, 10, '2', 'Заключение', 'Заключение', 'Заключение', 0, 0, 0);
+INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [PrintName_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (9999, 0, 21000, 10, '2', 'Заключение', 'Заключение', 'Заключение', 'Заключение', 0, 0, 0);
 INSERT INTO [VKL_SHABLON] ([id_VKL], [id_Shablon], [id_Table], [Nsort]) VALUES (9999, 2, 2, 1);
-INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (9998, 0, 22000, 11, '99', 'Эхограммы', 'Эхограммы', 'Эхограммы', 0, 0, 0);
+INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [PrintName_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (9998, 0, 22000, 11, '99', 'Эхограммы', 'Эхограммы', 'Эхограммы', 'Эхограммы', 0, 0, 0);
 INSERT INTO [VKL_SHABLON] ([id_VKL], [id_Shablon], [id_Table], [Nsort]) VALUES (9998, 99, 99, 1);
 INSERT INTO [SHABLON] ([id_Shablon], [Name_1]) VALUES (100, 'Общие данные');
 INSERT INTO [SHABLON] ([id_Shablon], [Name_1]) VALUES (4, 'Печень');

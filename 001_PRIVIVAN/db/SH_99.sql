@@ -2,7 +2,7 @@
 -- Made into <outdir>/SH_99.sdf by db/Databases.targets (sqlite3).
 
 CREATE TABLE [SH_99] (
-  [guid_REC] nvarchar(36),
+  [guid_Rec] nvarchar(36),
   [a1] int,
   [a2] int,
   [f_a1] int,
@@ -37,7 +37,7 @@ CREATE TABLE [SH_99_Fields] (
   [NoPattern] bit NOT NULL DEFAULT 0,
   [NoClean] bit NOT NULL DEFAULT 0,
   [id_Field_Bibl] int NOT NULL DEFAULT 0,
-  [fieldType] int NOT NULL DEFAULT 0
+  [fieldType] nvarchar(20)
 );
 CREATE TABLE [SH_99_Labels] (
   [ctr_Name] nvarchar(100),
@@ -46,7 +46,8 @@ CREATE TABLE [SH_99_Labels] (
   [text_3] nvarchar(4000),
   [Bold] bit NOT NULL DEFAULT 0,
   [Italic] bit NOT NULL DEFAULT 0,
-  [Underlined] bit NOT NULL DEFAULT 0
+  [Underlined] bit NOT NULL DEFAULT 0,
+  [RLabel] bit NOT NULL DEFAULT 0
 );
 CREATE TABLE [SH_99_Phrase] (
   [id_Field] int NOT NULL DEFAULT 0,
@@ -165,6 +166,27 @@ CREATE TABLE [SH_99_LANG] (
   [Text_2] nvarchar(4000),
   [Text_3] nvarchar(4000)
 );
+CREATE TABLE [SH_99_machineCommand] (
+  [Id] INTEGER PRIMARY KEY AUTOINCREMENT,
+  [guid] nvarchar(36),
+  [id_Machine] int NOT NULL DEFAULT 0,
+  [id_com] int NOT NULL DEFAULT 0,
+  [Command_1] nvarchar(100),
+  [Command_2] nvarchar(100),
+  [Command_3] nvarchar(100),
+  [Comment_1] nvarchar(1000),
+  [Comment_2] nvarchar(1000),
+  [Comment_3] nvarchar(1000),
+  [ComType] int NOT NULL DEFAULT 0,
+  [NGroup] int NOT NULL DEFAULT 0,
+  [Pref] int NOT NULL DEFAULT 0,
+  [VKL] bit NOT NULL DEFAULT 0,
+  [VKLA] bit NOT NULL DEFAULT 0,
+  [MEMOName] nvarchar(100),
+  [id_ref] int NOT NULL DEFAULT 0,
+  [Hidden] bit NOT NULL DEFAULT 0,
+  [Locked] bit NOT NULL DEFAULT 0
+);
 CREATE TABLE [SH_99_mis_xml] (
   [id_MIS] int,
   [CTR_Name] nvarchar(100),
@@ -174,6 +196,14 @@ CREATE TABLE [SH_99_print] (
   [id_Field] int,
   [ctr_name] nvarchar(100),
   [Nsort] int NOT NULL DEFAULT 0,
+  [id_field_1] int,
+  [id_field_2] int,
+  [id_field_3] int,
+  [id_field_4] int,
+  [id_ListItem_1] int,
+  [id_ListItem_2] int,
+  [id_ListItem_3] int,
+  [id_ListItem_4] int,
   [Text_1] nvarchar(4000),
   [Text_2] nvarchar(4000),
   [Text_3] nvarchar(4000)

@@ -4,10 +4,11 @@
 CREATE TABLE [WorkList] (
   [id] nvarchar(100),
   [date] datetime,
+  [Work] nvarchar(400),
   [LastName] nvarchar(100),
   [FirstName] nvarchar(100),
   [MidName] nvarchar(100),
-  [BirthDate] datetime,
+  [Birthdate] datetime,
   [Gender] int,
   [guid_Patient] nvarchar(36),
   [patient_id] nvarchar(100),

@@ -40,6 +40,7 @@ namespace PRIVIVAN
 
             LogFileName = "LogFile_" + ДБ.date2string(DateTime.Now);
             LogFilePath = AppDomain.CurrentDomain.BaseDirectory + "Logs\\";
+            Directory.CreateDirectory(LogFilePath);
             LogFileType = ".txt";
         }
 

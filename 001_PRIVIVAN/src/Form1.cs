@@ -68,8 +68,7 @@ namespace PRIVIVAN
             Text = "ДиАссистент";
             TopMost = false;
             Font = new Font(Program.FontName, РазмерШрифтаОбычный);
-            ClientSize = new Size(1200, 860);
-            StartPosition = FormStartPosition.CenterScreen;
+            StartPosition = FormStartPosition.Manual;
             Отображаемое = true;
 
             panel1.Dock = DockStyle.Top;
@@ -108,9 +107,11 @@ namespace PRIVIVAN
             splitContainer4.Panel2.Controls.Add(БиблиотекаФраз);
             splitContainer4.Panel2.Controls.Add(ДокументПоля);
 
+            // panel1 (меню) добавлен дизайнером первым; закрепляются сначала последние в списке.
             Controls.Add(splitContainer4);
             Controls.Add(panelКнопки);
-            Controls.Add(panel1);
+            panelКнопки.SendToBack();
+            panel1.SendToBack();
             splitContainer4.SplitterDistance = 260;
 
             ТаймерБиблиотек = new Timer { Interval = 300 };
@@ -122,6 +123,8 @@ namespace PRIVIVAN
 
             FormClosed += Form1_FormClosed;
             ResumeLayout(true);
+            Bounds = Screen.PrimaryScreen.WorkingArea;
+            WindowState = FormWindowState.Maximized;
         }
 
         private Button НоваяКнопка(string Текст, EventHandler Обработчик)
@@ -391,18 +394,22 @@ namespace PRIVIVAN
             if (!Program.РазрешенЗахват || РежимЗагрузкиСАппарата) return;
             ТаймерСбросаПользователя_Обнулить();
             РежимЗагрузкиСАппарата = true;
+            ЗагрузчикФайловСАппарата.НачатьЗагрузку();
             ПанельЗахвата = new ФормаБлокирования();
             ПанельЗахвата.ПодготовитьКПоказу(this);
             ПанельЗахвата.Show();
         }
 
         /// <summary>
-        /// Вызывается панелью захвата при её закрытии.
+        /// Вызывается панелью захвата при её закрытии: новые файлы аппарата переходят в
+        /// изображения открытого обследования.
         /// </summary>
         internal void ЗахватСАппаратаОтменить()
         {
             РежимЗагрузкиСАппарата = false;
             ПанельЗахвата = null;
+            ЗагруженныйПротокол Протокол = Протоколы1.ТекущийПротокол();
+            ЗагрузчикФайловСАппарата.ЗагрузитьФайлыВОбследование(Протокол == null ? null : Протокол.Сонограммы());
         }
 
         private void сАппаратаУЗИToolStripMenuItem_Click(object sender, EventArgs e) { КнопкаСАппарата_Click(sender, e); }
@@ -418,6 +425,9 @@ namespace PRIVIVAN
         internal void РазместитьВкладку(ctr_Вкладка Вкладка)
         {
             Вкладка.Visible = false;
+            // Размер задаётся до включения в окно: вкладка перестраивает панель инструментов по
+            // шрифту, который получает при включении.
+            Вкладка.Size = panelВкладки.ClientSize;
             Вкладка.Dock = DockStyle.Fill;
             panelВкладки.Controls.Add(Вкладка);
         }

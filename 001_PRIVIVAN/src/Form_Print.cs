@@ -118,7 +118,9 @@ namespace PRIVIVAN
             if (ТолькоЭхограммы)
             {
                 Image[] Эхограммы;
-                SH__Изображения.ДанныеДляРаспечаткиэхограмм(guid_Survey, Font, printDocument1.DefaultPageSettings.PrintableArea.Width, out Эхограммы);
+                // ширина печати: лист A4 (8,27 дюйма) без полей стиля, в сотых долях дюйма
+                float Ширина = 827 - (Оформление == null ? 0 : ВСотыеДюйма(Оформление["MarginLeft"]) + ВСотыеДюйма(Оформление["MarginRight"]));
+                SH__Изображения.ДанныеДляРаспечаткиэхограмм(guid_Survey, Font, Ширина, out Эхограммы);
                 List<ЭлементРаспечатки> Список = new List<ЭлементРаспечатки>();
                 foreach (Image Эхограмма in Эхограммы)
                 {
@@ -299,9 +301,9 @@ namespace PRIVIVAN
             float Размер;
             if (!float.TryParse(Ф["FontSize"].ToString(), out Размер) || Размер <= 0) Размер = Исходный.Size;
             FontStyle Стиль = Исходный.Style;
-            if (Ф["FontBold"].ToString() == "True" || Ф["FontBold"].ToString() == "1") Стиль |= FontStyle.Bold;
-            if (Ф["FontItalic"].ToString() == "True" || Ф["FontItalic"].ToString() == "1") Стиль |= FontStyle.Italic;
-            if (Ф["Underline"].ToString() == "True" || Ф["Underline"].ToString() == "1") Стиль |= FontStyle.Underline;
+            if (Да(Ф, "FontBold")) Стиль |= FontStyle.Bold;
+            if (Да(Ф, "FontItalic")) Стиль |= FontStyle.Italic;
+            if (Да(Ф, "Underline")) Стиль |= FontStyle.Underline;
             return new Font(Имя == "" ? Исходный.FontFamily.Name : Имя, Размер, Стиль);
         }
 
@@ -310,6 +312,12 @@ namespace PRIVIVAN
             int В;
             if (Ф == null || !int.TryParse(Ф["Выравнивание"].ToString(), out В)) return HorizontalAlignment.Left;
             return (HorizontalAlignment)В;
+        }
+
+        /// <summary> Флажок формата (столбец bit) </summary>
+        private static bool Да(DataRow Ф, string Столбец)
+        {
+            return Ф != null && (Ф[Столбец].ToString() == "True" || Ф[Столбец].ToString() == "1");
         }
 
         private static int Число(DataRow Ф, string Столбец)
@@ -328,8 +336,8 @@ namespace PRIVIVAN
 
         #region Показ
         /// <summary>
-        /// Выводит текстовые элементы в окно, каждый отдельным абзацем в формате своего типа;
-        /// шрифт и размер берутся из стиля, а жирный, курсив и подчеркивание фраз сохраняются.
+        /// Выводит текстовые элементы в окно, каждый отдельным абзацем в формате своего типа:
+        /// шрифт, размер и начертание из стиля, а жирный, курсив и подчеркивание фраз сохраняются.
         /// </summary>
         private void Отобразить()
         {
@@ -340,27 +348,38 @@ namespace PRIVIVAN
                 if (Э == null) break;
                 if (Э.Конструктив != ЭлементРаспечатки.Коструктивы.ТекстRTF || string.IsNullOrEmpty(Э.Строка)) continue;
 
+                DataRow Ф = Формат(Э.ТипФормата);
                 int Начало = richTextBox1.TextLength;
                 richTextBox1.Select(Начало, 0);
-                richTextBox1.SelectedRtf = Э.Строка;
+                richTextBox1.SelectedRtf = RtfВФормате(Э.Строка, Ф);
                 richTextBox1.Select(richTextBox1.TextLength, 0);
                 richTextBox1.SelectedText = "\n";
 
-                DataRow Ф = Формат(Э.ТипФормата);
                 if (Ф == null) continue;
                 richTextBox1.Select(Начало, richTextBox1.TextLength - Начало);
                 richTextBox1.SelectionAlignment = Выравнивание(Ф);
                 richTextBox1.SelectionIndent = Число(Ф, "ОтступСлева");
                 richTextBox1.SelectionRightIndent = Число(Ф, "ОтступСправа");
                 richTextBox1.SelectionColor = Цвет(Ф);
-                for (int i = Начало; i < richTextBox1.TextLength; i++)
-                {
-                    richTextBox1.Select(i, 1);
-                    Font Был = richTextBox1.SelectionFont ?? richTextBox1.Font;
-                    richTextBox1.SelectionFont = ШрифтФормата(Ф, Был);
-                }
             }
             richTextBox1.Select(0, 0);
+        }
+
+        /// <summary>
+        /// RTF элемента в шрифте формата. MyRTF2RTF пишет шрифт программы в таблицу шрифтов и
+        /// стандартный размер после \pard\f0; формат заменяет их своими и там же включает свое
+        /// начертание, а разметка внутри фраз остается.
+        /// </summary>
+        private static string RtfВФормате(string Строка, DataRow Ф)
+        {
+            if (Ф == null) return Строка;
+            string Имя = Ф["FontName"].ToString().Trim();
+            if (Имя != "") Строка = Строка.Replace(" " + Program.FontName + ";}}", " " + Имя + ";}}");
+            float Размер;
+            string Высота = float.TryParse(Ф["FontSize"].ToString(), out Размер) && Размер > 0
+                ? ((int)Math.Round(Размер * 2)).ToString() : Program._ВысотаСтандартногоRTF.ToString();
+            string Начертание = (Да(Ф, "FontBold") ? "\\b" : "") + (Да(Ф, "FontItalic") ? "\\i" : "") + (Да(Ф, "Underline") ? "\\ul" : "");
+            return Строка.Replace("\\pard\\f0\\fs" + Program._ВысотаСтандартногоRTF.ToString() + " ", "\\pard\\f0\\fs" + Высота + Начертание + " ");
         }
         #endregion
 
@@ -393,17 +412,25 @@ namespace PRIVIVAN
                     ВСотыеДюйма(Оформление["MarginLeft"]), ВСотыеДюйма(Оформление["MarginRight"]),
                     ВСотыеДюйма(Оформление["MarginTop"]), ВСотыеДюйма(Оформление["MarginBottom"]));
             }
-            if (СПросмотром)
+            try
             {
-                using (PrintPreviewDialog Просмотр = new PrintPreviewDialog())
+                if (СПросмотром)
                 {
-                    Просмотр.Document = printDocument1;
-                    Просмотр.ShowDialog(this);
+                    using (PrintPreviewDialog Просмотр = new PrintPreviewDialog())
+                    {
+                        Просмотр.Document = printDocument1;
+                        Просмотр.ShowDialog(this);
+                    }
+                }
+                else
+                {
+                    printDocument1.Print();
                 }
             }
-            else
+            catch (InvalidPrinterException ex)
             {
-                printDocument1.Print();
+                // без установленного принтера печать и просмотр (под Mono тоже) невозможны
+                MessageBox.Show(ex.Message, Text);
             }
         }
 
@@ -449,7 +476,7 @@ namespace PRIVIVAN
                 if (Э.Конструктив == ЭлементРаспечатки.Коструктивы.ТекстRTF && !string.IsNullOrEmpty(Э.Строка))
                 {
                     string Текст = ТекстЭлемента(Э);
-                    if (Ф != null && (Ф["UpperCase"].ToString() == "True" || Ф["UpperCase"].ToString() == "1")) Текст = Текст.ToUpper();
+                    if (Да(Ф, "UpperCase")) Текст = Текст.ToUpper();
                     if (ПозицияВТексте == 0) Y += Число(Ф, "ОтступСверху");
                     using (Font Шрифт = ШрифтФормата(Ф, new Font(Program.FontName, 10)))
                     using (StringFormat Формат = new StringFormat())

@@ -29,7 +29,26 @@ namespace PRIVIVAN
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
+			this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+			this.SuspendLayout();
+			// 
+			// tableLayoutPanel1
+			// 
+			this.tableLayoutPanel1.AutoSize = true;
+			this.tableLayoutPanel1.ColumnCount = 2;
+			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
+			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+			this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+			this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+			// 
+			// SH_ZAKL
+			// 
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.Controls.Add(this.tableLayoutPanel1);
+			this.Name = "SH_ZAKL";
+			this.VisibleChanged += new System.EventHandler(this.SH_ZAKL_VisibleChanged);
+			this.ResumeLayout(false);
+			this.PerformLayout();
 		}
 		#endregion
 	}

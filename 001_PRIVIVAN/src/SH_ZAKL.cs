@@ -148,7 +148,7 @@ namespace PRIVIVAN
     }
 #pragma warning restore 0108, 0114
 
-    public partial class SH_ZAKL : UserControl
+    public partial class SH_ZAKL : SH__Базовый
     {
         private const int ID_SHABLON = 2;
 

@@ -2090,7 +2090,7 @@ namespace PRIVIVAN
             }
             else if (КодШаблона == "2")
             {
-                Z = new SH__Заключение();
+                Z = new SH_ZAKL();
             }
             else if (КодШаблона == "4")
             {

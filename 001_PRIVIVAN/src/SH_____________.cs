@@ -490,7 +490,7 @@ namespace PRIVIVAN
             // changed when they are filled.
             РежимЗагрузкиФайла = true;
 
-            if (dataGridРисунки != null && dataGridРисунки.CurrentRow != null)
+            if (dataGridРисунки != null && dataGridРисунки.CurrentRow != null && dataGridРисунки.Columns.Contains("guid_Picture"))
                 {
                     string ПутьБД = ПутьКРисункам();
                     ClassDBCE myDB = new ClassDBCE();
@@ -601,14 +601,14 @@ namespace PRIVIVAN
             {
                 dataGridРисунки.DataSource = ТаблицаИзображений;
                 dataGridРисунки.Columns["id_Vkl"].Visible = false;
-                dataGridРисунки.Columns["guid_survey"].Visible = false;
+                dataGridРисунки.Columns["guid_Survey"].Visible = false;
                 dataGridРисунки.Columns["guid_Picture"].Visible = false;
-                dataGridРисунки.Columns["filename"].HeaderText = "Файл";
-                dataGridРисунки.Columns["comment"].HeaderText = "Комментарий";
-                dataGridРисунки.Columns["comment"].Visible = false;
-                dataGridРисунки.Columns["commentText"].HeaderText = "Комментарий";
-                dataGridРисунки.Columns["print"].HeaderText = "Печать";
-                dataGridРисунки.Columns["printInReport"].HeaderText = "В отчет";
+                dataGridРисунки.Columns["FileName"].HeaderText = "Файл";
+                dataGridРисунки.Columns["Comment"].HeaderText = "Комментарий";
+                dataGridРисунки.Columns["Comment"].Visible = false;
+                dataGridРисунки.Columns["CommentText"].HeaderText = "Комментарий";
+                dataGridРисунки.Columns["Print"].HeaderText = "Печать";
+                dataGridРисунки.Columns["PrintInReport"].HeaderText = "В отчет";
 
 
                 dataGridРисунки.Columns["FileNameInDB"].Visible = false;

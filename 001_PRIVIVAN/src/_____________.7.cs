@@ -512,7 +512,7 @@ namespace PRIVIVAN
                         Column.Visible = false;
                     }
                 }
-                ТаблицаНаправлений.Columns["BirthDate"].HeaderText = "Дата рожд.";
+                ТаблицаНаправлений.Columns["Birthdate"].HeaderText = "Дата рожд.";
                 ТаблицаНаправлений.Columns["LastName"].HeaderCell.Value = "Фамилия";
                 ТаблицаНаправлений.Columns["FirstName"].HeaderCell.Value = "Имя";
                 ТаблицаНаправлений.Columns["MidName"].HeaderCell.Value = "Отчество";
@@ -528,7 +528,7 @@ namespace PRIVIVAN
                 ТаблицаНаправлений.Columns["FirstName"].DisplayIndex = ++DisplayIndex;
                 ТаблицаНаправлений.Columns["MidName"].DisplayIndex = ++DisplayIndex;
                 ТаблицаНаправлений.Columns["пол"].DisplayIndex = ++DisplayIndex;
-                ТаблицаНаправлений.Columns["BirthDate"].DisplayIndex = ++DisplayIndex;
+                ТаблицаНаправлений.Columns["Birthdate"].DisplayIndex = ++DisplayIndex;
 
                 // Widths are scaled to the form font height, so they follow font scaling. They are
                 // applied only once, so later user resizing is kept.
@@ -699,7 +699,7 @@ namespace PRIVIVAN
             // The inner select joins VISITS to the patients matched by СтрФильтрФИО. The outer
             // select joins that result to SURVEYS filtered by study type and date. So one visit
             // with several surveys produces one row per survey.
-            string strCS1 = "select top " + (Лимит + 1) + " * from VISITS inner join (select * from Patients where " + СтрФильтрФИО + ") as Patients  on VISITS.guid_patient = Patients.guid_patient";
+            string strCS1 = "select top " + (Лимит + 1) + " * from VISITS inner join (select * from Patients" + (СтрФильтрФИО.Length > 0 ? " where " + СтрФильтрФИО : "") + ") as Patients  on VISITS.guid_patient = Patients.guid_patient";
             string strCS2 = "select top " + (Лимит + 1) + " * from ( " + strCS1 + ") as Z  inner join (select * from SURVEYS " + ФильтрИсследований + ") as S  on Z.guid_visit = S.guid_visit";
             TempTable = Program.DB.Посещения_Найти(strCS2);
 
@@ -887,16 +887,16 @@ namespace PRIVIVAN
                 ТаблицаПациентов.Columns["FirstName"].DisplayIndex = 1;
                 ТаблицаПациентов.Columns["MidName"].DisplayIndex = 2;
 
-                ТаблицаПациентов.Columns["gender"].Visible = false;
+                ТаблицаПациентов.Columns["Gender"].Visible = false;
                 ТаблицаПациентов.Columns["guid_Patient"].Visible = false;
                 ТаблицаПациентов.Columns["guid_PatientRoot"].Visible = false;
                 ТаблицаПациентов.Columns["guid_Creator"].Visible = false;
-                ТаблицаПациентов.Columns["doctype"].Visible = false;
-                ТаблицаПациентов.Columns["country"].Visible = false;
-                ТаблицаПациентов.Columns["serie"].Visible = false;
-                ТаблицаПациентов.Columns["number"].Visible = false;
-                ТаблицаПациентов.Columns["meddoc"].Visible = false;
-                ТаблицаПациентов.Columns["savedate"].Visible = false;
+                ТаблицаПациентов.Columns["DocType"].Visible = false;
+                ТаблицаПациентов.Columns["Country"].Visible = false;
+                ТаблицаПациентов.Columns["Serie"].Visible = false;
+                ТаблицаПациентов.Columns["Number"].Visible = false;
+                ТаблицаПациентов.Columns["MedDoc"].Visible = false;
+                ТаблицаПациентов.Columns["SaveDate"].Visible = false;
                 ТаблицаПациентов.Columns["guid_MIS"].Visible = false;
                 ТаблицаПациентов.Columns["id_PatientMIS"].Visible = false;
 
@@ -905,7 +905,7 @@ namespace PRIVIVAN
                 ТаблицаПациентов.Columns["MidName"].HeaderCell.Value = "Отчество";
                 ТаблицаПациентов.Columns["FullName"].HeaderCell.Value = "Уточненн. ФИО";
                 ТаблицаПациентов.Columns["BirthDate"].Visible = false;
-                ТаблицаПациентов.Columns["gender"].Visible = false;
+                ТаблицаПациентов.Columns["Gender"].Visible = false;
                 ТаблицаПациентов.Columns["BirthDateUnknown"].Visible = false;
 
                 // The display column for sex is added once and then reused. The stored gender 0/1

@@ -32,9 +32,9 @@ namespace PRIVIVAN
         {
             if (_AutoSize)
             {
-                // Width is taken from the position of the last character plus 10 pixels. With
-                // empty text the index is -1.
-                Point pt = this.GetPositionFromCharIndex(this.Text.Length-1);
+                // Width is taken from the position of the last character plus 10 pixels; empty
+                // text has no last character and gives 10.
+                Point pt = this.Text.Length > 0 ? this.GetPositionFromCharIndex(this.Text.Length-1) : Point.Empty;
                 this.Width = pt.X + 10;
             }
         }
@@ -47,7 +47,7 @@ namespace PRIVIVAN
                 _AutoSize = value;
                 if (_AutoSize)
                 {
-                    Point pt = this.GetPositionFromCharIndex(this.Text.Length - 1);
+                    Point pt = this.Text.Length > 0 ? this.GetPositionFromCharIndex(this.Text.Length - 1) : Point.Empty;
                     this.Width = pt.X + 10;
                 }
             }
@@ -93,7 +93,7 @@ namespace PRIVIVAN
             base.OnFontChanged(e);
             if (_AutoSize)
             {
-                Point pt = this.GetPositionFromCharIndex(this.Text.Length - 1);
+                Point pt = this.Text.Length > 0 ? this.GetPositionFromCharIndex(this.Text.Length - 1) : Point.Empty;
                 // Here the padding scales with the font, for example a 10 pt font gives 14 pixels
                 // instead of the fixed 10 used elsewhere.
                 this.Width = pt.X + (int)(1.4*Font.Size);
@@ -143,7 +143,7 @@ namespace PRIVIVAN
 
             if (!Multiline & __AutoSize)
             {
-                Point pt = ((RichTextBox)sender).GetPositionFromCharIndex(((RichTextBox)sender).Text.Length-1);
+                Point pt = ((RichTextBox)sender).Text.Length > 0 ? ((RichTextBox)sender).GetPositionFromCharIndex(((RichTextBox)sender).Text.Length-1) : Point.Empty;
                 this.Width = pt.X + 10;
             }
             Margin = new Padding(Margin.Left, 1, 1, 0);

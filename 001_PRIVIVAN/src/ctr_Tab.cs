@@ -76,7 +76,8 @@ namespace PRIVIVAN
             ОтбивкаПослеПодтверждения.Width = h / 2;
             ОтбивкаПослеЗаготовок.Width = h / 2;
             ОтбивкаПередОчагами.Width = (int)(1.5 * h);
-            using (Font f = new Font(toolStrip1.Font.FontFamily, this.Font.Size * 1.00f, toolStrip1.Font.Style))
+            // The font stays alive: the buttons and the number box keep using it after this call.
+            Font f = new Font(toolStrip1.Font.FontFamily, this.Font.Size * 1.00f, toolStrip1.Font.Style);
             {
                 КнопкаЕЩЕ.Font = f;
                 КнопкаЗАГРУЗИТЬ.Font = f;

@@ -359,7 +359,7 @@ namespace PRIVIVAN
                      }
                      else if (id_shablon == "2")
                      {
-                        ((SH__Заключение)этотШаблон).ДоделатьСогласноТаблицы(ПанельЯрлыков.Вкладки);
+                        ((SH_ZAKL)этотШаблон).ДоделатьСогласноТаблицы(ПанельЯрлыков.Вкладки);
                      }
 
                      // Instrument data loads before the template is tied to this tab through

@@ -435,6 +435,10 @@ namespace PRIVIVAN
         }
         internal void УстановитьШирину(Control CTR, int Val)
         {
+            // A docked field gets its width from the parent, which sets it back after every change
+            // made here; under Mono the two resize each other for ever, so the width is left to
+            // the parent.
+            if (CTR == this && Parent != null && (Dock == DockStyle.Top || Dock == DockStyle.Bottom || Dock == DockStyle.Fill)) return;
             if (CTR.Width != Val) CTR.Width = Val;
         }
         internal void УстановитьЛево(Control CTR, int Val)
@@ -2229,7 +2233,7 @@ namespace PRIVIVAN
                         }
                         else
                         {
-                            richTextBox1.Rtf = MyRTF.MyRTF2RTF(ДанныеИФлаги.Осн[i].Текст, richTextBox1);
+                            richTextBox1.Rtf = MyRTF.MyRTF2RTF(ДанныеИФлаги.Осн[i].Текст ?? "", richTextBox1);
                         }
 
                         // Compared first so that a reload of the same item does not raise
@@ -2256,7 +2260,7 @@ namespace PRIVIVAN
                             }
                             else
                             {
-                                richTextBox1.Rtf = MyRTF.MyRTF2RTF(ДанныеИФлаги.Доп[i].Текст, richTextBox1);
+                                richTextBox1.Rtf = MyRTF.MyRTF2RTF(ДанныеИФлаги.Доп[i].Текст ?? "", richTextBox1);
                             }
                             this.id_ListItem = id_ListItem;
 

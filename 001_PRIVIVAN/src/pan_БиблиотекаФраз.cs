@@ -27,6 +27,9 @@ namespace PRIVIVAN
             НоваяФраза.Name = "НоваяФраза";
             НоваяФраза.ТипКонтрола = ctr_СписокТекстЧисло.ТипыКонтрола.ПолеRTF;
             НоваяФраза._Многострочный = true;
+            НоваяФраза.ЛевыйЛейбл = "";
+            НоваяФраза.ПравыйЛейбл = "";
+            НоваяФраза.ПравыйКрайВыравнивание = ctr_СписокТекстЧисло._ПравыйКрайВыравниваниеEnum.ПрижиматьКЛейблу;
             НоваяФраза.Dock = DockStyle.Top;
             КнопкаДобавить = new Button { Text = "Добавить в библиотеку", Dock = DockStyle.Top, Height = 26 };
             Фразы = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false, DrawMode = DrawMode.OwnerDrawVariable };

@@ -12,6 +12,8 @@ namespace System.Data.SqlServerCe
         internal readonly SqliteConnection Inner = new SqliteConnection();
         string connectionString = "";
 
+        static SqlCeConnection() { SqliteFunction.RegisterFunction(typeof(SqlCeLike)); }
+
         public SqlCeConnection() { }
 
         public SqlCeConnection(string connectionString) { ConnectionString = connectionString; }

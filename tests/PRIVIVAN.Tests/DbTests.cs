@@ -22,8 +22,6 @@ namespace PRIVIVAN.Tests
 
         public DbTests()
         {
-            // the error log writes into its folder beside the program, which the build doesn't make
-            Directory.CreateDirectory(new ErrorLog().LogFilePath.TrimEnd('\\'));
             File.WriteAllBytes(Путь(Файл), new byte[0]);
             id_Шаблона = (9000 + new Random().Next(999)).ToString();
             ФайлШаблона = "SH_" + id_Шаблона + ".sdf";
@@ -197,6 +195,8 @@ namespace PRIVIVAN.Tests
 
                 Assert.Equal("Петров", DT.Rows[0]["LastName"]);
                 Assert.Equal(new DateTime(1980, 3, 7), DT.Rows[0]["BirthDate"]);
+                // the search ignores letter case, as SQL Server Compact's collation does
+                Assert.Single(Program.DB.Пациенты_НайтиGuids("петров", "", "", "", "").Select("guid_Patient='" + guid + "'"));
                 Assert.True(Program.DB.Пациент_былРанееСохранен(guid, new DateTime(2026, 12, 14)));
                 Assert.False(Program.DB.Пациент_былРанееСохранен(guid, new DateTime(2026, 12, 13)));
             }

@@ -145,5 +145,17 @@ namespace PRIVIVAN.Tests
             Assert.Equal("киста", Поле.ДанныеИФлаги.Доп[0].Текст);
             Assert.Equal("", Поле.ДанныеИФлаги.Доп[1].Текст);
         }
+
+        [Fact]
+        public void PatientAgeIsInTheLargestWholeUnit()
+        {
+            // Возраст для нового посещения из поиска пациентов: 0 - лет, 1 - мес, 2 - нед, 3 - дн.
+            var Сегодня = new DateTime(2026, 12, 13);
+            Assert.Equal(0, Пациент.ПодобратьВозрастПодп_SelectedIndex(new DateTime(1980, 12, 14), Сегодня));
+            Assert.Equal("45", Пациент.РассчитатьВозраст(new DateTime(1980, 12, 14), Сегодня, 0));
+            Assert.Equal(1, Пациент.ПодобратьВозрастПодп_SelectedIndex(new DateTime(2026, 9, 1), Сегодня));
+            Assert.Equal("3", Пациент.РассчитатьВозраст(new DateTime(2026, 9, 1), Сегодня, 1));
+            Assert.Equal(3, Пациент.ПодобратьВозрастПодп_SelectedIndex(new DateTime(2026, 12, 10), Сегодня));
+        }
     }
 }

@@ -76,6 +76,34 @@ namespace PRIVIVAN.Tests
         }
 
         [Fact]
+        public void ImagesTabListsTheSurveysFilesWithTheirComments()
+        {
+            if (Program.DB == null) Program.DB = new ДБ();
+            Form1 БылаФорма = Program.ГлавнаяФорма;
+            string guid_survey = Guid.NewGuid().ToString();
+            try
+            {
+                Program.ГлавнаяФорма = new Form1();
+                Program.DB.ЭхограммыСтроку_Добавить(Guid.NewGuid().ToString(), "0", guid_survey, "a.png", "c<apostrophe>1");
+                using (Form Окно = new Form())
+                {
+                    SH__Базовый панель = SH__Базовый.Создать("99");
+                    Окно.Controls.Add(панель);
+                    панель.ЗаполнитьДанные(Guid.Parse(guid_survey));
+                    DataGridView Таблица = Поле<DataGridView>(панель, "dataGridРисунки");
+                    Assert.Equal("a.png", Таблица.Rows[0].Cells["FileName"].Value);
+                    Assert.Equal("c'1", Таблица.Rows[0].Cells["Comment"].Value);
+                }
+            }
+            finally
+            {
+                Program.ГлавнаяФорма.Dispose();
+                Program.ГлавнаяФорма = БылаФорма;
+                InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "delete from VKL_Picture where guid_Survey='" + guid_survey + "'");
+            }
+        }
+
+        [Fact]
         public void BladderVolumeIsComputedFromTheThreeSizes()
         {
             using (SH__Базовый панель = SH__Базовый.Создать("79"))

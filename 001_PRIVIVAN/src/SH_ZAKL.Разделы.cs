@@ -9,25 +9,14 @@ namespace PRIVIVAN
     /// шаблон 2): само заключение пишется в поля вкладки, а эта панель сводит заключения
     /// разделов протокола - по строке на вкладку раздела, с её подписью LabelZAKL.
     /// </summary>
-    public class SH__Заключение : SH__Базовый
+    public partial class SH_ZAKL
     {
         internal TableLayoutPanel tableLayoutPanel1;
         private readonly List<KeyValuePair<ctr_ЯрлыкВкладки, Label>> Разделы = new List<KeyValuePair<ctr_ЯрлыкВкладки, Label>>();
 
-        public SH__Заключение()
+        private void SH_ZAKL_VisibleChanged(object sender, System.EventArgs e)
         {
-            tableLayoutPanel1 = new TableLayoutPanel
-            {
-                Name = "tableLayoutPanel1",
-                ColumnCount = 2,
-                Dock = DockStyle.Top,
-                AutoSize = true,
-            };
-            tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
-            tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
-            Controls.Add(tableLayoutPanel1);
-            Name = "SH__Заключение";
-            VisibleChanged += (s, e) => { if (Visible) ОбновитьЗаключенияРазделов(); };
+            if (Visible) ОбновитьЗаключенияРазделов();
         }
 
         /// <summary>
