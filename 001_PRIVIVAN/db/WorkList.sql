@@ -3,7 +3,7 @@
 
 CREATE TABLE [WorkList] (
   [id] nvarchar(100),
-  [date] datetime,
+  [Date] datetime,
   [Work] nvarchar(400),
   [LastName] nvarchar(100),
   [FirstName] nvarchar(100),

@@ -91,7 +91,8 @@ namespace PRIVIVAN
             timer1.Tick += timer1_Tick;
 
             // This runs from the constructor. Invalid settings show a message box and leave the
-            // listener unstarted.
+            // listener unstarted. The listener thread reads Program.Medialog at once, so it is set first.
+            Program.Medialog = this;
             ПодключитьсяКПортам();
         }
         private void ПроверитьИОбработатьВходящееСообщение()

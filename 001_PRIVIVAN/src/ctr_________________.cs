@@ -435,11 +435,17 @@ namespace PRIVIVAN
         }
         internal void УстановитьШирину(Control CTR, int Val)
         {
-            // A docked field gets its width from the parent, which sets it back after every change
-            // made here; under Mono the two resize each other for ever, so the width is left to
-            // the parent.
-            if (CTR == this && Parent != null && (Dock == DockStyle.Top || Dock == DockStyle.Bottom || Dock == DockStyle.Fill)) return;
-            if (CTR.Width != Val) CTR.Width = Val;
+            if (CTR.Width == Val) return;
+            if (CTR == this && Parent != null)
+            {
+                // The field's own width must not start a new layout of its parent: that layout
+                // sets the width back, and under Mono the field and the parent then resize each
+                // other for ever (.NET drops a layout asked for during a layout).
+                Parent.SuspendLayout();
+                CTR.Width = Val;
+                Parent.ResumeLayout(false);
+            }
+            else CTR.Width = Val;
         }
         internal void УстановитьЛево(Control CTR, int Val)
         {

@@ -30,7 +30,7 @@ namespace PRIVIVAN
             // 
             // checkBoxПлата
             // 
-            this.checkBoxПлата.AutoSize = true;
+            this.checkBoxПлата.Size = new System.Drawing.Size(440, 24);
             this.checkBoxПлата.Location = new System.Drawing.Point(12, 12);
             this.checkBoxПлата.Name = "checkBoxПлата";
             this.checkBoxПлата.TabIndex = 0;
@@ -38,7 +38,7 @@ namespace PRIVIVAN
             // 
             // checkBoxПрограмма
             // 
-            this.checkBoxПрограмма.AutoSize = true;
+            this.checkBoxПрограмма.Size = new System.Drawing.Size(440, 24);
             this.checkBoxПрограмма.Location = new System.Drawing.Point(12, 44);
             this.checkBoxПрограмма.Name = "checkBoxПрограмма";
             this.checkBoxПрограмма.TabIndex = 1;
@@ -46,7 +46,7 @@ namespace PRIVIVAN
             // 
             // checkBoxТранслит
             // 
-            this.checkBoxТранслит.AutoSize = true;
+            this.checkBoxТранслит.Size = new System.Drawing.Size(440, 24);
             this.checkBoxТранслит.Location = new System.Drawing.Point(12, 76);
             this.checkBoxТранслит.Name = "checkBoxТранслит";
             this.checkBoxТранслит.TabIndex = 2;
@@ -54,7 +54,7 @@ namespace PRIVIVAN
             // 
             // labelРазрешение
             // 
-            this.labelРазрешение.AutoSize = true;
+            this.labelРазрешение.Size = new System.Drawing.Size(240, 24);
             this.labelРазрешение.Location = new System.Drawing.Point(12, 110);
             this.labelРазрешение.Name = "labelРазрешение";
             this.labelРазрешение.Text = "Разрешение экрана платы";
@@ -69,7 +69,7 @@ namespace PRIVIVAN
             // 
             // labelПуть
             // 
-            this.labelПуть.AutoSize = true;
+            this.labelПуть.Size = new System.Drawing.Size(240, 24);
             this.labelПуть.Location = new System.Drawing.Point(12, 144);
             this.labelПуть.Name = "labelПуть";
             this.labelПуть.Text = "Папка файлов аппарата";

@@ -105,7 +105,7 @@ namespace PRIVIVAN
             // 
             // checkBoxОбязательное
             // 
-            this.checkBoxОбязательное.AutoSize = true;
+            this.checkBoxОбязательное.Size = new System.Drawing.Size(160, 24);
             this.checkBoxОбязательное.Name = "checkBoxОбязательное";
             this.checkBoxОбязательное.TabIndex = 4;
             this.checkBoxОбязательное.Text = "Обязательное";

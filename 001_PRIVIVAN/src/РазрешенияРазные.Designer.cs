@@ -23,7 +23,7 @@ namespace PRIVIVAN
             // 
             // checkBoxРедактирование
             // 
-            this.checkBoxРедактирование.AutoSize = true;
+            this.checkBoxРедактирование.Size = new System.Drawing.Size(440, 24);
             this.checkBoxРедактирование.Location = new System.Drawing.Point(20, 20);
             this.checkBoxРедактирование.Name = "checkBoxРедактирование";
             this.checkBoxРедактирование.TabIndex = 0;
@@ -31,7 +31,7 @@ namespace PRIVIVAN
             // 
             // checkBoxКопирование
             // 
-            this.checkBoxКопирование.AutoSize = true;
+            this.checkBoxКопирование.Size = new System.Drawing.Size(440, 24);
             this.checkBoxКопирование.Location = new System.Drawing.Point(20, 60);
             this.checkBoxКопирование.Name = "checkBoxКопирование";
             this.checkBoxКопирование.TabIndex = 1;

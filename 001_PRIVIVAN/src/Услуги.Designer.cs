@@ -70,7 +70,7 @@ namespace PRIVIVAN
             // 
             // ПоказатьСкрытые
             // 
-            this.ПоказатьСкрытые.AutoSize = true;
+            this.ПоказатьСкрытые.Size = new System.Drawing.Size(200, 24);
             this.ПоказатьСкрытые.Name = "ПоказатьСкрытые";
             this.ПоказатьСкрытые.TabIndex = 3;
             this.ПоказатьСкрытые.Text = "Показать скрытые";

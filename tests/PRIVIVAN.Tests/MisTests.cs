@@ -49,7 +49,7 @@ namespace PRIVIVAN.Tests
                 Program.DB.Настройка_Запомнить("Medialog_port_Send", Program.Lic.Зашифровать2(МИС.Port.ToString(), лк), "MIS");
 
                 var Медиалог = new Интеграция_Medialog();
-                Program.Medialog = Медиалог;
+                Assert.Same(Медиалог, Program.Medialog);
                 try
                 {
                     string Ответ = Hl7Peer.SendOrder(Порт, Заказ);
