@@ -108,7 +108,7 @@ namespace PRIVIVAN
             }
             else
             {
-                Newfi = ЗагрузчикФайлов.SaveAsPNG(fi.FullName, AppDomain.CurrentDomain.BaseDirectory + "\\Temp");
+                Newfi = ЗагрузчикФайлов.SaveAsPNG(fi.FullName, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Temp"));
             }
 
             return SH__Изображения.ПеренестиФайлВБазуДанных(ПутьБД, Newfi);
@@ -331,7 +331,7 @@ namespace PRIVIVAN
             ClassDBCE myDB = new ClassDBCE();
             myDB.sFileName1 = "FileDB.sdf";
             myDB.PathtoFileDB = SH__Изображения.ПутьКРисункам();
-            string szDirTemp = Program.Directory_GetCurrent() + "\\PictureTemp";
+            string szDirTemp = Path.Combine(Program.Directory_GetCurrent(), "PictureTemp");
             using (DataTable Эхограммы1 = Program.DB.Эхограммы_Найти(guid_Survey))
             {
                 // The array is sized to all rows, but only the first n entries are filled. The
@@ -365,7 +365,7 @@ namespace PRIVIVAN
                                             // n advances only after a successful render. A file
                                             // that fails to render is skipped without leaving a
                                             // gap in the array.
-                                            Эхограммы[n] = ЭлементРаспечаткиИзображений(szDirTemp + "\\" + FileName, Ширина, NewFont, НадписьНаЭхограмме);
+                                            Эхограммы[n] = ЭлементРаспечаткиИзображений(Path.Combine(szDirTemp, FileName), Ширина, NewFont, НадписьНаЭхограмме);
                                             n++;
                                             Application.DoEvents();
                                             // The extracted temp copy is removed once rendered.
@@ -398,7 +398,7 @@ namespace PRIVIVAN
             ClassDBCE myDB = new ClassDBCE();
             myDB.sFileName1 = "FileDB.sdf";
             myDB.PathtoFileDB = SH__Изображения.ПутьКРисункам();
-            string szDirTemp = Program.Directory_GetCurrent() + "\\PictureTemp";
+            string szDirTemp = Path.Combine(Program.Directory_GetCurrent(), "PictureTemp");
 
             Guid guid_Picture = Guid.Parse(guid_Survey);
             string FileName, FileLength;
@@ -407,7 +407,7 @@ namespace PRIVIVAN
             {
                 {
                     // Image.FromFile keeps the temp file locked while the image is alive.
-                    return Image.FromFile(szDirTemp + "\\" + FileName);
+                    return Image.FromFile(Path.Combine(szDirTemp, FileName));
                 }
             }
             return null;
@@ -496,7 +496,7 @@ namespace PRIVIVAN
                     ClassDBCE myDB = new ClassDBCE();
                     myDB.sFileName1 = "FileDB.sdf";
                     myDB.PathtoFileDB = ПутьБД;
-                    string szDirTemp = Program.Directory_GetCurrent() + "\\PictureTemp";
+                    string szDirTemp = Path.Combine(Program.Directory_GetCurrent(), "PictureTemp");
 
                     // Rows without a picture key, such as the new-entry row, clear the preview.
                     if (dataGridРисунки.Rows[RowIndex].Cells["guid_Picture"].Value != null)
@@ -518,7 +518,7 @@ namespace PRIVIVAN
                                 try
                                 {
                                     buttonВидео.Visible = false;
-                                    pictureBox1.Image = Image.FromFile(szDirTemp + "\\" + FileName);
+                                    pictureBox1.Image = Image.FromFile(Path.Combine(szDirTemp, FileName));
                                     cur_guid_Picture = guid_Picture.ToString();
                                 }
                                 catch

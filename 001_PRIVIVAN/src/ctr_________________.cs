@@ -431,7 +431,16 @@ namespace PRIVIVAN
 
         internal void УстановитьВысоту(Control CTR, int Val)
         {
-            if (CTR.Height!=Val) CTR.Height = Val;
+            if (CTR.Height == Val) return;
+            if (CTR == this && Parent != null)
+            {
+                // As in УстановитьШирину: the field's own height must not start a new layout of
+                // its parent.
+                Parent.SuspendLayout();
+                CTR.Height = Val;
+                Parent.ResumeLayout(false);
+            }
+            else CTR.Height = Val;
         }
         internal void УстановитьШирину(Control CTR, int Val)
         {

@@ -31,12 +31,12 @@ namespace PRIVIVAN
             ClassDBCE myDB = new ClassDBCE();
             myDB.sFileName1 = "FileDB.sdf";
             myDB.PathtoFileDB = SH__Изображения.ПутьКРисункам();
-            string szDirTemp = Program.Directory_GetCurrent() + "\\PictureTemp";
+            string szDirTemp = Path.Combine(Program.Directory_GetCurrent(), "PictureTemp");
 
             string FileName, FileLength;
             myDB.ReadFileInTable("(*)", out FileLength, "TableFileName", szDirTemp, Guid.Parse(guid_picture), out FileName);
             if (FileName.Length > 0)
-                ИмяФайла = szDirTemp + "\\" + FileName;
+                ИмяФайла = Path.Combine(szDirTemp, FileName);
             labelФайл.Text = FileName;
         }
 
@@ -46,7 +46,7 @@ namespace PRIVIVAN
                 return;
             try
             {
-                Process.Start(new ProcessStartInfo(ИмяФайла.Replace('\\', Path.DirectorySeparatorChar)) { UseShellExecute = true });
+                Process.Start(new ProcessStartInfo(ИмяФайла) { UseShellExecute = true });
             }
             catch (Exception MyEx)
             {
