@@ -169,6 +169,24 @@ namespace PRIVIVAN.Tests
         }
 
         [Fact]
+        public void EveryTemplateOfATabHasItsRecordTable()
+        {
+            using (DataTable Шаблоны = Program.DB.Проект_VKL_SHABLON_НайтиВсе())
+            {
+                Assert.True(Шаблоны.Rows.Count > 0);
+                foreach (DataRow Шаблон in Шаблоны.Rows)
+                {
+                    string id = Шаблон["id_Shablon"].ToString();
+                    // echograms keep no record (ДБ.Шаблон_Запись)
+                    if (id == "99") continue;
+                    Program.ТаблицыШаблонов[id] = Шаблон["id_Table"].ToString();
+                    using (DataTable Запись = Program.DB.Шаблон_Запись(id, Guid.NewGuid().ToString()))
+                        Assert.True(Запись.Columns.Contains("guid_Rec"), "SH_" + id);
+                }
+            }
+        }
+
+        [Fact]
         public void SeededUserSignsInWithPasswordOne()
         {
             string[,] Пользователи = Program.DB.Пользователи_Найти();
