@@ -122,6 +122,8 @@ namespace PRIVIVAN
             СлужебнаяВкладка = new ctr_Вкладка();
 
             FormClosed += Form1_FormClosed;
+            ИзОчередиToolStripMenuItem.Click += ИзОчередиToolStripMenuItem_Click;
+            ОбщиеДанныеToolStripMenuItem.Click += ОбщиеДанныеToolStripMenuItem_Click;
             ResumeLayout(true);
             Bounds = Screen.PrimaryScreen.WorkingArea;
             WindowState = FormWindowState.Maximized;
@@ -339,6 +341,28 @@ namespace PRIVIVAN
             }
             Program.ПоискПациента.Show();
             Program.ПоискПациента.Activate();
+        }
+
+        /// <summary>
+        /// Очередь - рабочий список направлений (первая вкладка поиска пациента).
+        /// </summary>
+        private void ИзОчередиToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ПоказатьПоискПациента();
+            Program.ПоискПациента.tabControl1.SelectedIndex = 0;
+        }
+
+        /// <summary>
+        /// Общие данные пациента открытого посещения - в окне пациента.
+        /// </summary>
+        private void ОбщиеДанныеToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            DataRow Посещение = ТекущееПосещение();
+            if (Посещение == null) return;
+            Пациент Окно = new Пациент();
+            Окно.ПодготовитьКПоказу(this);
+            Окно.ЗагрузитьДанные(Посещение["guid_Patient"].ToString());
+            Окно.Show();
         }
 
         private void ButtonПациент_Click(object sender, EventArgs e) { ПоказатьПоискПациента(); }

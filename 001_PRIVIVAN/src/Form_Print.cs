@@ -341,6 +341,9 @@ namespace PRIVIVAN
         /// </summary>
         private void Отобразить()
         {
+            // окно текста создается до его заполнения: иначе шрифт, заданный окну раньше
+            // (ПодготовитьКПоказу), ложится при показе на весь текст, и разметка Mono падает
+            if (!richTextBox1.IsHandleCreated) { IntPtr Окно = richTextBox1.Handle; }
             richTextBox1.Clear();
             if (Элементы == null) return;
             foreach (ЭлементРаспечатки Э in Элементы)

@@ -545,7 +545,8 @@ namespace ПравкаБД {
     {
       buttonУстановить.Text = "Запуск...";
       Application.DoEvents();
-      Process.Start(PathNEW + "\\DSA.exe");
+      // The path is given with the system's own separator: the started program finds its libraries beside it.
+      Process.Start((PathNEW + "\\DSA.exe").Replace('\\', Path.DirectorySeparatorChar));
       Application.DoEvents();
       Close();
     }

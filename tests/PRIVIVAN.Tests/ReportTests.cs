@@ -122,5 +122,26 @@ namespace PRIVIVAN.Tests
                 Assert.Equal(new[] { "Статистика", "Печень: 12" }, Окно.richTextBox1.Text.Trim().Split('\n'));
             }
         }
+
+        [Fact]
+        public void PrintWindowFilledAfterItsOwnersFontKeepsTheTextWhenItsHandleIsCreated()
+        {
+            // окно печати получает шрифт главного окна до заполнения, как в Form1.Печать
+            using (Form Владелец = new Form { Font = new System.Drawing.Font(Program.FontName, 10f) })
+            using (Form_Print Окно = new Form_Print())
+            {
+                Окно.ПодготовитьКПоказу(Владелец);
+                Окно.ОтобразитьНастройкуСтатистики();
+                Окно.СтильСтатистикиЗаменить(new ЭлементРаспечатки[]
+                {
+                    new ЭлементРаспечатки("Городская поликлиника", ТипыФорматов.ЛПУ),
+                    new ЭлементРаспечатки("Иванова Анна, 0 ", ТипыФорматов.ПациентФИО),
+                    new ЭлементРаспечатки("Редакция от 14.12.2026 00:52:57 распечатана 14.12.2026 00:53:00", ТипыФорматов.ДатаРаспечатки),
+                });
+                Окно.Shown += (s, e) => Окно.Close();
+                Окно.ShowDialog();
+                Assert.StartsWith("Городская поликлиника\nИванова Анна", Окно.richTextBox1.Text);
+            }
+        }
     }
 }
