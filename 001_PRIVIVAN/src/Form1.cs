@@ -327,6 +327,17 @@ namespace PRIVIVAN
         {
             Пациент НоваяФорма = new Пациент();
             НоваяФорма.ПодготовитьКПоказу(this);
+            // Карточка пациента из направления МИС (Медиалог): флаг выставлен при разборе направления.
+            Интеграция_Medialog М = Program.Medialog;
+            if (М != null && М.СозданиеНовогоПациента)
+            {
+                М.СозданиеНовогоПациента = false;
+                НоваяФорма.Фамилия.Text = М.t_PatientLastName;
+                НоваяФорма.Имя.Text = М.t_PatientName;
+                НоваяФорма.Отчество.Text = М.t_PatientSurName;
+                НоваяФорма.ДатаРождения.Value = М.PatientBirthDate;
+                НоваяФорма.Пол.SelectedIndex = М.t_PatientSex == "Ж" ? 0 : М.t_PatientSex == "М" ? 1 : -1;
+            }
             НоваяФорма.Show();
         }
 
@@ -369,7 +380,18 @@ namespace PRIVIVAN
         private void НайтиToolStripMenuItem_Click(object sender, EventArgs e) { ПоказатьПоискПациента(); }
         private void НовыйToolStripMenuItem_Click(object sender, EventArgs e) { СоздатьНовогоПациента(); }
         private void СохранитьToolStripMenuItem1_Click(object sender, EventArgs e) { Сохранить(true); }
-        private void buttonSaveMIS_Click(object sender, EventArgs e) { ТаймерСбросаПользователя_Обнулить(); Сохранить(true); }
+        /// <summary>
+        /// Сохраняет протокол и передаёт распечатку открытого обследования в выбранную МИС.
+        /// </summary>
+        private void buttonSaveMIS_Click(object sender, EventArgs e)
+        {
+            ТаймерСбросаПользователя_Обнулить();
+            Сохранить(true);
+            string guid_Survey = Протоколы1.cur_guid_Survey();
+            if (guid_Survey == null) return;
+            if (Program.МИС == Интеграция.ВидыМис.Медиалог) Program.Medialog.СохранитьРезультаты(guid_Survey);
+            if (Program.МИС == Интеграция.ВидыМис.ИНТЕРИН) Program.Interin.СохранитьРезультаты(guid_Survey);
+        }
 
         private void ПервоеПосещениеToolStripMenuItem_Click(object sender, EventArgs e) { ОткрытьПосещение(0); }
         private void ПредыдущееПосещениеToolStripMenuItem_Click(object sender, EventArgs e) { ОткрытьПосещение(VISITS_INDEX - 1); }

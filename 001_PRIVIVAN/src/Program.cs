@@ -226,55 +226,63 @@ namespace PRIVIVAN
 
             if (Lic.ПроверитьЭлемент("a2", CL))
             {
-                switch (МИС_имя)
-                {
-                    case "Ariadna":
-                        Ariadna = new Интеграция_Ariadna();
-                        Ariadna.ЗагрузитьНастройки();
-
-                        // The external ids are stored with the MIS prefix both in the setting key
-                        // and in the value.
-                        id_lpu_ex = Интеграция.Префикс(Интеграция.ВидыМис.текущая) + 
-                            DB.Настройка_Загрузить(Интеграция.Префикс(Интеграция.ВидыМис.текущая) + "LPU", "MIS", "0", null);
-                        id_dep_ex = Интеграция.Префикс(Интеграция.ВидыМис.текущая) +
-                            DB.Настройка_Загрузить(Интеграция.Префикс(Интеграция.ВидыМис.текущая) + "DEP", "MIS", "0", null);
-                        
-                        МИС = Интеграция.ВидыМис.Ариадна;
-                        id_MIS = "0";
-
-                        break;
-
-                    case "Medialog":
-                        // Medialog also needs licence element a4; without it МИС and id_MIS keep
-                        // their previous values.
-                        if (Lic.ПроверитьЭлемент("a4", CL))
-                        {
-                            Medialog = new Интеграция_Medialog();
-                            МИС = Интеграция.ВидыМис.Медиалог;
-                            
-                            id_MIS = "2";
-                        }
-                        break;
-
-                    case "Interin":
-                        Interin = new Интеграция_INTERIN();
-                        Interin.ЗагрузитьНастройки();
-                        МИС = Интеграция.ВидыМис.ИНТЕРИН;
-
-                        id_MIS = "3";
-
-                        break;
-                    default:
-                        МИС = Интеграция.ВидыМис.нет;
-                        break;
-                }
-
+                ВыбратьМИС(МИС_имя);
                 РазрешеныМис = true;
             }
             else
             {
                 МИС = Интеграция.ВидыМис.нет;
                 РазрешеныМис = false;
+            }
+        }
+
+        /// <summary>
+        /// Creates the integration of the MIS named МИС_имя and makes it current; called past the
+        /// licence check of ПодготовитьМИС.
+        /// </summary>
+        internal static void ВыбратьМИС(string МИС_имя)
+        {
+            switch (МИС_имя)
+            {
+                case "Ariadna":
+                    Ariadna = new Интеграция_Ariadna();
+                    Ariadna.ЗагрузитьНастройки();
+                    МИС = Интеграция.ВидыМис.Ариадна;
+
+                    // The external ids are stored with the MIS prefix both in the setting key
+                    // and in the value.
+                    id_lpu_ex = Интеграция.Префикс(Интеграция.ВидыМис.текущая) + 
+                        DB.Настройка_Загрузить(Интеграция.Префикс(Интеграция.ВидыМис.текущая) + "LPU", "MIS", "0", null);
+                    id_dep_ex = Интеграция.Префикс(Интеграция.ВидыМис.текущая) +
+                        DB.Настройка_Загрузить(Интеграция.Префикс(Интеграция.ВидыМис.текущая) + "DEP", "MIS", "0", null);
+                    
+                    id_MIS = "0";
+
+                    break;
+
+                case "Medialog":
+                    // Medialog also needs licence element a4; without it МИС and id_MIS keep
+                    // their previous values.
+                    if (Lic.ПроверитьЭлемент("a4", CL))
+                    {
+                        Medialog = new Интеграция_Medialog();
+                        МИС = Интеграция.ВидыМис.Медиалог;
+                        
+                        id_MIS = "2";
+                    }
+                    break;
+
+                case "Interin":
+                    Interin = new Интеграция_INTERIN();
+                    Interin.ЗагрузитьНастройки();
+                    МИС = Интеграция.ВидыМис.ИНТЕРИН;
+
+                    id_MIS = "3";
+
+                    break;
+                default:
+                    МИС = Интеграция.ВидыМис.нет;
+                    break;
             }
         }
 
