@@ -283,8 +283,10 @@ namespace ПравкаБД
             PathtoBase = "";
             if (TypeBD == "CE")
             {
-                // A file name that isn't a full path to an existing file lies beside the program.
-                PathtoBase = "Data Source=\"" + (System.IO.File.Exists(sFileName1) ? "" : AppPath) + sFileName1 + "\"";
+                // A file name that isn't a full path (after the leading backslash) lies beside the program.
+                string FullName = sFileName1.TrimStart('\\');
+                PathtoBase = "Data Source=\"" + (System.IO.File.Exists(sFileName1) ? sFileName1
+                    : System.IO.Path.IsPathRooted(FullName) ? FullName : AppPath + sFileName1) + "\"";
             }
 
             if (TypeBD == "SQLLDB")

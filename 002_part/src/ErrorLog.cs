@@ -42,7 +42,7 @@ namespace ПравкаБД
             WriteToFile = true;
             SepFileForEachCall = false;
             LogFileName = "LogFile_";
-            LogFilePath = FormStart.PathNEW + @"\Logs";
+            LogFilePath = FormStart.PathNEW + @"\Logs\";
             LogFileType = ".txt";
         }
 

@@ -97,9 +97,9 @@ namespace ПравкаБД {
 
     void РеорганизоватьДанные() {
       FileVersionInfo FVI1 = System.Diagnostics.FileVersionInfo.GetVersionInfo(
-                              Path.Combine(Environment.SystemDirectory, PathOld + "\\dsa.exe"));
+                              Path.Combine(Environment.SystemDirectory, PathOld + "\\DSA.exe"));
       FileVersionInfo FVI2 = System.Diagnostics.FileVersionInfo.GetVersionInfo(
-                    Path.Combine(Environment.SystemDirectory, Application.StartupPath + "\\release\\dsa.exe"));
+                    Path.Combine(Environment.SystemDirectory, Application.StartupPath + "\\Release\\DSA.exe"));
       // Data is reorganized when the old version is 1.1.x or 1.0.x and the new one is not 1.1.x.
       // The paths are absolute, so Path.Combine returns them unchanged.
       if ((FVI1.ProductVersion.StartsWith("1.1.") & !FVI2.ProductVersion.StartsWith("1.1."))|
@@ -250,12 +250,12 @@ namespace ПравкаБД {
                 return;
             }
             label4.Visible = true;
-            // This drops the file name. If the folder above it has no backslash, as with
+            // This drops the file name. If the folder above it has no separator, as with
             // C:\ДиАссистент\dsa.exe giving S = "C:", the program sits directly in the install
             // folder and not in a Release subfolder, so it must be restructured first.
-            PathOld = PathOld.Substring(0, PathOld.LastIndexOf("\\"));
-            string S = PathOld.Substring(0, PathOld.LastIndexOf("\\"));
-            if (S.LastIndexOf("\\")==-1) {
+            PathOld = PathOld.Substring(0, PathOld.LastIndexOf(Path.DirectorySeparatorChar));
+            string S = PathOld.Substring(0, PathOld.LastIndexOf(Path.DirectorySeparatorChar));
+            if (S.LastIndexOf(Path.DirectorySeparatorChar)==-1) {
               tbПутьУстановки.Text = PathOld;
               НужноСкорректироватьСтаруюИнсталляцию = true;
             } else {
@@ -357,7 +357,7 @@ namespace ПравкаБД {
             // versions.
             if ((VN[i].Length>3)&&(VN[i].IndexOf("Path ")==0)){
               if (KeyPath.CompareTo(VN[i])==-1) {
-                FileInfo FI = new FileInfo(sk1.GetValue(VN[i]) + "\\dsa.exe");
+                FileInfo FI = new FileInfo(sk1.GetValue(VN[i]) + "\\DSA.exe");
                 if (FI.Exists) {
                   KeyPath = VN[i];
                   S[0] = VN[i];
@@ -593,7 +593,7 @@ namespace ПравкаБД {
       ПрописатьВРеестреТемп();
       if (КопироватьПапки())
       {
-        FileInfo FI2 = new FileInfo(PathNEW + "\\Logs");
+        FileInfo FI2 = new FileInfo(PathNEW + "\\Logs\\");
         if (!FI2.Directory.Exists) FI2.Directory.Create();
 
         if (СИмпортом)

@@ -49,15 +49,24 @@ namespace UpdateDataBases
                         if (!Приёмник.Columns.Contains(c.ColumnName))
                             Выполнить(В, "ALTER TABLE [" + ToTableName + "] ADD [" + c.ColumnName + "] " + ТипSQL(c.DataType) + " NULL");
 
-                    var Есть = new HashSet<string>(Приёмник.Rows.Cast<DataRow>().Select(r =>
-                        Ключ(Источник.Columns.Cast<DataColumn>().Where(c => Приёмник.Columns.Contains(c.ColumnName)).Select(c => r[c.ColumnName]))));
+                    // Rows are compared on the columns both tables had. A column that a transfer added to the target
+                    // is NULL in the target's earlier rows, so NULL there matches any value: a second run adds nothing.
+                    var Общие = Источник.Columns.Cast<DataColumn>().Where(c => Приёмник.Columns.Contains(c.ColumnName)).ToList();
+                    var СтрокиПриёмника = Приёмник.Rows.Cast<DataRow>().Select(t => Общие.Select(c => t[c.ColumnName]).ToArray()).ToList();
+                    var Полные = Enumerable.Range(0, Общие.Count).Where(i => СтрокиПриёмника.All(t => !(t[i] is DBNull))).ToList();
+                    var Есть = СтрокиПриёмника.ToLookup(t => Ключ(Полные.Select(i => t[i]))).ToDictionary(g => g.Key, g => g.ToList());
                     var Колонки = Источник.Columns.Cast<DataColumn>().ToList();
                     string Вставка = "INSERT INTO [" + ToTableName + "] (" + string.Join(", ", Колонки.Select(c => "[" + c.ColumnName + "]"))
                         + ") VALUES (" + string.Join(", ", Колонки.Select((c, i) => "@p" + i)) + ")";
                     foreach (DataRow r in Источник.Rows)
                     {
-                        if (!Есть.Add(Ключ(Колонки.Where(c => Приёмник.Columns.Contains(c.ColumnName)).Select(c => r[c]))))
+                        object[] Значения = Общие.Select(c => r[c]).ToArray();
+                        string КлючСтроки = Ключ(Полные.Select(i => Значения[i]));
+                        List<object[]> Похожие;
+                        if (!Есть.TryGetValue(КлючСтроки, out Похожие)) Есть[КлючСтроки] = Похожие = new List<object[]>();
+                        if (Похожие.Any(t => Совпадает(t, Значения)))
                             continue;
+                        Похожие.Add(Значения);
                         using (var cmd = new SqlCeCommand(Вставка, В))
                         {
                             for (int i = 0; i < Колонки.Count; i++)
@@ -117,6 +126,14 @@ namespace UpdateDataBases
         static string Ключ(IEnumerable<object> Значения)
         {
             return string.Join("\u0001", Значения.Select(v => Convert.ToString(v)));
+        }
+
+        /// <summary>Строка приёмника совпадает со строкой источника: каждое её значение, кроме NULL, равно значению источника.</summary>
+        static bool Совпадает(object[] Приёмник, object[] Источник)
+        {
+            for (int i = 0; i < Приёмник.Length; i++)
+                if (!(Приёмник[i] is DBNull) && Convert.ToString(Приёмник[i]) != Convert.ToString(Источник[i])) return false;
+            return true;
         }
 
         static string ТипSQL(Type t)

@@ -13,6 +13,8 @@ namespace ПравкаБД
         {
             string[] Таблицы = { "VKL_Phrase", "VKL_PhraseGroup", "PATTERNS", "VKL_PERM", "VKL_Docs", "VKL_DocsGroup" };
             Форма.Cursor = Cursors.WaitCursor;
+            // The databases are those of the installed program, which the wizard has just laid out.
+            InstatntReqCDBCE.Folder = FormStart.ПутьКНовымБазам;
             foreach (DataRow Вкладка in Program.DB.Вкладка_ВсеНайти().Rows)
             {
                 string id_vkl = Вкладка["id_VKL"].ToString();

@@ -62,6 +62,9 @@ namespace System.Data.SqlServerCe
                 "CREATE UNIQUE INDEX IF NOT EXISTS $2 ON $1 ($3)", RegexOptions.IgnoreCase);
             // newid() -> a random GUID in its text form
             sql = Regex.Replace(sql, @"\bnewid\s*\(\s*\)", "(lower(hex(randomblob(4)))||'-'||lower(hex(randomblob(2)))||'-'||lower(hex(randomblob(2)))||'-'||lower(hex(randomblob(2)))||'-'||lower(hex(randomblob(6))))", RegexOptions.IgnoreCase);
+            // INFORMATION_SCHEMA.TABLES -> SQLite's own catalogue of the file's tables
+            sql = Regex.Replace(sql, @"\bINFORMATION_SCHEMA\.TABLES\b",
+                "(SELECT name AS TABLE_NAME, 'TABLE' AS TABLE_TYPE FROM sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite_%')", RegexOptions.IgnoreCase);
             return sql;
         }
 
