@@ -15,17 +15,22 @@ namespace ПравкаБД
             Форма.Cursor = Cursors.WaitCursor;
             // The databases are those of the installed program, which the wizard has just laid out.
             InstatntReqCDBCE.Folder = FormStart.ПутьКНовымБазам;
+            // A tab's templates are listed in VKL_SHABLON of the installed Protocols.sdf.
+            DataTable ШаблоныВкладок = InstatntReqCDBCE.Execute("protocols.sdf", "select * from VKL_SHABLON").DT;
             foreach (DataRow Вкладка in Program.DB.Вкладка_ВсеНайти().Rows)
             {
                 string id_vkl = Вкладка["id_VKL"].ToString();
-                string id_Shablon = Вкладка["id_Shablon"].ToString();
-                foreach (string Таблица in Таблицы)
+                foreach (DataRow Шаблон in ШаблоныВкладок.Select("id_VKL = " + id_vkl))
                 {
-                    Program.DB.Шаблон_СверитьТаблицу(id_Shablon, "", Таблица);
-                    Program.DB.Шаблон_ПеренестиДанныеИзDATA(id_vkl, id_Shablon, Таблица);
+                    string id_Shablon = Шаблон["id_Shablon"].ToString();
+                    foreach (string Таблица in Таблицы)
+                    {
+                        Program.DB.Шаблон_СверитьТаблицу(id_Shablon, "", Таблица);
+                        Program.DB.Шаблон_ПеренестиДанныеИзDATA(id_vkl, id_Shablon, Таблица);
+                    }
+                    Program.DB.Шаблон_СверитьТаблицу(id_Shablon, "", "TableFileName");
+                    Program.DB.Шаблон_ПеренестиДанныеDOCИзDATA(id_Shablon, "TableFileName");
                 }
-                Program.DB.Шаблон_СверитьТаблицу(id_Shablon, "", "TableFileName");
-                Program.DB.Шаблон_ПеренестиДанныеDOCИзDATA(id_Shablon, "TableFileName");
                 Application.DoEvents();
             }
             Форма.Cursor = Cursors.Default;
