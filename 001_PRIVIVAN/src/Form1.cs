@@ -65,7 +65,7 @@ namespace PRIVIVAN
         {
             Program.ГлавнаяФорма = this;
             SuspendLayout();
-            Text = "ДиАссистент";
+            Text = Application.ProductName;
             TopMost = false;
             Font = new Font(Program.FontName, РазмерШрифтаОбычный);
             StartPosition = FormStartPosition.Manual;
@@ -124,6 +124,10 @@ namespace PRIVIVAN
             FormClosed += Form1_FormClosed;
             ИзОчередиToolStripMenuItem.Click += ИзОчередиToolStripMenuItem_Click;
             ОбщиеДанныеToolStripMenuItem.Click += ОбщиеДанныеToolStripMenuItem_Click;
+            ОбщаяToolStripMenuItem.Click += ОбщаяToolStripMenuItem_Click;
+            ТекущаяВкладкаToolStripMenuItem.Click += ТекущаяВкладкаToolStripMenuItem_Click;
+            добавитьToolStripMenuItem.Click += добавитьToolStripMenuItem_Click;
+            загрузитьВсеToolStripMenuItem.Click += загрузитьВсеToolStripMenuItem_Click;
             ResumeLayout(true);
             Bounds = Screen.PrimaryScreen.WorkingArea;
             WindowState = FormWindowState.Maximized;
@@ -437,6 +441,8 @@ namespace PRIVIVAN
         }
 
         private void сАппаратаУЗИToolStripMenuItem_Click(object sender, EventArgs e) { КнопкаСАппарата_Click(sender, e); }
+        private void добавитьToolStripMenuItem_Click(object sender, EventArgs e) { Протоколы1.ТекущийПротокол()?.ПанельЯрлыков.ДобавитьСонограмму(); }
+        private void загрузитьВсеToolStripMenuItem_Click(object sender, EventArgs e) { Протоколы1.ТекущийПротокол()?.ПанельЯрлыков.ДобавитьВсеСонограммыИзПапки(); }
         #endregion
 
         #region Вкладки и библиотеки
@@ -517,10 +523,12 @@ namespace PRIVIVAN
         private void АппаратыToolStripMenuItem_Click(object sender, EventArgs e) { ПоказатьДиалог(new Аппараты()); }
         private void НастройкиToolStripMenuItem_Click(object sender, EventArgs e) { ПоказатьДиалог(new Администрирование()); }
         private void РегистрацияToolStripMenuItem_Click(object sender, EventArgs e) { Program.Lic.CheckPas_КнопкаРегистрировать2_Click(); }
+        private void ОбщаяToolStripMenuItem_Click(object sender, EventArgs e) { СлужебнаяВкладка.ПоказатьСправку(); }
+        private void ТекущаяВкладкаToolStripMenuItem_Click(object sender, EventArgs e) { Протоколы1.ТекущийПротокол()?.ПанельЯрлыков.ТекущийЯрлык?.СобственноВкладка.ПоказатьСправкуВкладки(); }
 
         private void ОПрограммеToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            MessageBox.Show("ДиАссистент" + (string.IsNullOrEmpty(Program.Версия) ? "" : " " + Program.Версия));
+            MessageBox.Show(Application.ProductName + (string.IsNullOrEmpty(Program.Версия) ? "" : " " + Program.Версия));
         }
 
         /// <summary>

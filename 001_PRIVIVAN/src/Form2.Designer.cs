@@ -1321,7 +1321,7 @@ namespace PRIVIVAN
             this.ClientSize = new System.Drawing.Size(800, 450);
             this.Controls.Add(this.panel1);
             this.Name = "Form1";
-            this.Text = "ДиАссистент";
+            this.Text = "Form2";
             this.MenuStrip1.ResumeLayout(false);
             this.MenuStrip1.PerformLayout();
             this.panel1.ResumeLayout(false);

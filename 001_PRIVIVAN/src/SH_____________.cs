@@ -86,7 +86,7 @@ namespace PRIVIVAN
             bool Обязательно = true;
             
             // Apostrophes are stored as the <apostrophe> token. Readers must swap the token back,
-            // as ЗаполнитьДанные does for the comment column.
+            // as ЗаполнитьДанные does for both comment columns.
             Program.DB.ЭхограммыСтроку_Добавить(guid_Picture, НомерВкладки.ToString(), guid_survey, fi.Name, OUTPUT.Replace("'", "<apostrophe>"), НаПечать);
             ОсвежитьДанныеТаблицы(1);
             // The grid keeps its blank new-entry row last, so Count − 2 is the last data row,
@@ -579,6 +579,8 @@ namespace PRIVIVAN
         {
             if (Изменено & (dataGridРисунки.CurrentRow != null))
             {
+                // The pictures point to the survey, so it is written as a panel's save writes it.
+                base.Вкладка.ПанельЯрлыков.СохранитьОбследование(guid_survey);
                 string guid_Picture = dataGridРисунки.CurrentRow.Cells["guid_Picture"].Value.ToString();
                 string id_vkl = dataGridРисунки.CurrentRow.Cells["id_Vkl"].Value.ToString();
                 string Comment = dataGridРисунки.CurrentRow.Cells["Comment"].Value.ToString().Replace("'", "<apostrophe>");
@@ -620,9 +622,8 @@ namespace PRIVIVAN
                     if (Вкладки.ContainsKey(dataGridРисунки.Rows[i].Cells["id_vkl"].Value.ToString()))
                         ВкладкаId = Вкладки[dataGridРисунки.Rows[i].Cells["id_vkl"].Value.ToString()];
                     
-                    // Only the comment column is restored from the <apostrophe> token here.
-                    // CommentText keeps the token as stored.
                     dataGridРисунки.Rows[i].Cells["comment"].Value = dataGridРисунки.Rows[i].Cells["comment"].Value.ToString().Replace("<apostrophe>", "'");
+                    dataGridРисунки.Rows[i].Cells["CommentText"].Value = dataGridРисунки.Rows[i].Cells["CommentText"].Value.ToString().Replace("<apostrophe>", "'");
                     dataGridРисунки.Rows[i].Cells["Вкладка"].Value = ВкладкаId;
                 }
             }

@@ -103,6 +103,7 @@ namespace PRIVIVAN
             {
                 APP.НазваниеКраткое = НазвКратко.Text;
                 APP.НазваниеПолное = НазвПолно.Text;
+                APP.Комментарий = Комментарий.Text;
                 APP.Захват = checkBoxЗахват.Checked;
                 APP.Скрыть = Скрыть.Checked;
                 // No clinic selected is stored as the all-zero guid rather than left unchanged.

@@ -34,7 +34,7 @@ namespace PRIVIVAN
       // stays blank.
       if (guid_picture == "") return;
 
-      string TempDir = Program.Directory_GetCurrent() + @"\" + "PictureTemp";
+      string TempDir = System.IO.Path.Combine(Program.Directory_GetCurrent(), "PictureTemp");
 
       System.Guid FileInDB = Guid.Parse(guid_picture);
 
@@ -45,7 +45,7 @@ namespace PRIVIVAN
 
       // FullFileName is set before loading, so the capture and colour code get a path even if
       // loading fails. In that case they will fail on their own.
-      FullFileName = TempDir + "\\" + FileName;
+      FullFileName = System.IO.Path.Combine(TempDir, FileName);
 
       try
       {

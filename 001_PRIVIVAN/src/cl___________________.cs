@@ -76,13 +76,15 @@ namespace PRIVIVAN
         #endregion form_KeyDown(object sender, KeyEventArgs e)
         #region СкрытьФормы(cl_ФормаСМодальностью F)
         /// <summary>
-        /// Every owned form must be a cl_ФормаСМодальностью, or the foreach cast throws. Each child
-        /// is flagged so that its closing is cancelled while hidden.
+        /// Only the program's own forms that are open are hidden: a closed dialog stays owned under
+        /// Mono, and a message box is owned too. Each child is flagged so that its closing is
+        /// cancelled while hidden, and so that it is shown again after the next sign-in.
         /// </summary>
         private void СкрытьФормы(cl_ФормаСМодальностью F)
         {
-            foreach (cl_ФормаСМодальностью child in F.OwnedForms)
+            foreach (Form owned in F.OwnedForms)
             {
+                if (!(owned is cl_ФормаСМодальностью child) || !child.Visible) continue;
                 child.Hide();
                 child.РежимСменыПользователя = true;
                 СкрытьФормы(child);
@@ -91,8 +93,8 @@ namespace PRIVIVAN
         #endregion СкрытьФормы(cl_ФормаСМодальностью F)
         #region internal void ПоказатьФормы(cl_ФормаСМодальностью F = null)
         /// <summary>
-        /// Shows the forms marked as displayed, then clears the switch flag and recurses into owned
-        /// forms. ShowDialog blocks, so the children of a dialog reappear only after that dialog is
+        /// Shows the forms marked as displayed, then clears the switch flag and recurses into the
+        /// owned forms that the switch hid. ShowDialog blocks, so the children of a dialog reappear only after that dialog is
         /// closed.
         /// </summary>
         internal void ПоказатьФормы(cl_ФормаСМодальностью F = null)
@@ -114,9 +116,9 @@ namespace PRIVIVAN
             
             F.РежимСменыПользователя = false;
             
-            foreach (cl_ФормаСМодальностью child in F.OwnedForms)
+            foreach (Form owned in F.OwnedForms)
             {
-                ПоказатьФормы(child);
+                if (owned is cl_ФормаСМодальностью child && child.РежимСменыПользователя) ПоказатьФормы(child);
             }
 
         }
