@@ -87,6 +87,7 @@ namespace PRIVIVAN
             
             // Apostrophes are stored as the <apostrophe> token. Readers must swap the token back,
             // as ЗаполнитьДанные does for both comment columns.
+            base.Вкладка.ПанельЯрлыков.СохранитьОбследование(guid_survey);
             Program.DB.ЭхограммыСтроку_Добавить(guid_Picture, НомерВкладки.ToString(), guid_survey, fi.Name, OUTPUT.Replace("'", "<apostrophe>"), НаПечать);
             ОсвежитьДанныеТаблицы(1);
             // The grid keeps its blank new-entry row last, so Count − 2 is the last data row,
@@ -315,8 +316,17 @@ namespace PRIVIVAN
 
         }
 
+        /// <summary>
+        /// Adds every picture of a chosen folder (the kinds the add dialog offers), in the order of
+        /// their names.
+        /// </summary>
         internal void ДобавитьВсеФайлыПапки()
         {
+            string szPtD = "";
+            OpenDir(ref szPtD);
+            if (szPtD.Length == 0) return;
+            foreach (string Файл in Directory.GetFiles(szPtD).Where(f => new[] { ".jpg", ".bmp", ".png" }.Contains(Path.GetExtension(f).ToLower())).OrderBy(f => f))
+                ДобавитьФайл(Файл);
         }
 
 
@@ -579,7 +589,8 @@ namespace PRIVIVAN
         {
             if (Изменено & (dataGridРисунки.CurrentRow != null))
             {
-                // The pictures point to the survey, so it is written as a panel's save writes it.
+                // The pictures point to the survey, so it is written as a panel's save writes it,
+                // here and when a picture is added.
                 base.Вкладка.ПанельЯрлыков.СохранитьОбследование(guid_survey);
                 string guid_Picture = dataGridРисунки.CurrentRow.Cells["guid_Picture"].Value.ToString();
                 string id_vkl = dataGridРисунки.CurrentRow.Cells["id_Vkl"].Value.ToString();
