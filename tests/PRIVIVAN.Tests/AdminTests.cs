@@ -136,5 +136,29 @@ namespace PRIVIVAN.Tests
                 InstatntReqCDBCE.Execute_Ex(Файл, "delete from " + Таблица + " where id_Vkl=777");
             }
         }
+
+        [Fact]
+        public void DevicesDialogSavesTheComment()
+        {
+            Аппараты.cl_Аппарат Аппарат = null;
+            string Было = null;
+            try
+            {
+                using (Аппараты Окно = new Аппараты())
+                {
+                    Вызвать(Окно, "Аппараты_Load");
+                    Аппарат = Поле<Аппараты.cl_Аппарат>(Окно, "APP");
+                    Было = Аппарат.Комментарий;
+                    Окно.Комментарий.Text = "probe C5";
+                    Вызвать(Окно, "Комментарий_Validated");
+                    Вызвать(Окно, "ButtonНайти_Click");
+                }
+                Assert.Equal("probe C5", Program.DB.Аппарат_ЗагрузитьПоGuid(Аппарат.guid).Комментарий);
+            }
+            finally
+            {
+                if (Аппарат != null) { Аппарат.Комментарий = Было; Program.DB.Аппарат_Сохранить(Аппарат); }
+            }
+        }
     }
 }

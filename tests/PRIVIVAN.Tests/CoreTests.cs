@@ -85,6 +85,31 @@ namespace PRIVIVAN.Tests
         }
 
         [Fact]
+        public void UserSwitchHidesAndShowsAgainOnlyTheOpenDialogs()
+        {
+            using (cl_ФормаСМодальностью Окно = new cl_ФормаСМодальностью())
+            using (cl_ФормаСМодальностью Открытый = new cl_ФормаСМодальностью())
+            using (cl_ФормаСМодальностью Закрытый = new cl_ФормаСМодальностью())
+            using (Form Сообщение = new Form())
+            {
+                Окно.ПодготовитьКПоказу();
+                Окно.Show();
+                Открытый.ПодготовитьКПоказу(Окно);
+                Открытый.Show();
+                Закрытый.ПодготовитьКПоказу(Окно);
+                Закрытый.Show();
+                Закрытый.Hide();
+                Сообщение.Owner = Окно;
+                typeof(cl_ФормаСМодальностью).GetMethod("СкрытьФормы", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(Окно, new object[] { Окно });
+                Assert.False(Открытый.Visible);
+                Окно.ПоказатьФормы();
+                Assert.True(Открытый.Visible);
+                Assert.False(Закрытый.Visible);
+            }
+        }
+
+        [Fact]
         public void DateIsFormattedWithoutLeadingZeroOfTheDay()
         {
             Assert.Equal("5.03.2024", new DateTime(2024, 3, 5).ФорматироватьДату());

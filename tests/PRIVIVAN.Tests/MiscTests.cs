@@ -84,7 +84,9 @@ namespace PRIVIVAN.Tests
             try
             {
                 Program.ГлавнаяФорма = new Form1();
-                Program.DB.ЭхограммыСтроку_Добавить(Guid.NewGuid().ToString(), "0", guid_survey, "a.png", "c<apostrophe>1");
+                string guid_Picture = Guid.NewGuid().ToString();
+                Program.DB.ЭхограммыСтроку_Добавить(guid_Picture, "0", guid_survey, "a.png", "c<apostrophe>1");
+                Program.DB.ЭхограммыДанные_Сохранить(guid_Picture, "0", "c<apostrophe>1", "it<apostrophe>s", "False", "False");
                 using (Form Окно = new Form())
                 {
                     SH__Базовый панель = SH__Базовый.Создать("99");
@@ -93,6 +95,7 @@ namespace PRIVIVAN.Tests
                     DataGridView Таблица = Поле<DataGridView>(панель, "dataGridРисунки");
                     Assert.Equal("a.png", Таблица.Rows[0].Cells["FileName"].Value);
                     Assert.Equal("c'1", Таблица.Rows[0].Cells["Comment"].Value);
+                    Assert.Equal("it's", Таблица.Rows[0].Cells["CommentText"].Value);
                 }
             }
             finally
