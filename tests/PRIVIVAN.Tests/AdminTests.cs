@@ -105,7 +105,7 @@ namespace PRIVIVAN.Tests
         [Fact]
         public void MandatoryFieldsDialogSavesTheFlagOfAPanelField()
         {
-            if (!Program.ТаблицыШаблонов.ContainsKey("32")) Program.ТаблицыШаблонов["32"] = "32";
+            Program.ТаблицыШаблонов = Program.DB.Проект_ТаблицыШаблонов();
             string Таблица = "SH_" + Program.ТаблицыШаблонов["32"] + "_mandate";
             string Файл = "SH_" + Program.ТаблицыШаблонов["32"] + ".sdf";
             try

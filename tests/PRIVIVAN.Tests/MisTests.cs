@@ -92,7 +92,7 @@ namespace PRIVIVAN.Tests
                 string БылоЛПУ = Program.guid_LPU;
                 string guid_Patient = "", guid_Survey = "";
                 if (Program.ЯзыковойМодуль == null) Program.ЯзыковойМодуль = new cl_LANG("");
-                if (Program.ТаблицыШаблонов.Count == 0) Program.ТаблицыШаблонов = Program.DB.Проект_ТаблицыШаблонов();
+                Program.ТаблицыШаблонов = Program.DB.Проект_ТаблицыШаблонов();
                 Program.ПроверитьДоступныеПротоколы();
                 // Signed in as the seeded user at the seeded clinic, as the login window leaves it.
                 Program.Пользователь = Program.DB.Пользователя_Заполнить(Program.DB.Пользователи_Найти()[0, 0], new cl_Пользователь());
