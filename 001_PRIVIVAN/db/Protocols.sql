@@ -164,7 +164,7 @@ INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1]
 INSERT INTO [VKL_SHABLON] ([id_VKL], [id_Shablon], [id_Table], [Nsort]) VALUES (20011, 82, 82, 1);
 INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [PrintName_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (9997, 0, 20000, 1, '101', 'Дополнительно', 'Доп.', 'Дополнительно', 'Дополнительно', 1, 0, 0);
 INSERT INTO [VKL_SHABLON] ([id_VKL], [id_Shablon], [id_Table], [Nsort]) VALUES (9997, 101, 101, 1);
-INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [PrintName_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (9999, 0, 21000, 10, '2', 'Заключение', 'Заключение', 'Заключение', 'Заключение', 1, 0, 0);
+INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [PrintName_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (9999, 0, 21000, 10, '0', 'Заключение', 'Заключение', 'Заключение', 'Заключение', 1, 0, 0);
 INSERT INTO [VKL_SHABLON] ([id_VKL], [id_Shablon], [id_Table], [Nsort]) VALUES (9999, 2, 2, 1);
 INSERT INTO [VKL] ([id_VKL], [id_Issled], [Nsort], [Type], [BaseTable], [Name_1], [NameShort_1], [PrintName_1], [LabelZAKL_1], [AdditionExists], [TitleExists], [LabelExists]) VALUES (9998, 0, 22000, 11, '99', 'Эхограммы', 'Эхограммы', 'Эхограммы', 'Эхограммы', 0, 0, 0);
 INSERT INTO [VKL_SHABLON] ([id_VKL], [id_Shablon], [id_Table], [Nsort]) VALUES (9998, 99, 99, 1);

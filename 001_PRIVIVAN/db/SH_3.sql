@@ -335,3 +335,14 @@ CREATE TABLE [TableFileName] (
   [FileName] nvarchar(100) NOT NULL,
   [FileGuid] uniqueidentifier NOT NULL
 );
+
+-- The panel's fields (id_Field = N of the column aN), the print rows the report class looks up, captions.
+INSERT INTO [SH_3_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (8, 'ctr_Флажок1', 'Флажок', 'Флажок', 8, 'BOOL');
+INSERT INTO [SH_3_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1, 'Расположение', 'Расположение железы', 'Расположение железы', 1, 'LIST');
+INSERT INTO [SH_3_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (2, 'Расположение_МЕМО', 'Расположение_МЕМО', 'Расположение_МЕМО', 2, 'PHRASE');
+INSERT INTO [SH_3_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (4, 'Форма_МЕМО', 'Форма_МЕМО', 'Форма_МЕМО', 4, 'PHRASE');
+INSERT INTO [SH_3_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (3, 'Форма', 'Форма железы', 'Форма железы', 3, 'LIST');
+INSERT INTO [SH_3_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (5, 'РазмерУвеличен', 'Размер железы', 'Размер железы', 5, 'LIST');
+INSERT INTO [SH_3_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (7, 'ctr_СписокТекстЧисло1', 'ctr_СписокТекстЧисло1', 'ctr_СписокТекстЧисло1', 7, 'FLOAT');
+INSERT INTO [SH_3_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (6, 'РазмерЖелезыДоп', 'РазмерЖелезыДоп', 'РазмерЖелезыДоп', 4, 'PHRASE');
+INSERT INTO [SH_3_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (7, 1, 'ctr_СписокТекстЧисло1 <1>');

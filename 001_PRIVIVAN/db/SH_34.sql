@@ -326,3 +326,12 @@ CREATE TABLE [TableFileName] (
   [FileName] nvarchar(100) NOT NULL,
   [FileGuid] uniqueidentifier NOT NULL
 );
+
+-- The panel's fields (id_Field = N of the column aN), the print rows the report class looks up, captions.
+INSERT INTO [SH_34_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (5, 'дополнительноМЕМО', 'дополнительноМЕМО', 'дополнительноМЕМО', 5, 'PHRASE');
+INSERT INTO [SH_34_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (4, 'ЛокализацияИнволюции', 'ЛокализацияИнволюции', 'ЛокализацияИнволюции', 4, 'LIST');
+INSERT INTO [SH_34_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (3, 'РазновидностьИнволюции', 'РазновидностьИнволюции', 'РазновидностьИнволюции', 3, 'LIST');
+INSERT INTO [SH_34_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (2, 'Преждевременная', 'Преждевременная', 'Преждевременная', 2, 'LIST');
+INSERT INTO [SH_34_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1, 'Жировая', 'Жировая', 'Жировая', 1, 'LIST');
+INSERT INTO [SH_34_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1001, 'ЖИР', 'ЖИР', 'ЖИР', 0, 'INSERT');
+INSERT INTO [SH_34_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1001, 1, 'ЖИР <1>');

@@ -86,6 +86,7 @@ CREATE TABLE [SH_54] (
   [a28] int,
   [a20] int,
   [a21] int,
+  [a36] int,
   [f_a1] int,
   [f_a2] int,
   [f_a53] int,
@@ -168,7 +169,8 @@ CREATE TABLE [SH_54] (
   [f_a27] int,
   [f_a28] int,
   [f_a20] int,
-  [f_a21] int
+  [f_a21] int,
+  [f_a36] int
 );
 CREATE TABLE [SH_54_mandate] (
   [Id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -560,3 +562,141 @@ CREATE TABLE [TableFileName] (
   [FileName] nvarchar(100) NOT NULL,
   [FileGuid] uniqueidentifier NOT NULL
 );
+
+-- The panel's fields (id_Field = N of the column aN), the print rows the report class looks up, captions.
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (84, 'МПВд', 'МПВд', 'МПВд', 84, 'FLOAT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (82, 'ВГд', 'ВГд', 'ВГд', 82, 'FLOAT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (83, 'БПВд', 'БПВд', 'БПВд', 83, 'FLOAT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (81, 'ПКолВд', 'ПКолВд', 'ПКолВд', 81, 'FLOAT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (80, 'ГБВд', 'ГБВд', 'ГБВд', 80, 'FLOAT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (79, 'БВд', 'БВд', 'БВд', 79, 'FLOAT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (78, 'ОБВд', 'ОБВд', 'ОБВд', 78, 'FLOAT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (74, 'ЗГдиам', 'ЗГдиам', 'ЗГдиам', 74, 'FLOAT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (71, 'ЛГдиам', 'ЛГдиам', 'ЛГдиам', 71, 'FLOAT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (65, 'ПВБдиам', 'ПВБдиам', 'ПВБдиам', 65, 'FLOAT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (75, 'ЗГраст', 'ЗГраст', 'ЗГраст', 75, 'FLOAT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (72, 'ЛГраст', 'ЛГраст', 'ЛГраст', 72, 'FLOAT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (69, 'МГраст', 'МГраст', 'МГраст', 69, 'FLOAT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (66, 'ПВБраст', 'ПВБраст', 'ПВБраст', 66, 'FLOAT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (76, 'ЗГрефлюкс', 'ЗГрефлюкс', 'ЗГрефлюкс', 76, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (73, 'ЛГрефлюкс', 'ЛГрефлюкс', 'ЛГрефлюкс', 73, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (70, 'МГрефлюкс', 'МГрефлюкс', 'МГрефлюкс', 70, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (67, 'ПВБрефлюкс', 'ПВБрефлюкс', 'ПВБрефлюкс', 67, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (61, 'МПВОК', 'МПВОК', 'МПВОК', 61, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (62, 'МПВОКМЕМО', 'МПВОКМЕМО', 'МПВОКМЕМО', 62, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (51, 'БПВОК', 'БПВОК', 'БПВОК', 51, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (52, 'БПВОКМЕМО', 'БПВОКМЕМО', 'БПВОКМЕМО', 52, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (41, 'ВеныГолениФК', 'ВеныГолениФК', 'ВеныГолениФК', 41, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (42, 'ВеныГолениФКМЕМО', 'ВеныГолениФКМЕМО', 'ВеныГолениФКМЕМО', 42, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (31, 'ПКолВФК', 'ПКолВФК', 'ПКолВФК', 31, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (32, 'ПКолВФКМЕМО', 'ПКолВФКМЕМО', 'ПКолВФКМЕМО', 32, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (22, 'ГБВФК', 'ГБВФК', 'ГБВФК', 22, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (23, 'ГБВФКМЕМО', 'ГБВФКМЕМО', 'ГБВФКМЕМО', 23, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (14, 'БВФК', 'БВФК', 'БВФК', 14, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (15, 'БВФКМЕМО', 'БВФКМЕМО', 'БВФКМЕМО', 15, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (59, 'МПВВарикознаяТрансформация', 'МПВВарикознаяТрансформация', 'МПВВарикознаяТрансформация', 59, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (60, 'МПВВарикознаяТрансформацияМЕМО', 'МПВВарикознаяТрансформацияМЕМО', 'МПВВарикознаяТрансформацияМЕМО', 60, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (49, 'БПВВарикознаяТрансформация', 'БПВВарикознаяТрансформация', 'БПВВарикознаяТрансформация', 49, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (50, 'БПВВарикознаяТрансформацияМЕМО', 'БПВВарикознаяТрансформацияМЕМО', 'БПВВарикознаяТрансформацияМЕМО', 50, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (39, 'ВеныГолениКровоток', 'ВеныГолениКровоток', 'ВеныГолениКровоток', 39, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (40, 'ВеныГолениКровотокМЕМО', 'ВеныГолениКровотокМЕМО', 'ВеныГолениКровотокМЕМО', 40, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (29, 'ПКолВКровоток', 'ПКолВКровоток', 'ПКолВКровоток', 29, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (30, 'ПКолВКровотокМЕМО', 'ПКолВКровотокМЕМО', 'ПКолВКровотокМЕМО', 30, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (12, 'БВКровоток', 'БВКровоток', 'БВКровоток', 12, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (13, 'БВКровотокМЕМО', 'БВКровотокМЕМО', 'БВКровотокМЕМО', 13, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (57, 'МПВПроходимость', 'МПВПроходимость', 'МПВПроходимость', 57, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (58, 'МПВПроходимостьМЕМО', 'МПВПроходимостьМЕМО', 'МПВПроходимостьМЕМО', 58, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (47, 'БПВПроходимость', 'БПВПроходимость', 'БПВПроходимость', 47, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (48, 'БПВПроходимостьМЕМО', 'БПВПроходимостьМЕМО', 'БПВПроходимостьМЕМО', 48, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (37, 'ВеныГолениПроходимость', 'ВеныГолениПроходимость', 'ВеныГолениПроходимость', 37, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (38, 'ВеныГолениПроходимостьМЕМО', 'ВеныГолениПроходимостьМЕМО', 'ВеныГолениПроходимостьМЕМО', 38, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (27, 'ПКолВПроходимость', 'ПКолВПроходимость', 'ПКолВПроходимость', 27, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (28, 'ПКолВПроходимостьМЕМО', 'ПКолВПроходимостьМЕМО', 'ПКолВПроходимостьМЕМО', 28, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (20, 'ГБВПроходимость', 'ГБВПроходимость', 'ГБВПроходимость', 20, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (21, 'ГБВПроходимостьМЕМО', 'ГБВПроходимостьМЕМО', 'ГБВПроходимостьМЕМО', 21, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (10, 'БВПроходимость', 'БВПроходимость', 'БВПроходимость', 10, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (11, 'БВПроходимостьМЕМО', 'БВПроходимостьМЕМО', 'БВПроходимостьМЕМО', 11, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (55, 'МПВрасширена', 'МПВрасширена', 'МПВрасширена', 55, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (56, 'МПВрасширенаМЕМО', 'МПВрасширенаМЕМО', 'МПВрасширенаМЕМО', 56, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (45, 'БПВрасширена', 'БПВрасширена', 'БПВрасширена', 45, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (46, 'БПВрасширенаМЕМО', 'БПВрасширенаМЕМО', 'БПВрасширенаМЕМО', 46, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (25, 'ПКолВКомпрессия', 'ПКолВКомпрессия', 'ПКолВКомпрессия', 25, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (26, 'ПКолВКомпрессияМЕМО', 'ПКолВКомпрессияМЕМО', 'ПКолВКомпрессияМЕМО', 26, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (18, 'ГБВКомпрессия', 'ГБВКомпрессия', 'ГБВКомпрессия', 18, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (19, 'ГБВКомпрессияМЕМО', 'ГБВКомпрессияМЕМО', 'ГБВКомпрессияМЕМО', 19, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1, 'ОБВКомпрессия', 'ОБВКомпрессия', 'ОБВКомпрессия', 1, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (2, 'ОБВКомпрессияМЕМО', 'ОБВКомпрессияМЕМО', 'ОБВКомпрессияМЕМО', 2, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (4, 'ОБВПроходимостьМЕМО', 'ОБВПроходимостьМЕМО', 'ОБВПроходимостьМЕМО', 4, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (3, 'ОБВПроходимость', 'ОБВПроходимость', 'ОБВПроходимость', 3, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (77, 'ctr_СписокТекстЧисло2', 'Дополнительно', 'Дополнительно', 77, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (8, 'БВКомпрессия', 'БВКомпрессия', 'БВКомпрессия', 8, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (9, 'БВКомпрессияМЕМО', 'БВКомпрессияМЕМО', 'БВКомпрессияМЕМО', 9, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (63, 'МПВрефлюкс', 'МПВрефлюкс', 'МПВрефлюкс', 63, 'FLOAT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (53, 'БПВрефлюкс', 'БПВрефлюкс', 'БПВрефлюкс', 53, 'FLOAT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (43, 'ВеныГолениРефлюкс', 'ВеныГолениРефлюкс', 'ВеныГолениРефлюкс', 43, 'FLOAT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (44, 'ВеныГолениМЕМО', 'ВеныГолениМЕМО', 'ВеныГолениМЕМО', 44, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (33, 'ПКолВрефлюкс', 'ПКолВрефлюкс', 'ПКолВрефлюкс', 33, 'FLOAT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (16, 'БВрефлюкс', 'БВрефлюкс', 'БВрефлюкс', 16, 'FLOAT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (7, 'ОБВМЕМО', 'ОБВМЕМО', 'ОБВМЕМО', 7, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (17, 'БВМЕМО', 'БВМЕМО', 'БВМЕМО', 17, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (24, 'ГБВМЕМО', 'ГБВМЕМО', 'ГБВМЕМО', 24, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (34, 'ПКолВМЕМО', 'ПКолВМЕМО', 'ПКолВМЕМО', 34, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (54, 'БПВМЕМО', 'БПВМЕМО', 'БПВМЕМО', 54, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (64, 'МПВМЕМО', 'МПВМЕМО', 'МПВМЕМО', 64, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (35, 'ПКолВпроба', 'ПКолВпроба', 'ПКолВпроба', 35, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (5, 'ОБВКровоток', 'ОБВКровоток', 'ОБВКровоток', 5, 'LIST');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (6, 'ОБВКровотокМЕМО', 'ОБВКровотокМЕМО', 'ОБВКровотокМЕМО', 6, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (68, 'МГдиам', 'МГдиам', 'МГдиам', 68, 'FLOAT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1001, 'ОбщаяБедреннаяВена', 'ОбщаяБедреннаяВена', 'ОбщаяБедреннаяВена', 0, 'INSERT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1002, 'БедреннаяВена', 'БедреннаяВена', 'БедреннаяВена', 0, 'INSERT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1003, 'ГлубокаяБедреннаяВена', 'ГлубокаяБедреннаяВена', 'ГлубокаяБедреннаяВена', 0, 'INSERT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1004, 'ПодколеннаяВена', 'ПодколеннаяВена', 'ПодколеннаяВена', 0, 'INSERT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1005, 'ВеныГолени', 'ВеныГолени', 'ВеныГолени', 0, 'INSERT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1006, 'ГлубокиеВены', 'ГлубокиеВены', 'ГлубокиеВены', 0, 'INSERT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1007, 'БольшаяПоверхностнаяВена', 'БольшаяПоверхностнаяВена', 'БольшаяПоверхностнаяВена', 0, 'INSERT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1008, 'МалаяПоверхностнаяВена', 'МалаяПоверхностнаяВена', 'МалаяПоверхностнаяВена', 0, 'INSERT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1009, 'ПоверхностныеВены', 'ПоверхностныеВены', 'ПоверхностныеВены', 0, 'INSERT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1010, 'ПерфорантныеВеныБедра', 'ПерфорантныеВеныБедра', 'ПерфорантныеВеныБедра', 0, 'INSERT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1011, 'МедиальнаГруппа', 'МедиальнаГруппа', 'МедиальнаГруппа', 0, 'INSERT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1012, 'ЛатеральнаяГруппа', 'ЛатеральнаяГруппа', 'ЛатеральнаяГруппа', 0, 'INSERT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1013, 'ЗадняяГруппа', 'ЗадняяГруппа', 'ЗадняяГруппа', 0, 'INSERT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1014, 'ПерфорантныеВеныГолени', 'ПерфорантныеВеныГолени', 'ПерфорантныеВеныГолени', 0, 'INSERT');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1015, 'ПерфорантныеВены', 'ПерфорантныеВены', 'ПерфорантныеВены', 0, 'INSERT');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (78, 1, 'ОБВд <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1001, 1, 'ОбщаяБедреннаяВена <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (16, 1, 'БВрефлюкс <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (79, 1, 'БВд <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1002, 1, 'БедреннаяВена <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (80, 1, 'ГБВд <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1003, 1, 'ГлубокаяБедреннаяВена <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (33, 1, 'ПКолВрефлюкс <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (81, 1, 'ПКолВд <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1004, 1, 'ПодколеннаяВена <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (43, 1, 'ВеныГолениРефлюкс <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (82, 1, 'ВГд <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1005, 1, 'ВеныГолени <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1006, 1, 'ГлубокиеВены <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (53, 1, 'БПВрефлюкс <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (83, 1, 'БПВд <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1007, 1, 'БольшаяПоверхностнаяВена <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (63, 1, 'МПВрефлюкс <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (84, 1, 'МПВд <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1008, 1, 'МалаяПоверхностнаяВена <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1009, 1, 'ПоверхностныеВены <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (65, 1, 'ПВБдиам <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (66, 1, 'ПВБраст <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1010, 1, 'ПерфорантныеВеныБедра <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (68, 1, 'МГдиам <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (69, 1, 'МГраст <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1011, 1, 'МедиальнаГруппа <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (71, 1, 'ЛГдиам <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (72, 1, 'ЛГраст <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1012, 1, 'ЛатеральнаяГруппа <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (74, 1, 'ЗГдиам <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (75, 1, 'ЗГраст <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1013, 1, 'ЗадняяГруппа <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1014, 1, 'ПерфорантныеВеныГолени <1>');
+INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1015, 1, 'ПерфорантныеВены <1>');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (36, 'ДополнительноМЕМО', 'ДополнительноМЕМО', 'ДополнительноМЕМО', 36, 'PHRASE');
+-- Norm of ОБВд: highlighted above 14 mm.
+INSERT INTO [SH_54_Limits] ([id_Field], [Param], [id_Value], [Value], [Omit], [Operation], [Text], [Highlight], [AgeMin], [AgeMax], [AgeUnit], [Sex]) VALUES (78, 'Max', 12660001, 14, 0, '>', '', 1, 0, 1000, 0, -1);

@@ -419,3 +419,41 @@ CREATE TABLE [TableFileName] (
   [FileName] nvarchar(100) NOT NULL,
   [FileGuid] uniqueidentifier NOT NULL
 );
+
+-- The panel's fields (id_Field = N of the column aN), the print rows the report class looks up, captions.
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (34, 'ИзмененияВзапястноПястномПр', 'ИзмененияВзапястноПястномПр', 'ИзмененияВзапястноПястномПр', 34, 'LIST');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (35, 'ИзмененияВзапястноПястномПрМЕМО', 'ИзмененияВзапястноПястномПрМЕМО', 'ИзмененияВзапястноПястномПрМЕМО', 35, 'PHRASE');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (30, 'ИзмененияВдистальныхМежфаланговыхПр', 'ИзмененияВдистальныхМежфаланговыхПр', 'ИзмененияВдистальныхМежфаланговыхПр', 30, 'LIST');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (31, 'ИзмененияВдистальныхМежфаланговыхПрМЕМО', 'ИзмененияВдистальныхМежфаланговыхПрМЕМО', 'ИзмененияВдистальныхМежфаланговыхПрМЕМО', 31, 'PHRASE');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (28, 'ВлагалищеПервогоПальцаПр', 'ВлагалищеПервогоПальцаПр', 'ВлагалищеПервогоПальцаПр', 28, 'LIST');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (29, 'ВлагалищеПервогоПальцаПрМЕМО', 'ВлагалищеПервогоПальцаПрМЕМО', 'ВлагалищеПервогоПальцаПрМЕМО', 29, 'PHRASE');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (32, 'ИзмененияВпроксимальныхМежфаланговыхПр', 'ИзмененияВпроксимальныхМежфаланговыхПр', 'ИзмененияВпроксимальныхМежфаланговыхПр', 32, 'LIST');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (33, 'ИзмененияВпроксимальныхМежфаланговыхПрМЕМО', 'ИзмененияВпроксимальныхМежфаланговыхПрМЕМО', 'ИзмененияВпроксимальныхМежфаланговыхПрМЕМО', 33, 'PHRASE');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (23, 'ПолостьДистальныйМежфаланговыйПр5', '5', '5', 23, 'BOOL');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (22, 'ПолостьДистальныйМежфаланговыйПр4', '4', '4', 22, 'BOOL');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (18, 'ПолостьДистальныйМежфаланговыйПрМЕМО', 'ПолостьДистальныйМежфаланговыйПрМЕМО', 'ПолостьДистальныйМежфаланговыйПрМЕМО', 18, 'PHRASE');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (21, 'ПолостьДистальныйМежфаланговыйПр3', '3', '3', 21, 'BOOL');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (20, 'ПолостьДистальныйМежфаланговыйПр2', '2', '2', 20, 'BOOL');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (19, 'ПолостьДистальныйМежфаланговыйПр1', '1', '1', 19, 'BOOL');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (17, 'ПолостьДистальныйМежфаланговыйПр', 'ПолостьДистальныйМежфаланговыйПр', 'ПолостьДистальныйМежфаланговыйПр', 17, 'LIST');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (16, 'ПолостьПроксимальныйМежфаланговыйПр5', '5', '5', 16, 'BOOL');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (15, 'ПолостьПроксимальныйМежфаланговыйПр4', '4', '4', 15, 'BOOL');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (11, 'ПолостьПроксимальныйМежфаланговыйПрМЕМО', 'ПолостьПроксимальныйМежфаланговыйПрМЕМО', 'ПолостьПроксимальныйМежфаланговыйПрМЕМО', 11, 'PHRASE');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (14, 'ПолостьПроксимальныйМежфаланговыйПр3', '3', '3', 14, 'BOOL');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (13, 'ПолостьПроксимальныйМежфаланговыйПр2', '2', '2', 13, 'BOOL');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (12, 'ПолостьПроксимальныйМежфаланговыйПр1', '1', '1', 12, 'BOOL');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (10, 'ПолостьПроксимальныйМежфаланговыйПр', 'ПолостьПроксимальныйМежфаланговыйПр', 'ПолостьПроксимальныйМежфаланговыйПр', 10, 'LIST');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (26, 'ВлагалищеСгибателяПр', 'ВлагалищеСгибателяПр', 'ВлагалищеСгибателяПр', 26, 'LIST');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (27, 'ВлагалищеСгибателяПрМЕМО', 'ВлагалищеСгибателяПрМЕМО', 'ВлагалищеСгибателяПрМЕМО', 27, 'PHRASE');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (24, 'ВлагалищеРазгибателяПр', 'ВлагалищеРазгибателяПр', 'ВлагалищеРазгибателяПр', 24, 'LIST');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (25, 'ВлагалищеРазгибателяПрМЕМО', 'ВлагалищеРазгибателяПрМЕМО', 'ВлагалищеРазгибателяПрМЕМО', 25, 'PHRASE');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (9, 'ПолостьПястноФаланговыйПр5', '5', '5', 9, 'BOOL');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (4, 'ПолостьПястноФаланговыйПрМЕМО', 'ПолостьПястноФаланговыйПрМЕМО', 'ПолостьПястноФаланговыйПрМЕМО', 4, 'PHRASE');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (8, 'ПолостьПястноФаланговыйПр4', '4', '4', 8, 'BOOL');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (7, 'ПолостьПястноФаланговыйПр3', '3', '3', 7, 'BOOL');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (6, 'ПолостьПястноФаланговыйПр2', '2', '2', 6, 'BOOL');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (5, 'ПолостьПястноФаланговыйПр1', '1', '1', 5, 'BOOL');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (3, 'ПолостьПястноФаланговыйПр', 'ПолостьПястноФаланговыйПр', 'ПолостьПястноФаланговыйПр', 3, 'LIST');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (36, 'ДополнительноМЕМОпр', 'ДополнительноМЕМОпр', 'ДополнительноМЕМОпр', 36, 'PHRASE');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1, 'ПолостьЛучезапястныйПр', 'ПолостьЛучезапястныйПр', 'ПолостьЛучезапястныйПр', 1, 'LIST');
+INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (2, 'ПолостьЛучезапястныйПрМЕМО', 'ПолостьЛучезапястныйПрМЕМО', 'ПолостьЛучезапястныйПрМЕМО', 2, 'PHRASE');

@@ -365,3 +365,28 @@ CREATE TABLE [TableFileName] (
   [FileName] nvarchar(100) NOT NULL,
   [FileGuid] uniqueidentifier NOT NULL
 );
+
+-- The panel's fields (id_Field = N of the column aN), the print rows the report class looks up, captions.
+INSERT INTO [SH_67_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (13, 'СгибательПр', 'СгибательПр', 'СгибательПр', 13, 'LIST');
+INSERT INTO [SH_67_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (14, 'СгибательПрМЕМО', 'СгибательПрМЕМО', 'СгибательПрМЕМО', 14, 'PHRASE');
+INSERT INTO [SH_67_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (11, 'РазгибательПр', 'РазгибательПр', 'РазгибательПр', 11, 'LIST');
+INSERT INTO [SH_67_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (12, 'РазгибательПрМЕМО', 'РазгибательПрМЕМО', 'РазгибательПрМЕМО', 12, 'PHRASE');
+INSERT INTO [SH_67_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (9, 'СумкаММпр', 'СумкаММпр', 'СумкаММпр', 9, 'FLOAT');
+INSERT INTO [SH_67_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (8, 'СумкаПр', 'СумкаПр', 'СумкаПр', 8, 'LIST');
+INSERT INTO [SH_67_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (10, 'СумкаПрМЕМО', 'СумкаПрМЕМО', 'СумкаПрМЕМО', 10, 'PHRASE');
+INSERT INTO [SH_67_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (15, 'ДополнительноМЕМОпр', 'ДополнительноМЕМОпр', 'ДополнительноМЕМОпр', 15, 'PHRASE');
+INSERT INTO [SH_67_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (6, 'ЖидкостьММпр', 'ЖидкостьММпр', 'ЖидкостьММпр', 6, 'FLOAT');
+INSERT INTO [SH_67_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (5, 'ЖидкостьПр', 'ЖидкостьПр', 'ЖидкостьПр', 5, 'LIST');
+INSERT INTO [SH_67_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (7, 'ЖидкостьПрМЕМО', 'ЖидкостьПрМЕМО', 'ЖидкостьПрМЕМО', 7, 'PHRASE');
+INSERT INTO [SH_67_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (3, 'ПоверхностиРовныеПр', 'ПоверхностиРовныеПр', 'ПоверхностиРовныеПр', 3, 'LIST');
+INSERT INTO [SH_67_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (4, 'ПоверхностиРовныеПрМЕМО', 'ПоверхностиРовныеПрМЕМО', 'ПоверхностиРовныеПрМЕМО', 4, 'PHRASE');
+INSERT INTO [SH_67_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1, 'ПоверхностиЧеткиеПр', 'ПоверхностиЧеткиеПр', 'ПоверхностиЧеткиеПр', 1, 'LIST');
+INSERT INTO [SH_67_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (2, 'ПоверхностиЧеткиеПрМЕМО', 'ПоверхностиЧеткиеПрМЕМО', 'ПоверхностиЧеткиеПрМЕМО', 2, 'PHRASE');
+INSERT INTO [SH_67_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (33, 'ГиалиновыйХрящМемо', 'ГиалиновыйХрящМемо', 'ГиалиновыйХрящМемо', 33, 'PHRASE');
+INSERT INTO [SH_67_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (32, 'ГиалиновыйХрящСп', 'ГиалиновыйХрящСп', 'ГиалиновыйХрящСп', 32, 'LIST');
+INSERT INTO [SH_67_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (31, 'ГиалиновыйХрящР', 'ГиалиновыйХрящР', 'ГиалиновыйХрящР', 31, 'FLOAT');
+INSERT INTO [SH_67_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1001, 'Спдоппкиполилк', 'Спдоппкиполилк', 'Спдоппкиполилк', 0, 'INSERT');
+INSERT INTO [SH_67_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1001, 1, 'Спдоппкиполилк <1>');
+INSERT INTO [SH_67_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [id_field_3], [id_ListItem_3], [Text_1]) VALUES (5, 0, 6, 1, 7, 0, 'ЖидкостьММпр <1>');
+INSERT INTO [SH_67_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [id_field_3], [id_ListItem_3], [Text_1]) VALUES (8, 0, 9, 1, 10, 0, 'СумкаММпр <1>');
+INSERT INTO [SH_67_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [id_field_3], [id_ListItem_3], [Text_1]) VALUES (31, 1, 32, 0, 33, 0, 'ГиалиновыйХрящР <1>');

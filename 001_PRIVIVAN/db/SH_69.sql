@@ -368,3 +368,28 @@ CREATE TABLE [TableFileName] (
   [FileName] nvarchar(100) NOT NULL,
   [FileGuid] uniqueidentifier NOT NULL
 );
+
+-- The panel's fields (id_Field = N of the column aN), the print rows the report class looks up, captions.
+INSERT INTO [SH_69_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (19, 'ГиалиновыйХрящМемо', 'ГиалиновыйХрящМемо', 'ГиалиновыйХрящМемо', 19, 'PHRASE');
+INSERT INTO [SH_69_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (18, 'ГиалиновыйХрящСп', 'ГиалиновыйХрящСп', 'ГиалиновыйХрящСп', 18, 'LIST');
+INSERT INTO [SH_69_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (17, 'ГиалиновыйХрящР', 'ГиалиновыйХрящР', 'ГиалиновыйХрящР', 17, 'FLOAT');
+INSERT INTO [SH_69_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (12, 'трохантераРазрастания', 'видны костные разрастания', 'видны костные разрастания', 12, 'BOOL');
+INSERT INTO [SH_69_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (10, 'трохантерРовны', 'трохантерРовны', 'трохантерРовны', 10, 'LIST');
+INSERT INTO [SH_69_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (11, 'трохантерРовныМЕМО', 'трохантерРовныМЕМО', 'трохантерРовныМЕМО', 11, 'PHRASE');
+INSERT INTO [SH_69_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (8, 'жидкостьММ', 'жидкостьММ', 'жидкостьММ', 8, 'FLOAT');
+INSERT INTO [SH_69_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (7, 'жидкость', 'жидкость', 'жидкость', 7, 'LIST');
+INSERT INTO [SH_69_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (9, 'жидкостьМЕМО', 'жидкостьМЕМО', 'жидкостьМЕМО', 9, 'PHRASE');
+INSERT INTO [SH_69_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (16, 'ДополнительноМЕМО', 'ДополнительноМЕМО', 'ДополнительноМЕМО', 16, 'PHRASE');
+INSERT INTO [SH_69_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1, 'формаГоловки', 'формаГоловки', 'формаГоловки', 1, 'LIST');
+INSERT INTO [SH_69_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (2, 'формаГоловкиМЕМО', 'формаГоловкиМЕМО', 'формаГоловкиМЕМО', 2, 'PHRASE');
+INSERT INTO [SH_69_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (5, 'головкаПрерывистая', 'на', 'на', 5, 'BOOL');
+INSERT INTO [SH_69_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (6, 'головкаПрерывистаяММ', 'головкаПрерывистаяММ', 'головкаПрерывистаяММ', 6, 'FLOAT');
+INSERT INTO [SH_69_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (3, 'головкаРовная', 'головкаРовная', 'головкаРовная', 3, 'LIST');
+INSERT INTO [SH_69_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (4, 'головкаРовнаяМЕМО', 'головкаРовнаяМЕМО', 'головкаРовнаяМЕМО', 4, 'PHRASE');
+INSERT INTO [SH_69_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (14, 'сумкаММ', 'сумкаММ', 'сумкаММ', 14, 'FLOAT');
+INSERT INTO [SH_69_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (13, 'сумка', 'сумка', 'сумка', 13, 'LIST');
+INSERT INTO [SH_69_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (15, 'сумкаМЕМО', 'сумкаМЕМО', 'сумкаМЕМО', 15, 'PHRASE');
+INSERT INTO [SH_69_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [Text_1]) VALUES (5, 0, 6, 1, 'головкаПрерывистаяММ <1>');
+INSERT INTO [SH_69_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [id_field_3], [id_ListItem_3], [Text_1]) VALUES (17, 1, 18, 0, 19, 0, 'ГиалиновыйХрящР <1>');
+INSERT INTO [SH_69_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [id_field_3], [id_ListItem_3], [Text_1]) VALUES (7, 0, 8, 1, 9, 0, 'жидкостьММ <1>');
+INSERT INTO [SH_69_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [id_field_3], [id_ListItem_3], [Text_1]) VALUES (13, 0, 14, 1, 15, 0, 'сумкаММ <1>');

@@ -437,3 +437,53 @@ CREATE TABLE [TableFileName] (
   [FileName] nvarchar(100) NOT NULL,
   [FileGuid] uniqueidentifier NOT NULL
 );
+
+-- The panel's fields (id_Field = N of the column aN), the print rows the report class looks up, captions.
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (39, 'плацентарныйБурсыММ', 'плацентарныйБурсыММ', 'плацентарныйБурсыММ', 39, 'FLOAT');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (38, 'плацентарныйБурсы', 'плацентарныйБурсы', 'плацентарныйБурсы', 38, 'LIST');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (40, 'плацентарныйБурсыМЕМО', 'плацентарныйБурсыМЕМО', 'плацентарныйБурсыМЕМО', 40, 'PHRASE');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (32, 'ахиллодения', 'ахиллодения', 'ахиллодения', 32, 'BOOL');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (29, 'ахилловоУтолщено', 'ахилловоУтолщено', 'ахилловоУтолщено', 29, 'LIST');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (31, 'ахилловоУтолщеноМЕМО', 'ахилловоУтолщеноМЕМО', 'ахилловоУтолщеноМЕМО', 31, 'PHRASE');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (30, 'ахилловоУтолщеноММ', 'ахилловоУтолщеноММ', 'ахилловоУтолщеноММ', 30, 'FLOAT');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (18, 'сумкаММ', 'сумкаММ', 'сумкаММ', 18, 'FLOAT');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (17, 'сумка', 'сумка', 'сумка', 17, 'LIST');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (19, 'сумкаМЕМО', 'сумкаМЕМО', 'сумкаМЕМО', 19, 'PHRASE');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (37, 'плацентарныйШпора', 'плацентарныйШпора', 'плацентарныйШпора', 37, 'BOOL');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (35, 'плацентарныйРовный', 'плацентарныйРовный', 'плацентарныйРовный', 35, 'LIST');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (36, 'плацентарныйРовныйМЕМО', 'плацентарныйРовныйМЕМО', 'плацентарныйРовныйМЕМО', 36, 'PHRASE');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (27, 'ахилловоОднородное', 'ахилловоОднородное', 'ахилловоОднородное', 27, 'LIST');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (28, 'ахилловоОднородноеМЕМО', 'ахилловоОднородноеМЕМО', 'ахилловоОднородноеМЕМО', 28, 'PHRASE');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (26, 'ахилловыйШпора', 'ахилловыйШпора', 'ахилловыйШпора', 26, 'BOOL');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (24, 'ахилловыйРовный', 'ахилловыйРовный', 'ахилловыйРовный', 24, 'LIST');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (25, 'ахилловыйРовныйМЕМО', 'ахилловыйРовныйМЕМО', 'ахилловыйРовныйМЕМО', 25, 'PHRASE');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (42, 'ахилловыйБурсыММ', 'ахилловыйБурсыММ', 'ахилловыйБурсыММ', 42, 'FLOAT');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (33, 'ахилловыйБурсы', 'ахилловыйБурсы', 'ахилловыйБурсы', 33, 'LIST');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (34, 'ахилловыйБурсыМЕМО', 'ахилловыйБурсыМЕМО', 'ахилловыйБурсыМЕМО', 34, 'PHRASE');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (16, 'полостьМежфаланговыйМЕМО', 'полостьМежфаланговыйМЕМО', 'полостьМежфаланговыйМЕМО', 16, 'PHRASE');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (15, 'полостьМежфаланговый5', '5', '5', 15, 'BOOL');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (14, 'полостьМежфаланговый4', '4', '4', 14, 'BOOL');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (13, 'полостьМежфаланговый3', '3', '3', 13, 'BOOL');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (12, 'полостьМежфаланговый2', '2', '2', 12, 'BOOL');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (11, 'полостьМежфаланговый1', '1', '1', 11, 'BOOL');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (10, 'полостьМежфаланговый', 'полостьМежфаланговый', 'полостьМежфаланговый', 10, 'LIST');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (22, 'измененияВсочленениях', 'измененияВсочленениях', 'измененияВсочленениях', 22, 'LIST');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (23, 'измененияВсочлененияхМЕМО', 'измененияВсочлененияхМЕМО', 'измененияВсочлененияхМЕМО', 23, 'PHRASE');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (20, 'измененияВпервомПлюснефаланговом', 'измененияВпервомПлюснефаланговом', 'измененияВпервомПлюснефаланговом', 20, 'LIST');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (21, 'измененияВпервомПлюснефаланговомМЕМО', 'измененияВпервомПлюснефаланговомМЕМО', 'измененияВпервомПлюснефаланговомМЕМО', 21, 'PHRASE');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (9, 'полостьПлюснефаланговыйМЕМО', 'полостьПлюснефаланговыйМЕМО', 'полостьПлюснефаланговыйМЕМО', 9, 'PHRASE');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (8, 'полостьПлюснефаланговый5', '5', '5', 8, 'BOOL');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (7, 'полостьПлюснефаланговый4', '4', '4', 7, 'BOOL');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (6, 'полостьПлюснефаланговый3', '3', '3', 6, 'BOOL');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (5, 'полостьПлюснефаланговый2', '2', '2', 5, 'BOOL');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (4, 'полостьПлюснефаланговый1', '1', '1', 4, 'BOOL');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (3, 'полостьПлюснефаланговый', 'полостьПлюснефаланговый', 'полостьПлюснефаланговый', 3, 'LIST');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (41, 'ДополнительноМЕМО', 'ДополнительноМЕМО', 'ДополнительноМЕМО', 41, 'PHRASE');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1, 'полостьГоленостопный', 'полостьГоленостопный', 'полостьГоленостопный', 1, 'LIST');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (2, 'полостьГоленостопныйМЕМО', 'полостьГоленостопныйМЕМО', 'полостьГоленостопныйМЕМО', 2, 'PHRASE');
+INSERT INTO [SH_71_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1001, 'ПравыйЛевый', 'ПравыйЛевый', 'ПравыйЛевый', 0, 'INSERT');
+INSERT INTO [SH_71_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [id_field_3], [id_ListItem_3], [Text_1]) VALUES (17, 0, 18, 1, 19, 0, 'сумкаММ <1>');
+INSERT INTO [SH_71_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [id_field_3], [id_ListItem_3], [Text_1]) VALUES (29, 0, 30, 1, 31, 0, 'ахилловоУтолщеноММ <1>');
+INSERT INTO [SH_71_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [id_field_3], [id_ListItem_3], [Text_1]) VALUES (33, 0, 34, 0, 42, 1, 'ахилловыйБурсыММ <1>');
+INSERT INTO [SH_71_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [id_field_3], [id_ListItem_3], [Text_1]) VALUES (38, 0, 39, 1, 40, 0, 'плацентарныйБурсыММ <1>');
+INSERT INTO [SH_71_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1001, 1, 'ПравыйЛевый <1>');

@@ -338,3 +338,21 @@ CREATE TABLE [TableFileName] (
   [FileName] nvarchar(100) NOT NULL,
   [FileGuid] uniqueidentifier NOT NULL
 );
+
+-- The panel's fields (id_Field = N of the column aN), the print rows the report class looks up, captions.
+INSERT INTO [SH_82_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (2, 'свищиДОП', 'свищиДОП', 'свищиДОП', 2, 'PHRASE');
+INSERT INTO [SH_82_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1, 'Свииищи', 'Свииищи', 'Свииищи', 1, 'LIST');
+INSERT INTO [SH_82_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (4, 'ПриНадлонДОП', 'ПриНадлонДОП', 'ПриНадлонДОП', 4, 'PHRASE');
+INSERT INTO [SH_82_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (3, 'ПриНадлонГр', 'ПриНадлонГр', 'ПриНадлонГр', 3, 'FLOAT');
+INSERT INTO [SH_82_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (6, 'ПриТрансвагДОП', 'ПриТрансвагДОП', 'ПриТрансвагДОП', 6, 'PHRASE');
+INSERT INTO [SH_82_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (5, 'ПриТраснвагГр', 'ПриТраснвагГр', 'ПриТраснвагГр', 5, 'FLOAT');
+INSERT INTO [SH_82_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (8, 'ПриТрансректДОП', 'ПриТрансректДОП', 'ПриТрансректДОП', 8, 'PHRASE');
+INSERT INTO [SH_82_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (7, 'ПриТрансректГр', 'ПриТрансректГр', 'ПриТрансректГр', 7, 'FLOAT');
+INSERT INTO [SH_82_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (9, 'ДОПсведДОП', 'ДОПсведДОП', 'ДОПсведДОП', 9, 'PHRASE');
+INSERT INTO [SH_82_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1001, 'СВИЩИ', 'СВИЩИ', 'СВИЩИ', 0, 'INSERT');
+INSERT INTO [SH_82_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1002, 'ДопСвед', 'ДопСвед', 'ДопСвед', 0, 'INSERT');
+INSERT INTO [SH_82_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1001, 1, 'СВИЩИ <1>');
+INSERT INTO [SH_82_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [Text_1]) VALUES (3, 1, 4, 0, 'ПриНадлонГр <1>');
+INSERT INTO [SH_82_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [Text_1]) VALUES (5, 1, 6, 0, 'ПриТраснвагГр <1>');
+INSERT INTO [SH_82_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [Text_1]) VALUES (7, 1, 8, 0, 'ПриТрансректГр <1>');
+INSERT INTO [SH_82_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1002, 1, 'ДопСвед <1>');

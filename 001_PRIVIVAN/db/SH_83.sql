@@ -371,3 +371,35 @@ CREATE TABLE [TableFileName] (
   [FileName] nvarchar(100) NOT NULL,
   [FileGuid] uniqueidentifier NOT NULL
 );
+
+-- The panel's fields (id_Field = N of the column aN), the print rows the report class looks up, captions.
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (2, 'Положение_МЕМО', 'Положение_МЕМО', 'Положение_МЕМО', 2, 'PHRASE');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1, 'Положение', 'Положение', 'Положение', 1, 'LIST');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (4, 'Контуры_МЕМО', 'Контуры_МЕМО', 'Контуры_МЕМО', 4, 'PHRASE');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (3, 'Контуры', 'Контуры', 'Контуры', 3, 'LIST');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (11, 'Размеры_МЕМО1', 'Размеры_МЕМО1', 'Размеры_МЕМО1', 11, 'PHRASE');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (10, 'Размеры_МЕМО', 'Размеры_МЕМО', 'Размеры_МЕМО', 10, 'PHRASE');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (9, 'Размеры', 'Размеры', 'Размеры', 9, 'LIST');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (8, 'Объем', 'Объем', 'Объем', 8, 'FLOAT');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (6, 'Ш', 'Т', 'Т', 6, 'FLOAT');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (7, 'Т', 'Ш', 'Ш', 7, 'FLOAT');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (5, 'Д', 'Д', 'Д', 5, 'FLOAT');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (18, 'ЖелтоеТело', 'Желтое тело', 'Желтое тело', 18, 'PHRASE');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (17, 'Персистирующий', 'Персистирующий фолликул', 'Персистирующий фолликул', 17, 'PHRASE');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (16, 'Доминантный', 'Доминантный фолликул', 'Доминантный фолликул', 16, 'PHRASE');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (15, 'Диаметр', 'Диаметр фолликулов (мм)', 'Диаметр фолликулов (мм)', 15, 'PHRASE');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (14, 'Количество', 'Количество фолликулов в срезе:', 'Количество фолликулов в срезе:', 14, 'PHRASE');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (12, 'ФоллСрез', 'Фолликулы расположены в срезе:', 'Фолликулы расположены в срезе:', 12, 'LIST');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (13, 'ФоллСрез_МЕМО', 'ФоллСрез_МЕМО', 'ФоллСрез_МЕМО', 13, 'PHRASE');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (19, 'Дополнительно', 'Дополнительно', 'Дополнительно', 19, 'PHRASE');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (47, 'ФоликДОП', 'ФоликДОП', 'ФоликДОП', 47, 'PHRASE');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1001, 'РазмерыВирт', 'РазмерыВирт', 'РазмерыВирт', 0, 'INSERT');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1002, 'ПравыйЯ', 'ПравыйЯ', 'ПравыйЯ', 0, 'INSERT');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1003, 'ЛевыйЯ', 'ЛевыйЯ', 'ЛевыйЯ', 0, 'INSERT');
+INSERT INTO [SH_83_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (5, 1, 'Д <1>');
+INSERT INTO [SH_83_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (6, 1, 'Т <1>');
+INSERT INTO [SH_83_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (7, 1, 'Ш <1>');
+INSERT INTO [SH_83_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1001, 1, 'РазмерыВирт <1>');
+INSERT INTO [SH_83_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (8, 1, 'Объем <1>');
+INSERT INTO [SH_83_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1002, 1, 'ПравыйЯ <1>');
+INSERT INTO [SH_83_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1003, 1, 'ЛевыйЯ <1>');

@@ -344,3 +344,27 @@ CREATE TABLE [TableFileName] (
   [FileName] nvarchar(100) NOT NULL,
   [FileGuid] uniqueidentifier NOT NULL
 );
+
+-- The panel's fields (id_Field = N of the column aN), the print rows the report class looks up, captions.
+INSERT INTO [SH_84_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (11, 'Дополнительно', 'Дополнительно', 'Дополнительно', 11, 'PHRASE');
+INSERT INTO [SH_84_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (10, 'ЖидММ', 'ЖидММ', 'ЖидММ', 10, 'FLOAT');
+INSERT INTO [SH_84_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (9, 'СвободнЖидСписок', 'СвободнЖидСписок', 'СвободнЖидСписок', 9, 'LIST');
+INSERT INTO [SH_84_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (8, 'ЭндомДОП', 'ЭндомДОП', 'ЭндомДОП', 8, 'PHRASE');
+INSERT INTO [SH_84_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (7, 'Фазасписок', 'Фазасписок', 'Фазасписок', 7, 'LIST');
+INSERT INTO [SH_84_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (12, 'ТолщЭндо1', 'ТолщЭндо1', 'ТолщЭндо1', 12, 'LIST');
+INSERT INTO [SH_84_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (6, 'ТолщЭндо_МЕМО', 'ТолщЭндо_МЕМО', 'ТолщЭндо_МЕМО', 6, 'PHRASE');
+INSERT INTO [SH_84_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (5, 'ТолщЭндо', 'ТолщЭндо', 'ТолщЭндо', 5, 'FLOAT');
+INSERT INTO [SH_84_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (3, 'ДеньМенстрЦикла', 'ДеньМенстрЦикла', 'ДеньМенстрЦикла', 3, 'FLOAT');
+INSERT INTO [SH_84_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (2, 'ДатаПослМен', 'ДатаПослМен', 'ДатаПослМен', 2, 'DATE');
+INSERT INTO [SH_84_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1, 'ДатаИсследов', 'ДатаИсследов', 'ДатаИсследов', 1, 'DATE');
+INSERT INTO [SH_84_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1001, 'Virt1', 'Virt1', 'Virt1', 0, 'INSERT');
+INSERT INTO [SH_84_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1002, 'Virt2', 'Virt2', 'Virt2', 0, 'INSERT');
+INSERT INTO [SH_84_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1003, 'Virt3', 'Virt3', 'Virt3', 0, 'INSERT');
+INSERT INTO [SH_84_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1, 1, 'ДатаИсследов <1>');
+INSERT INTO [SH_84_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (2, 1, 'ДатаПослМен <1>');
+INSERT INTO [SH_84_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (3, 1, 'ДеньМенстрЦикла <1>');
+INSERT INTO [SH_84_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (5, 1, 'ТолщЭндо <1>');
+INSERT INTO [SH_84_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1001, 1, 'Virt1 <1>');
+INSERT INTO [SH_84_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1002, 1, 'Virt2 <1>');
+INSERT INTO [SH_84_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [Text_1]) VALUES (9, 0, 10, 1, 'ЖидММ <1>');
+INSERT INTO [SH_84_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1003, 1, 'Virt3 <1>');

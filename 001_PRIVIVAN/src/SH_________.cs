@@ -1983,7 +1983,7 @@ namespace PRIVIVAN
                     if (!ТолькоОшибки)
                     {
                         // A field row is created only for controls whose save name is unique.
-                        LogMess += СверитьFields(Имя.ToString(), fullName, b_string.Length == 0);
+                        LogMess += СверитьFields(Имя.Substring(1), fullName, b_string.Length == 0);
                     }
 
                 }
