@@ -86,7 +86,6 @@ CREATE TABLE [SH_54] (
   [a28] int,
   [a20] int,
   [a21] int,
-  [a36] int,
   [f_a1] int,
   [f_a2] int,
   [f_a53] int,
@@ -169,8 +168,7 @@ CREATE TABLE [SH_54] (
   [f_a27] int,
   [f_a28] int,
   [f_a20] int,
-  [f_a21] int,
-  [f_a36] int
+  [f_a21] int
 );
 CREATE TABLE [SH_54_mandate] (
   [Id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -628,7 +626,7 @@ INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_F
 INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (2, 'ОБВКомпрессияМЕМО', 'ОБВКомпрессияМЕМО', 'ОБВКомпрессияМЕМО', 2, 'PHRASE');
 INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (4, 'ОБВПроходимостьМЕМО', 'ОБВПроходимостьМЕМО', 'ОБВПроходимостьМЕМО', 4, 'PHRASE');
 INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (3, 'ОБВПроходимость', 'ОБВПроходимость', 'ОБВПроходимость', 3, 'LIST');
-INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (77, 'ctr_СписокТекстЧисло2', 'Дополнительно', 'Дополнительно', 77, 'PHRASE');
+INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (77, 'ДополнительноМЕМО', 'Дополнительно', 'Дополнительно', 77, 'PHRASE');
 INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (8, 'БВКомпрессия', 'БВКомпрессия', 'БВКомпрессия', 8, 'LIST');
 INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (9, 'БВКомпрессияМЕМО', 'БВКомпрессияМЕМО', 'БВКомпрессияМЕМО', 9, 'PHRASE');
 INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (63, 'МПВрефлюкс', 'МПВрефлюкс', 'МПВрефлюкс', 63, 'FLOAT');
@@ -697,6 +695,5 @@ INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (75, 
 INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1013, 1, 'ЗадняяГруппа <1>');
 INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1014, 1, 'ПерфорантныеВеныГолени <1>');
 INSERT INTO [SH_54_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1015, 1, 'ПерфорантныеВены <1>');
-INSERT INTO [SH_54_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (36, 'ДополнительноМЕМО', 'ДополнительноМЕМО', 'ДополнительноМЕМО', 36, 'PHRASE');
 -- Norm of ОБВд: highlighted above 14 mm.
 INSERT INTO [SH_54_Limits] ([id_Field], [Param], [id_Value], [Value], [Omit], [Operation], [Text], [Highlight], [AgeMin], [AgeMax], [AgeUnit], [Sex]) VALUES (78, 'Max', 12660001, 14, 0, '>', '', 1, 0, 1000, 0, -1);

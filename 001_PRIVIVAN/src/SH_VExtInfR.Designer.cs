@@ -749,7 +749,7 @@ namespace PRIVIVAN {
             this.ctr_СписокТекстЧисло2.Italic = false;
             this.ctr_СписокТекстЧисло2.Location = new System.Drawing.Point(0, 399);
             this.ctr_СписокТекстЧисло2.Margin = new System.Windows.Forms.Padding(0, 0, 3, 4);
-            this.ctr_СписокТекстЧисло2.Name = "ctr_СписокТекстЧисло2";
+            this.ctr_СписокТекстЧисло2.Name = "ДополнительноМЕМО";
             this.ctr_СписокТекстЧисло2.Size = new System.Drawing.Size(769, 15);
             this.ctr_СписокТекстЧисло2.TabIndex = 77;
             this.ctr_СписокТекстЧисло2.Underline = false;
