@@ -588,11 +588,11 @@ INSERT INTO [SH_15_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_F
 INSERT INTO [SH_15_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (50, 'ТВП_МЕМО', 'ТВП_МЕМО', 'ТВП_МЕМО', 50, 'PHRASE');
 INSERT INTO [SH_15_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (56, 'НК_МЕМО', 'НК_МЕМО', 'НК_МЕМО', 56, 'PHRASE');
 INSERT INTO [SH_15_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (70, 'НКНорма', 'НКНорма', 'НКНорма', 70, 'FLOAT');
-INSERT INTO [SH_15_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (66, 'ДКлНорма', 'ДКлНорма', 'ДКлНорма', 66, 'FLOAT');
-INSERT INTO [SH_15_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (65, 'СДСНорма', 'СДСНорма', 'СДСНорма', 65, 'FLOAT');
-INSERT INTO [SH_15_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (67, 'ШЛлНорма', 'ШЛлНорма', 'ШЛлНорма', 67, 'FLOAT');
-INSERT INTO [SH_15_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (69, 'СДМПНорма', 'СДМПНорма', 'СДМПНорма', 69, 'FLOAT');
-INSERT INTO [SH_15_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (68, 'ДСлНорма', 'ДСлНорма', 'ДСлНорма', 68, 'FLOAT');
+INSERT INTO [SH_15_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (66, 'ДКлНорма', 'ДКлНорма', 'ДКлНорма', 66, 'EMPTY');
+INSERT INTO [SH_15_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (65, 'СДСНорма', 'СДСНорма', 'СДСНорма', 65, 'EMPTY');
+INSERT INTO [SH_15_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (67, 'ШЛлНорма', 'ШЛлНорма', 'ШЛлНорма', 67, 'EMPTY');
+INSERT INTO [SH_15_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (69, 'СДМПНорма', 'СДМПНорма', 'СДМПНорма', 69, 'EMPTY');
+INSERT INTO [SH_15_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (68, 'ДСлНорма', 'ДСлНорма', 'ДСлНорма', 68, 'EMPTY');
 INSERT INTO [SH_15_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1, 1, 'СДС <1>');
 INSERT INTO [SH_15_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (3, 1, 'СДС_ГС1 <1>');
 INSERT INTO [SH_15_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (4, 1, 'СДС_ГС2 <1>');

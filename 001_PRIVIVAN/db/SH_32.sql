@@ -38,6 +38,7 @@ CREATE TABLE [SH_32] (
   [a46] int,
   [a5] int,
   [a57] int,
+  [a58] int,
   [a56] int,
   [a52] int,
   [a51] int,
@@ -94,6 +95,7 @@ CREATE TABLE [SH_32] (
   [f_a46] int,
   [f_a5] int,
   [f_a57] int,
+  [f_a58] int,
   [f_a56] int,
   [f_a52] int,
   [f_a51] int,
@@ -537,6 +539,7 @@ INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_F
 INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (2, 'Флажок2', 'Флажок2', 'Флажок2', 2, 'BOOL');
 INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1, 'Флажок1', 'Флажок1', 'Флажок1', 1, 'BOOL');
 INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (12, 'Флажок12', 'Флажок12', 'Флажок12', 12, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (58, 'ОпределяетсяНеуверенно', 'ОпределяетсяНеуверенно', 'ОпределяетсяНеуверенно', 58, 'BOOL');
 INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1001, 'РазмерыОчагаОчага', 'РазмерыОчагаОчага', 'РазмерыОчагаОчага', 0, 'INSERT');
 INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1002, 'КонтурыВирт', 'КонтурыВирт', 'КонтурыВирт', 0, 'INSERT');
 INSERT INTO [SH_32_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (15, 1, 'Глубина <1>');

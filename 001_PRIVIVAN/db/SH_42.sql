@@ -138,6 +138,12 @@ CREATE TABLE [SH_42] (
   [a210] int,
   [a211] int,
   [a212] int,
+  [a213] int,
+  [a214] int,
+  [a215] int,
+  [a216] int,
+  [a217] int,
+  [a218] int,
   [f_a1] int,
   [f_a2] int,
   [f_a5] int,
@@ -272,7 +278,13 @@ CREATE TABLE [SH_42] (
   [f_a209] int,
   [f_a210] int,
   [f_a211] int,
-  [f_a212] int
+  [f_a212] int,
+  [f_a213] int,
+  [f_a214] int,
+  [f_a215] int,
+  [f_a216] int,
+  [f_a217] int,
+  [f_a218] int
 );
 CREATE TABLE [SH_42_mandate] (
   [Id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -759,7 +771,7 @@ INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_F
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (56, 'ППдл', 'ППдл', 'ППдл', 56, 'FLOAT');
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (148, 'ППоб', 'ППоб', 'ППоб', 148, 'FLOAT');
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (149, 'ИППоб', 'ИППоб', 'ИППоб', 149, 'FLOAT');
-INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (150, 'Виз', 'Виз', 'Виз', 150, 'FLOAT');
+INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (150, 'Виз', 'Виз', 'Виз', 150, 'LIST');
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (72, 'Emлат', 'Emлат', 'Emлат', 72, 'FLOAT');
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (75, 'Sмклат', 'Sмклат', 'Sмклат', 75, 'FLOAT');
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (73, 'Emсепт', 'Emсепт', 'Emсепт', 73, 'FLOAT');
@@ -791,7 +803,7 @@ INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_F
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (162, 'ИЛП', 'ИЛП', 'ИЛП', 162, 'FLOAT');
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (163, 'ЛПобэ', 'ЛПобэ', 'ЛПобэ', 163, 'FLOAT');
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (21, 'VA', 'VA', 'VA', 21, 'FLOAT');
-INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (164, 'МНстеп', 'МНстеп', 'МНстеп', 164, 'FLOAT');
+INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (164, 'МНстеп', 'МНстеп', 'МНстеп', 164, 'LIST');
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (20, 'VE', 'VE', 'VE', 20, 'FLOAT');
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (91, 'КСРВполе', 'КСРВполе', 'КСРВполе', 91, 'FLOAT');
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (92, 'МЖПВполе', 'МЖПВполе', 'МЖПВполе', 92, 'FLOAT');
@@ -844,15 +856,21 @@ INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_F
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (201, 'КСПпж', 'КСПпж', 'КСПпж', 201, 'FLOAT');
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (202, 'ФИПпж', 'ФИПпж', 'ФИПпж', 202, 'FLOAT');
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (203, 'ФИПпжunvis', 'ФИПпжunvis', 'ФИПпжunvis', 203, 'FLOAT');
-INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (204, 'ПравыйЖелудочек1', 'ПравыйЖелудочек1', 'ПравыйЖелудочек1', 204, 'FLOAT');
+INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (204, 'ПравыйЖелудочек1', 'ПравыйЖелудочек1', 'ПравыйЖелудочек1', 204, 'PHRASE');
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (205, 'ЛевыйЖелудочек1', 'ЛевыйЖелудочек1', 'ЛевыйЖелудочек1', 205, 'PHRASE');
-INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (206, 'ПравоеПредсердие1', 'ПравоеПредсердие1', 'ПравоеПредсердие1', 206, 'FLOAT');
-INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (207, 'ЛевоеПредсердие1', 'ЛевоеПредсердие1', 'ЛевоеПредсердие1', 207, 'FLOAT');
+INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (206, 'ПравоеПредсердие1', 'ПравоеПредсердие1', 'ПравоеПредсердие1', 206, 'PHRASE');
+INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (207, 'ЛевоеПредсердие1', 'ЛевоеПредсердие1', 'ЛевоеПредсердие1', 207, 'PHRASE');
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (208, 'Aoabd1', 'Aoabd1', 'Aoabd1', 208, 'FLOAT');
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (209, 'Dвтпж21', 'Dвтпж21', 'Dвтпж21', 209, 'FLOAT');
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (210, 'КДОрасчет', 'КДОрасчет', 'КДОрасчет', 210, 'FLOAT');
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (211, 'КСОрасчет', 'КСОрасчет', 'КСОрасчет', 211, 'FLOAT');
-INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (212, 'АоНПВ', 'АоНПВ', 'АоНПВ', 212, 'FLOAT');
+INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (212, 'АоНПВ', 'АоНПВ', 'АоНПВ', 212, 'LIST');
+INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (213, 't12', 't12', 't12', 213, 'FLOAT');
+INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (214, 'L', 'L', 'L', 214, 'FLOAT');
+INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (215, 'S', 'S', 'S', 215, 'FLOAT');
+INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (216, 'АНстеп', 'АНстеп', 'АНстеп', 216, 'LIST');
+INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (217, 'ТНстеп', 'ТНстеп', 'ТНстеп', 217, 'LIST');
+INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (218, 'ПНстеп', 'ПНстеп', 'ПНстеп', 218, 'LIST');
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1001, 'ЛевыйЖелудочек', 'ЛевыйЖелудочек', 'ЛевыйЖелудочек', 0, 'INSERT');
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1002, 'ЛевоеПредсердие', 'ЛевоеПредсердие', 'ЛевоеПредсердие', 0, 'INSERT');
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1003, 'ПравыйЖелудочек', 'ПравыйЖелудочек', 'ПравыйЖелудочек', 0, 'INSERT');
@@ -863,12 +881,15 @@ INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_F
 INSERT INTO [SH_42_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1008, 'Норматив', 'Норматив', 'Норматив', 0, 'INSERT');
 INSERT INTO [SH_42_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (154, 1, 'РСАо <1>');
 INSERT INTO [SH_42_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (155, 1, 'EFslope <1>');
+INSERT INTO [SH_42_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (213, 1, 't12 <1>');
 INSERT INTO [SH_42_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (144, 1, 'VmaxAK <1>');
 INSERT INTO [SH_42_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (145, 1, 'VmaxПK <1>');
 INSERT INTO [SH_42_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (156, 1, 'ЛЖпл <1>');
 INSERT INTO [SH_42_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (165, 1, 'ЛЖдлполе <1>');
 INSERT INTO [SH_42_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (190, 1, 'ЛЖк2 <1>');
 INSERT INTO [SH_42_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (191, 1, 'Dвтлж1 <1>');
+INSERT INTO [SH_42_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (214, 1, 'L <1>');
+INSERT INTO [SH_42_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (215, 1, 'S <1>');
 INSERT INTO [SH_42_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (199, 1, 'ОТСв <1>');
 INSERT INTO [SH_42_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1001, 1, 'ЛевыйЖелудочек <1>');
 INSERT INTO [SH_42_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (146, 1, 'ЛПдл <1>');
@@ -886,6 +907,7 @@ INSERT INTO [SH_42_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1004
 INSERT INTO [SH_42_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (159, 1, 'Aoann0 <1>');
 INSERT INTO [SH_42_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (192, 1, 'Aoasc1 <1>');
 INSERT INTO [SH_42_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (193, 1, 'РаскрытиеАКв1 <1>');
+INSERT INTO [SH_42_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [Text_1]) VALUES (164, 0, 59, 1, 'НПВ <1>');
 INSERT INTO [SH_42_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (161, 1, 'ЛС <1>');
 INSERT INTO [SH_42_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (208, 1, 'Aoabd1 <1>');
 INSERT INTO [SH_42_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1005, 1, 'МагистральныеСосуды <1>');

@@ -540,7 +540,7 @@ INSERT INTO [SH_43_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_F
 INSERT INTO [SH_43_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (127, 'SпотокаSЛП', 'SпотокаSЛП', 'SпотокаSЛП', 127, 'FLOAT');
 INSERT INTO [SH_43_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (24, 'Sтента', 'Sтента', 'Sтента', 24, 'FLOAT');
 INSERT INTO [SH_43_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (25, 'Коаптация', 'Коаптация', 'Коаптация', 25, 'FLOAT');
-INSERT INTO [SH_43_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (128, 'Степень', 'Степень', 'Степень', 128, 'FLOAT');
+INSERT INTO [SH_43_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (128, 'Степень', 'Степень', 'Степень', 128, 'LIST');
 INSERT INTO [SH_43_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (26, 'Радиус2', 'Радиус2', 'Радиус2', 26, 'FLOAT');
 INSERT INTO [SH_43_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (27, 'VНайкв2', 'VНайкв2', 'VНайкв2', 27, 'FLOAT');
 INSERT INTO [SH_43_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (129, 'Vmax2', 'Vmax2', 'Vmax2', 129, 'FLOAT');

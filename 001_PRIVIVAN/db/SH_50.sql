@@ -606,7 +606,7 @@ INSERT INTO [SH_50_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_F
 INSERT INTO [SH_50_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (40, 'лПАV4МЕМО', 'лПАV4МЕМО', 'лПАV4МЕМО', 36, 'PHRASE');
 INSERT INTO [SH_50_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (36, 'ППАV4МЕМО', 'ППАV4МЕМО', 'ППАV4МЕМО', 36, 'PHRASE');
 INSERT INTO [SH_50_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (38, 'лПАV4RI', 'лПАV4RI', 'лПАV4RI', 34, 'FLOAT');
-INSERT INTO [SH_50_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1, 'БрюшнаяАортаVmax', 'БрюшнаяАортаVmax', 'БрюшнаяАортаVmax', 1, 'FLOAT');
+INSERT INTO [SH_50_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1, 'ПВСАIIVmax', 'ПВСАIIVmax', 'ПВСАIIVmax', 1, 'FLOAT');
 INSERT INTO [SH_50_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (74, 'Подробность', 'Подробность', 'Подробность', 74, 'BOOL');
 INSERT INTO [SH_50_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (73, 'ДополнительноМЕМО', 'ДополнительноМЕМО', 'ДополнительноМЕМО', 73, 'PHRASE');
 INSERT INTO [SH_50_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1001, 'Столбец1', 'Столбец1', 'Столбец1', 0, 'INSERT');
@@ -629,6 +629,7 @@ INSERT INTO [SH_50_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1002
 INSERT INTO [SH_50_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1003, 1, 'Столбец3 <1>');
 INSERT INTO [SH_50_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1004, 1, 'Столбец5 <1>');
 INSERT INTO [SH_50_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1005, 1, 'Праваяt <1>');
+INSERT INTO [SH_50_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1, 1, 'ПВСАIIVmax <1>');
 INSERT INTO [SH_50_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (2, 1, 'ПВСАIIRI <1>');
 INSERT INTO [SH_50_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (3, 1, 'ПВСАIIPI <1>');
 INSERT INTO [SH_50_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1006, 1, 'ВСАII <1>');

@@ -653,7 +653,7 @@ INSERT INTO [SH_53_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_F
 INSERT INTO [SH_53_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (65, 'ПОБАSD', 'ПОБАSD', 'ПОБАSD', 11, 'FLOAT');
 INSERT INTO [SH_53_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (66, 'ПОБАМЕМО', 'ПОБАМЕМО', 'ПОБАМЕМО', 12, 'PHRASE');
 INSERT INTO [SH_53_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (67, 'ПБАVmax', 'ПБАVmax', 'ПБАVmax', 13, 'FLOAT');
-INSERT INTO [SH_53_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (68, 'RI', 'RI', 'RI', 14, 'FLOAT');
+INSERT INTO [SH_53_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (68, 'ПБАRI', 'ПБАRI', 'ПБАRI', 14, 'FLOAT');
 INSERT INTO [SH_53_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (69, 'ПБАPI', 'ПБАPI', 'ПБАPI', 15, 'FLOAT');
 INSERT INTO [SH_53_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (70, 'ПБАD', 'ПБАD', 'ПБАD', 16, 'FLOAT');
 INSERT INTO [SH_53_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (71, 'ПБАSD', 'ПБАSD', 'ПБАSD', 17, 'FLOAT');
@@ -799,6 +799,7 @@ INSERT INTO [SH_53_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (64, 
 INSERT INTO [SH_53_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (65, 1, 'ПОБАSD <1>');
 INSERT INTO [SH_53_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1011, 1, 'ПОБА <1>');
 INSERT INTO [SH_53_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (67, 1, 'ПБАVmax <1>');
+INSERT INTO [SH_53_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (68, 1, 'ПБАRI <1>');
 INSERT INTO [SH_53_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (69, 1, 'ПБАPI <1>');
 INSERT INTO [SH_53_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (70, 1, 'ПБАD <1>');
 INSERT INTO [SH_53_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (71, 1, 'ПБАSD <1>');

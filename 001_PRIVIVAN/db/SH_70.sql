@@ -484,7 +484,7 @@ CREATE TABLE [TableFileName] (
 );
 
 -- The panel's fields (id_Field = N of the column aN), the print rows the report class looks up, captions.
-INSERT INTO [SH_70_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (57, 'ctr_СписокТекстЧисло1', 'ctr_СписокТекстЧисло1', 'ctr_СписокТекстЧисло1', 57, 'PHRASE');
+INSERT INTO [SH_70_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (57, 'ГиалиновыйХрящМемо', 'ГиалиновыйХрящМемо', 'ГиалиновыйХрящМемо', 57, 'PHRASE');
 INSERT INTO [SH_70_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (56, 'ГиалиновыйХрящСп', 'ГиалиновыйХрящСп', 'ГиалиновыйХрящСп', 56, 'LIST');
 INSERT INTO [SH_70_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (55, 'ГиалиновыйХрящР', 'ГиалиновыйХрящР', 'ГиалиновыйХрящР', 55, 'FLOAT');
 INSERT INTO [SH_70_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (53, 'КистаБейкераЭхогенностьММ', 'размером до', 'размером до', 53, 'FLOAT');
@@ -542,6 +542,7 @@ INSERT INTO [SH_70_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_F
 INSERT INTO [SH_70_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (52, 'КистаБейкераЭхогенностьМЕМО', 'КистаБейкераЭхогенностьМЕМО', 'КистаБейкераЭхогенностьМЕМО', 52, 'PHRASE');
 INSERT INTO [SH_70_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (51, 'КистаБейкераЭхогенность', 'КистаБейкераЭхогенность', 'КистаБейкераЭхогенность', 51, 'LIST');
 INSERT INTO [SH_70_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (8, 1, 'СиновиальнаяОболочкаММ <1>');
+INSERT INTO [SH_70_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [id_field_3], [id_ListItem_3], [Text_1]) VALUES (55, 1, 56, 0, 57, 0, 'ГиалиновыйХрящР <1>');
 INSERT INTO [SH_70_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [id_field_3], [id_ListItem_3], [Text_1]) VALUES (29, 0, 31, 1, 30, 0, 'утолщ. до <1>');
 INSERT INTO [SH_70_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [id_field_3], [id_ListItem_3], [Text_1]) VALUES (34, 0, 36, 1, 35, 0, 'утолщ. до <1>');
 INSERT INTO [SH_70_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (53, 1, 'размером до <1>');

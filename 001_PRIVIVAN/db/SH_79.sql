@@ -444,6 +444,7 @@ INSERT INTO [SH_79_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_F
 INSERT INTO [SH_79_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (35, 'ДиамВальсММ', 'ДиамВальсММ', 'ДиамВальсММ', 35, 'FLOAT');
 INSERT INTO [SH_79_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (37, 'ПерУголВальсГр', 'ПерУголВальсГр', 'ПерУголВальсГр', 37, 'FLOAT');
 INSERT INTO [SH_79_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (38, 'ЗаднУгВальсГр', 'ЗаднУгВальсГр', 'ЗаднУгВальсГр', 38, 'FLOAT');
+INSERT INTO [SH_79_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1, 'Остобмл', 'Остобмл', 'Остобмл', 1, 'FLOAT');
 INSERT INTO [SH_79_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1001, 'МочПузырь', 'МочПузырь', 'МочПузырь', 0, 'INSERT');
 INSERT INTO [SH_79_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1002, 'УретрПок', 'УретрПок', 'УретрПок', 0, 'INSERT');
 INSERT INTO [SH_79_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1003, 'ПриПроведПробы', 'ПриПроведПробы', 'ПриПроведПробы', 0, 'INSERT');
@@ -453,6 +454,7 @@ INSERT INTO [SH_79_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (23, 
 INSERT INTO [SH_79_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (26, 1, 'Объем: <1>');
 INSERT INTO [SH_79_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (30, 1, 'Объем: <1>');
 INSERT INTO [SH_79_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (2, 1, 'стенкаМПмм <1>');
+INSERT INTO [SH_79_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1, 1, 'Остобмл <1>');
 INSERT INTO [SH_79_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1001, 1, 'МочПузырь <1>');
 INSERT INTO [SH_79_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (7, 1, 'ДлинаУртерыММ <1>');
 INSERT INTO [SH_79_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (8, 1, 'ШирПросвММ <1>');

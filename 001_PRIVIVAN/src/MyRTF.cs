@@ -28,6 +28,8 @@ namespace PRIVIVAN
         /// </summary>
         internal string Текст{
             get{
+                // Mono's RichTextBox throws on a fragment without visible text.
+                if (!ЕстьТекст(RTF)) return "";
                 using (System.Windows.Forms.RichTextBox CTR = new System.Windows.Forms.RichTextBox())
                 {
                     CTR.SelectedRtf = MyRTF.MyRTF2RTF(RTF);

@@ -1024,7 +1024,7 @@ namespace PRIVIVAN
             RI.Italic = false;
             RI.Location = new System.Drawing.Point(165, 92);
             RI.Margin = new System.Windows.Forms.Padding(0, 0, 3, 4);
-            RI.Name = "RI";
+            RI.Name = "ПБАRI";
             RI.Size = new System.Drawing.Size(30, 15);
             RI.TabIndex = 68;
             RI.Underline = false;

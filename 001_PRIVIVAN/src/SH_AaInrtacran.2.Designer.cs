@@ -659,7 +659,7 @@ namespace PRIVIVAN
 			this.БрюшнаяАортаVmax.Italic = false;
 			this.БрюшнаяАортаVmax.Location = new System.Drawing.Point(135, 31);
 			this.БрюшнаяАортаVmax.Margin = new System.Windows.Forms.Padding(0, 0, 3, 4);
-			this.БрюшнаяАортаVmax.Name = "БрюшнаяАортаVmax";
+			this.БрюшнаяАортаVmax.Name = "ПВСАIIVmax";
 			this.БрюшнаяАортаVmax.Size = new System.Drawing.Size(30, 15);
 			this.БрюшнаяАортаVmax.TabIndex = 1;
 			this.БрюшнаяАортаVmax.Underline = false;

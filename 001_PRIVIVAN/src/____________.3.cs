@@ -494,8 +494,14 @@ namespace PRIVIVAN
                     }
                     else if (fieldType == ТипыПолей.DATE)
                     {
-                        DateTime d = ctr_СписокТекстЧисло.field2date(s);
-                        ss1 = string.Format("{0:0}.{1:00}.{2:0000}", d.Day, d.Month, d.Year);
+                        // An empty date has no day to write, as an empty number has no value.
+                        if (s != "")
+                        {
+                            DateTime d = ctr_СписокТекстЧисло.field2date(s);
+                            ss1 = string.Format("{0:0}.{1:00}.{2:0000}", d.Day, d.Month, d.Year);
+                        }
+                        else
+                            ss1 = "";
                         s = s != "" ? "1" : "0";
                         ss2 = PARAM[++i];
                     }

@@ -269,7 +269,7 @@ namespace PRIVIVAN
             ctr_СписокТекстЧисло1.Italic = false;
             ctr_СписокТекстЧисло1.Location = new System.Drawing.Point(87, 0);
             ctr_СписокТекстЧисло1.Margin = new System.Windows.Forms.Padding(0, 0, 3, 4);
-            ctr_СписокТекстЧисло1.Name = "ctr_СписокТекстЧисло1";
+            ctr_СписокТекстЧисло1.Name = "ГиалиновыйХрящМемо";
             ctr_СписокТекстЧисло1.Size = new System.Drawing.Size(803, 13);
             ctr_СписокТекстЧисло1.TabIndex = 15;
             ctr_СписокТекстЧисло1.Underline = false;

@@ -119,8 +119,9 @@ namespace PRIVIVAN
         internal ЭлементРаспечатки(string ИмяФайла, float Масштаб, int РазмерШрифта, bool ОтдельныйАбзац, params object[] PARAMS)
         {
             // The file is resolved under System\Pictures in the application folder; a missing file
-            // throws from Image.FromFile before anything is drawn.
-            Image IM = Image.FromFile(AppDomain.CurrentDomain.BaseDirectory + @"\System\Pictures\" + ИмяФайла);
+            // throws from Image.FromFile before anything is drawn. The path is joined with the
+            // system's separator: GDI+ under Mono opens no path written with backslashes.
+            Image IM = Image.FromFile(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "System", "Pictures", ИмяФайла));
             using (Graphics G = Graphics.FromImage(IM))
             {
                 // PARAMS is read in triples of text, X and Y; a length that is not a multiple of

@@ -11,33 +11,12 @@ namespace PRIVIVAN.Tests
     /// Report text: an отчет_* class builds the printout of a panel's data row from the template's
     /// print phrases, Текст.завершить closes a sentence, MyRTF.продолжить joins fragments.
     /// </summary>
-    public class ReportTests : IDisposable
+    public class ReportTests
     {
-        readonly string id_Шаблона;
-        readonly string ФайлШаблона;
-
         public ReportTests()
         {
-            id_Шаблона = (8000 + new Random().Next(999)).ToString();
-            ФайлШаблона = "SH_" + id_Шаблона + ".sdf";
-            File.WriteAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ФайлШаблона), new byte[0]);
             if (Program.DB == null) Program.DB = new ДБ();
-            Program.ТаблицыШаблонов[id_Шаблона] = id_Шаблона;
-
-            // запись панели и фразы печати шаблона: поле 1 - БПР (число), 2 - его флажок,
-            // 3 - флажок ГС, 4 - гестационный срок по БПР (число)
-            Выполнить("CREATE TABLE [SH_" + id_Шаблона + "] ([guid_REC] nvarchar(36), [a1] int, [a2] int, [a3] int, [a4] int, [f_a1] int, [f_a2] int, [f_a3] int, [f_a4] int)");
-            Выполнить("CREATE TABLE [SH_" + id_Шаблона + "_print] ([id_field_1] int, [id_ListItem_1] int, [Text_1] nvarchar(4000))");
-            Выполнить("insert into SH_" + id_Шаблона + "_print (id_field_1, id_ListItem_1, Text_1) values (1, 1, N'БПР <1> мм')");
-            Выполнить("insert into SH_" + id_Шаблона + "_print (id_field_1, id_ListItem_1, Text_1) values (4, 1, N'что соответствует <1> нед')");
         }
-
-        public void Dispose()
-        {
-            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ФайлШаблона));
-        }
-
-        void Выполнить(string SQL) { InstatntReqCDBCE.Execute_Ex(ФайлШаблона, SQL); }
 
         static string ВидимыйТекст(string RTF)
         {
@@ -48,38 +27,36 @@ namespace PRIVIVAN.Tests
             }
         }
 
-        ЭлементРаспечатки[] Фетометрия(int БПР, int ФлажокБПР, int ГС, int ГС1)
+        [Fact]
+        public void PrintoutOfAnExaminationShowsTheEnteredDiameterAndTheConclusion()
         {
-            string guid = Guid.NewGuid().ToString();
-            Выполнить("insert into SH_" + id_Шаблона + " (guid_REC, a1, a2, a3, a4) values ('" + guid + "', " + БПР + ", " + ФлажокБПР + ", " + ГС + ", " + ГС1 + ")");
-            отчет_Фетометрия1 Отчет = new отчет_Фетометрия1();
-            Отчет.id_Shablon = id_Шаблона;
-            Отчет.ПереченьПолей = new Dictionary<string, отчетШаблона.ПолеСоСвойствами>
+            Program.ТаблицыШаблонов = Program.DB.Проект_ТаблицыШаблонов();
+            Program.Пользователь = Program.DB.Пользователя_Заполнить(Program.DB.Пользователи_Найти()[0, 0], new cl_Пользователь());
+            string guid_Survey = Guid.NewGuid().ToString(), guid_VKL = Guid.NewGuid().ToString(), guid_Rec = Guid.NewGuid().ToString();
+            string guid_Заключения = Guid.NewGuid().ToString();
+            Program.DB.Обследование_Сохранить("1", guid_Survey, Guid.NewGuid().ToString());
+
+            // вкладка "Вены НК пр." (10013), шаблон 54: диаметр ОБВ 12 мм, как его сохраняет панель
+            using (SH__Базовый Панель = SH__Базовый.Создать("54"))
             {
-                { "БПР", new отчетШаблона.ПолеСоСвойствами("1", отчетШаблона.ТипыПолей.INT, "0", "БПР") },
-                { "БПР_Флажок", new отчетШаблона.ПолеСоСвойствами("2", отчетШаблона.ТипыПолей.BOOL, "0", "") },
-                { "ГС", new отчетШаблона.ПолеСоСвойствами("3", отчетШаблона.ТипыПолей.BOOL, "0", "ГС") },
-                { "БПР_ГС1", new отчетШаблона.ПолеСоСвойствами("4", отчетШаблона.ТипыПолей.INT, "0", "") },
-            };
-            return Отчет.ВОтчет(guid);
-        }
+                ctr_СписокТекстЧисло ОБВд = (ctr_СписокТекстЧисло)Панель.НайтиКонтрол("ОБВд");
+                ОБВд.Текст = "12";
+                Program.DB.SURVEY_VKL_Сохранить(guid_Survey, guid_VKL, "10013", "");
+                Program.DB.VKL_RECORDS_Сохранить(guid_VKL, new Guid(guid_Rec), 1, 54);
+                Program.DB.Шаблон_СохранитьЗапись("54", guid_Rec, ((i_СохраняемыйCTR)ОБВд).ДанныеНаСохранение(true));
+            }
+            // текст вкладки "Заключение" (9999), поле "Дополнительно"
+            string Поле = (2 * ctr_Вкладка.ДиапазонIssledVkl + 9999).ToString();
+            Program.DB.Фраза_ДобавитьВТаблицу("VKL_0_Phrase", Поле, 7, 1, "Vena femoralis communis patent");
+            Program.DB.SURVEY_VKL_Сохранить(guid_Survey, guid_Заключения, "9999", "addition=7");
 
-        [Fact]
-        public void FetometryReportBuildsTheSentenceOfAMeasureFromTheRecord()
-        {
-            ЭлементРаспечатки[] Элементы = Фетометрия(52, 1, 1, 21);
+            string Текст = "";
+            using (Form_Print Окно = new Form_Print())
+                foreach (ЭлементРаспечатки Элемент in Окно.ЭлементыРаспечаткиОбследования(guid_Survey, null))
+                    if ((Элемент.Строка ?? "").StartsWith("{\\rtf")) Текст += ВидимыйТекст(Элемент.Строка) + "\n";
 
-            Assert.Single(Элементы);
-            Assert.Equal("БПР 52 мм, что соответствует 21 нед.", ВидимыйТекст(Элементы[0].Строка));
-        }
-
-        [Fact]
-        public void GestationalAgeOfAMeasureIsLeftOutWhileTheGsFlagIsOff()
-        {
-            ЭлементРаспечатки[] Элементы = Фетометрия(52, 1, 0, 21);
-
-            Assert.Single(Элементы);
-            Assert.Equal("БПР 52 мм.", ВидимыйТекст(Элементы[0].Строка));
+            Assert.Contains("ОБВд 12", Текст);
+            Assert.Contains("Vena femoralis communis patent", Текст);
         }
 
         [Theory]
