@@ -67,6 +67,13 @@ namespace PRIVIVAN
                         if (ctr_Вкладка.ConvertToTabType(Вкладки.Rows[i]["Type"].ToString()) == ctr_Вкладка.ТипыВкладок.ОбщиеДанные) continue;
 
                         string id_vkl = Вкладки.Rows[i]["id_vkl"].ToString();
+                        // вкладки заключения и дополнительных данных документ хранит под ключом
+                        // исследования (pan_ПанельЯрлыков.СоздатьВкладкуЗаключение), например 10999
+                        int Nsort = Convert.ToInt32(Вкладки.Rows[i]["Nsort"]);
+                        if (Nsort == 21000 || Nsort == 20000)
+                            id_vkl = (Convert.ToInt32(Обследование.Rows[0]["id_Issled"]) * 10000 + (Nsort == 21000
+                                ? pan_ПанельЯрлыков.НомерВкладкиЗаключенияДляПривязкиЗаключения
+                                : pan_ПанельЯрлыков.НомерВкладкиЗаключенияДляПривязкиДополнительно)).ToString();
                         using (DataTable Заполненная = Program.DB.Вкладки_ЗаполненныеНайти(guid_Survey, id_vkl))
                         {
                             if (Заполненная.Rows.Count == 0) continue;

@@ -45,10 +45,15 @@ namespace PRIVIVAN.Tests
                 Program.DB.VKL_RECORDS_Сохранить(guid_VKL, new Guid(guid_Rec), 1, 54);
                 Program.DB.Шаблон_СохранитьЗапись("54", guid_Rec, ((i_СохраняемыйCTR)ОБВд).ДанныеНаСохранение(true));
             }
-            // текст вкладки "Заключение" (9999), поле "Дополнительно"
-            string Поле = (2 * ctr_Вкладка.ДиапазонIssledVkl + 9999).ToString();
-            Program.DB.Фраза_ДобавитьВТаблицу("VKL_0_Phrase", Поле, 7, 1, "Vena femoralis communis patent");
-            Program.DB.SURVEY_VKL_Сохранить(guid_Survey, guid_Заключения, "9999", "addition=7");
+            // текст вкладки "Заключение" (9999) в поле "Дополнительно": документ хранит вкладку под
+            // ключом исследования 10999, а фразы - в таблице по BaseTable вкладки
+            int Вкладка = 1 * 10000 + pan_ПанельЯрлыков.НомерВкладкиЗаключенияДляПривязкиЗаключения;
+            string Поле = (2 * ctr_Вкладка.ДиапазонIssledVkl + Вкладка).ToString();
+            string BaseTable = Program.DB.Проект_Вкладки_НайтиПараметрыКонструктора("9999").Rows[0]["BaseTable"].ToString();
+            int Фраза = new Random().Next(1000, 1000000);
+            string Заключение = "Vena femoralis communis patent " + Фраза;
+            Program.DB.Фраза_ДобавитьВТаблицу("VKL_" + BaseTable + "_Phrase", Поле, Фраза, 1, Заключение);
+            Program.DB.SURVEY_VKL_Сохранить(guid_Survey, guid_Заключения, Вкладка.ToString(), "addition=" + Фраза);
 
             string Текст = "";
             using (Form_Print Окно = new Form_Print())
@@ -56,7 +61,7 @@ namespace PRIVIVAN.Tests
                     if ((Элемент.Строка ?? "").StartsWith("{\\rtf")) Текст += ВидимыйТекст(Элемент.Строка) + "\n";
 
             Assert.Contains("ОБВд 12", Текст);
-            Assert.Contains("Vena femoralis communis patent", Текст);
+            Assert.Contains(Заключение, Текст);
         }
 
         [Theory]
