@@ -23,6 +23,7 @@ CREATE TABLE [SH_83] (
   [a13] int,
   [a19] int,
   [a47] int,
+  [a48] int,
   [f_a1] int,
   [f_a2] int,
   [f_a4] int,
@@ -42,7 +43,8 @@ CREATE TABLE [SH_83] (
   [f_a12] int,
   [f_a13] int,
   [f_a19] int,
-  [f_a47] int
+  [f_a47] int,
+  [f_a48] int
 );
 CREATE TABLE [SH_83_mandate] (
   [Id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -393,6 +395,7 @@ INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_F
 INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (13, 'ФоллСрез_МЕМО', 'ФоллСрез_МЕМО', 'ФоллСрез_МЕМО', 13, 'PHRASE');
 INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (19, 'Дополнительно', 'Дополнительно', 'Дополнительно', 19, 'PHRASE');
 INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (47, 'ФоликДОП', 'ФоликДОП', 'ФоликДОП', 47, 'PHRASE');
+INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (48, 'ЖелтоеТело_МЕМО', 'ЖелтоеТело_МЕМО', 'ЖелтоеТело_МЕМО', 48, 'PHRASE');
 INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1001, 'РазмерыВирт', 'РазмерыВирт', 'РазмерыВирт', 0, 'INSERT');
 INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1002, 'ПравыйЯ', 'ПравыйЯ', 'ПравыйЯ', 0, 'INSERT');
 INSERT INTO [SH_83_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1003, 'ЛевыйЯ', 'ЛевыйЯ', 'ЛевыйЯ', 0, 'INSERT');

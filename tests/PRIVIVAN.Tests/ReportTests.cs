@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using PRIVIVAN;
 using Xunit;
@@ -62,6 +63,32 @@ namespace PRIVIVAN.Tests
 
             Assert.Contains("ОБВд 12", Текст);
             Assert.Contains(Заключение, Текст);
+        }
+
+        [Fact]
+        public void CheckOfEveryPanelOfTheProtocolsFindsItsFieldsInTheSeed()
+        {
+            Program.ТаблицыШаблонов = Program.DB.Проект_ТаблицыШаблонов();
+            bool БылАдмин = Program.РежимАдмин;
+            // панели плода без режима администратора читают срок беременности из главного окна
+            Program.РежимАдмин = true;
+            string Ошибки = "";
+            try
+            {
+                foreach (string Код in Program.ТаблицыШаблонов.Keys)
+                {
+                    if (new[] { "0", "1", "2", "99", "100", "101" }.Contains(Код)) continue;
+                    using (SH__Базовый Панель = SH__Базовый.Создать(Код))
+                    {
+                        Панель.ЗагружаемыеКонтролы = Панель.НайтиЗагружаемыеКонтролы(Панель);
+                        foreach (string Строка in Панель.Сверить().Split('\n'))
+                            if (Строка.Contains("ERROR") || Строка.Contains("неверное id_field") || Строка.Contains("нет записи") || Строка.Contains("не прописаны"))
+                                Ошибки += Код + ": " + Строка.Trim() + "\n";
+                    }
+                }
+            }
+            finally { Program.РежимАдмин = БылАдмин; }
+            Assert.Equal("", Ошибки);
         }
 
         [Theory]
