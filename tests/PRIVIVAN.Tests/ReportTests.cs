@@ -107,6 +107,16 @@ namespace PRIVIVAN.Tests
         }
 
         [Fact]
+        public void TextOfAFragmentWithoutVisibleTextIsEmpty()
+        {
+            // отчет_СуставыКисти читает Текст еще не заполненной строки
+            MyRTF Фраза = new MyRTF();
+            Фраза.RTF = "\\b \\b0";
+            Assert.Equal("", Фраза.Текст);
+            Assert.Equal("", new MyRTF().Текст);
+        }
+
+        [Fact]
         public void ContinuingAttachesALeadingPunctuationMarkWithoutASpace()
         {
             MyRTF Фраза = new MyRTF();
