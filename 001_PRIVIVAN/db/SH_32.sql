@@ -38,6 +38,7 @@ CREATE TABLE [SH_32] (
   [a46] int,
   [a5] int,
   [a57] int,
+  [a58] int,
   [a56] int,
   [a52] int,
   [a51] int,
@@ -94,6 +95,7 @@ CREATE TABLE [SH_32] (
   [f_a46] int,
   [f_a5] int,
   [f_a57] int,
+  [f_a58] int,
   [f_a56] int,
   [f_a52] int,
   [f_a51] int,
@@ -479,3 +481,71 @@ CREATE TABLE [TableFileName] (
   [FileName] nvarchar(100) NOT NULL,
   [FileGuid] uniqueidentifier NOT NULL
 );
+
+-- The panel's fields (id_Field = N of the column aN), the print rows the report class looks up, captions.
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (15, 'Глубина', 'Глубина', 'Глубина', 15, 'FLOAT');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (17, 'РазмерыОчага', 'Д', 'Д', 17, 'FLOAT');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (18, 'РазмерыОчага2', 'Ш', 'Ш', 18, 'FLOAT');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (19, 'РазмерыОчага3', 'Т', 'Т', 19, 'FLOAT');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (20, 'ОбъемОчага', 'Объем очага (мл)', 'Объем очага (мл)', 20, 'FLOAT');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (21, 'ЭхографическиеРазмерыОбразования', 'ЭхографическиеРазмерыОбразования', 'ЭхографическиеРазмерыОбразования', 21, 'LIST');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (41, 'ДополнительноМЕМО', 'ДополнительноМЕМО', 'ДополнительноМЕМО', 41, 'PHRASE');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (39, 'ОриентацияОбразованияМЕМО', 'ОриентацияОбразованияМЕМО', 'ОриентацияОбразованияМЕМО', 39, 'PHRASE');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (38, 'ОриентацияОбразования', 'ОриентацияОбразования', 'ОриентацияОбразования', 38, 'LIST');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (37, 'СжимаемостьОчаговМЕМО', 'СжимаемостьОчаговМЕМО', 'СжимаемостьОчаговМЕМО', 37, 'PHRASE');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (36, 'СжимаемостьОчагов', 'СжимаемостьОчагов', 'СжимаемостьОчагов', 36, 'LIST');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (55, 'ЛатеральныеАкустическиеТениМЕМО', 'ЛатеральныеАкустическиеТениМЕМО', 'ЛатеральныеАкустическиеТениМЕМО', 55, 'PHRASE');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (35, 'ЛатеральныеАкустическиеТени', 'ЛатеральныеАкустическиеТени', 'ЛатеральныеАкустическиеТени', 35, 'LIST');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (54, 'ЭффектыАкустическиеПозадиОчаговМЕМО', 'ЭффектыАкустическиеПозадиОчаговМЕМО', 'ЭффектыАкустическиеПозадиОчаговМЕМО', 54, 'PHRASE');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (34, 'ЭффектыАкустическиеПозадиОчагов', 'ЭффектыАкустическиеПозадиОчагов', 'ЭффектыАкустическиеПозадиОчагов', 34, 'LIST');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (28, 'ВизуализацияПереднейСтенкиОчаговМЕМО', 'передней', 'передней', 28, 'LIST');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (29, 'ВизуализацияЗаднейСтенкиОчаговМЕМО', 'задней', 'задней', 29, 'LIST');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (16, 'СимптомСоскальзыванияДатчика', 'СимптомСоскальзыванияДатчика', 'СимптомСоскальзыванияДатчика', 16, 'LIST');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (33, 'ЭхоструктураОчаговМЕМО', 'ЭхоструктураОчаговМЕМО', 'ЭхоструктураОчаговМЕМО', 33, 'PHRASE');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (32, 'ЭхоструктураОчагов', 'ЭхоструктураОчагов', 'ЭхоструктураОчагов', 32, 'LIST');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (31, 'ЭхогенностьОчаговМЕМО', 'ЭхогенностьОчаговМЕМО', 'ЭхогенностьОчаговМЕМО', 31, 'PHRASE');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (30, 'ЭхогенностьОчагов', 'ЭхогенностьОчагов', 'ЭхогенностьОчагов', 30, 'LIST');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (27, 'КонтураОчаговМЕМО', 'КонтураОчаговМЕМО', 'КонтураОчаговМЕМО', 27, 'PHRASE');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (25, 'КонтурыОчаговРовные', 'КонтурыОчаговРовные', 'КонтурыОчаговРовные', 25, 'LIST');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (26, 'КонтурыОчаговОтчетливые', 'дифференцируются', 'дифференцируются', 26, 'LIST');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (24, 'КонтураОчаговЧеткие', 'КонтураОчаговЧеткие', 'КонтураОчаговЧеткие', 24, 'LIST');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (22, 'ФормаОчага', 'ФормаОчага', 'ФормаОчага', 22, 'LIST');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (23, 'ФормаОчагаДополнительно', 'ФормаОчагаДополнительно', 'ФормаОчагаДополнительно', 23, 'PHRASE');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (13, 'Зона', 'Зона', 'Зона', 13, 'LIST');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (14, 'ДополнительноЛокализация', 'ДополнительноЛокализация', 'ДополнительноЛокализация', 14, 'PHRASE');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (46, 'Флажок105', 'Флажок105', 'Флажок105', 46, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (5, 'Флажок5', 'Флажок5', 'Флажок5', 5, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (57, 'Флажок13', 'Флажок13', 'Флажок13', 57, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (56, 'Флажок113', 'Флажок113', 'Флажок113', 56, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (52, 'Флажок111', 'Флажок111', 'Флажок111', 52, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (51, 'Флажок110', 'Флажок110', 'Флажок110', 51, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (50, 'Флажок109', 'Флажок109', 'Флажок109', 50, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (49, 'Флажок108', 'Флажок108', 'Флажок108', 49, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (48, 'Флажок107', 'Флажок107', 'Флажок107', 48, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (47, 'Флажок106', 'Флажок106', 'Флажок106', 47, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (45, 'Флажок104', 'Флажок104', 'Флажок104', 45, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (44, 'Флажок103', 'Флажок103', 'Флажок103', 44, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (43, 'Флажок102', 'Флажок102', 'Флажок102', 43, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (42, 'Флажок101', 'Флажок101', 'Флажок101', 42, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (53, 'Флажок112', 'Флажок112', 'Флажок112', 53, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (11, 'Флажок11', 'Флажок11', 'Флажок11', 11, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (10, 'Флажок10', 'Флажок10', 'Флажок10', 10, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (9, 'Флажок9', 'Флажок9', 'Флажок9', 9, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (8, 'Флажок8', 'Флажок8', 'Флажок8', 8, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (7, 'Флажок7', 'Флажок7', 'Флажок7', 7, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (6, 'Флажок6', 'Флажок6', 'Флажок6', 6, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (4, 'Флажок4', 'Флажок4', 'Флажок4', 4, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (3, 'Флажок3', 'Флажок3', 'Флажок3', 3, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (2, 'Флажок2', 'Флажок2', 'Флажок2', 2, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1, 'Флажок1', 'Флажок1', 'Флажок1', 1, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (12, 'Флажок12', 'Флажок12', 'Флажок12', 12, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (58, 'ОпределяетсяНеуверенно', 'ОпределяетсяНеуверенно', 'ОпределяетсяНеуверенно', 58, 'BOOL');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1001, 'РазмерыОчагаОчага', 'РазмерыОчагаОчага', 'РазмерыОчагаОчага', 0, 'INSERT');
+INSERT INTO [SH_32_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1002, 'КонтурыВирт', 'КонтурыВирт', 'КонтурыВирт', 0, 'INSERT');
+INSERT INTO [SH_32_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (15, 1, 'Глубина <1>');
+INSERT INTO [SH_32_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (17, 1, 'Д <1>');
+INSERT INTO [SH_32_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (18, 1, 'Ш <1>');
+INSERT INTO [SH_32_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (19, 1, 'Т <1>');
+INSERT INTO [SH_32_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1001, 1, 'РазмерыОчагаОчага <1>');
+INSERT INTO [SH_32_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (20, 1, 'Объем очага (мл) <1>');
+INSERT INTO [SH_32_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1002, 1, 'КонтурыВирт <1>');
