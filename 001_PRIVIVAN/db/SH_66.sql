@@ -457,3 +457,18 @@ INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_F
 INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (36, 'ДополнительноМЕМОпр', 'ДополнительноМЕМОпр', 'ДополнительноМЕМОпр', 36, 'PHRASE');
 INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (1, 'ПолостьЛучезапястныйПр', 'ПолостьЛучезапястныйПр', 'ПолостьЛучезапястныйПр', 1, 'LIST');
 INSERT INTO [SH_66_Fields] ([id_Field], [ctr_name], [Name_1], [Comment_1], [id_Field_Bibl], [fieldType]) VALUES (2, 'ПолостьЛучезапястныйПрМЕМО', 'ПолостьЛучезапястныйПрМЕМО', 'ПолостьЛучезапястныйПрМЕМО', 2, 'PHRASE');
+INSERT INTO [SH_66_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (5, 1, '1');
+INSERT INTO [SH_66_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (6, 1, '2');
+INSERT INTO [SH_66_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (7, 1, '3');
+INSERT INTO [SH_66_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (8, 1, '4');
+INSERT INTO [SH_66_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (9, 1, '5');
+INSERT INTO [SH_66_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (12, 1, '1');
+INSERT INTO [SH_66_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (13, 1, '2');
+INSERT INTO [SH_66_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (14, 1, '3');
+INSERT INTO [SH_66_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (15, 1, '4');
+INSERT INTO [SH_66_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (16, 1, '5');
+INSERT INTO [SH_66_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (19, 1, '1');
+INSERT INTO [SH_66_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (20, 1, '2');
+INSERT INTO [SH_66_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (21, 1, '3');
+INSERT INTO [SH_66_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (22, 1, '4');
+INSERT INTO [SH_66_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (23, 1, '5');

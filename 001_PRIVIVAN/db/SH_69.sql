@@ -393,3 +393,4 @@ INSERT INTO [SH_69_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_List
 INSERT INTO [SH_69_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [id_field_3], [id_ListItem_3], [Text_1]) VALUES (17, 1, 18, 0, 19, 0, 'ГиалиновыйХрящР <1>');
 INSERT INTO [SH_69_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [id_field_3], [id_ListItem_3], [Text_1]) VALUES (7, 0, 8, 1, 9, 0, 'жидкостьММ <1>');
 INSERT INTO [SH_69_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [id_field_3], [id_ListItem_3], [Text_1]) VALUES (13, 0, 14, 1, 15, 0, 'сумкаММ <1>');
+INSERT INTO [SH_69_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (12, 1, 'видны костные разрастания');

@@ -546,3 +546,4 @@ INSERT INTO [SH_70_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_List
 INSERT INTO [SH_70_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [id_field_3], [id_ListItem_3], [Text_1]) VALUES (29, 0, 31, 1, 30, 0, 'утолщ. до <1>');
 INSERT INTO [SH_70_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [id_field_3], [id_ListItem_3], [Text_1]) VALUES (34, 0, 36, 1, 35, 0, 'утолщ. до <1>');
 INSERT INTO [SH_70_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (53, 1, 'размером до <1>');
+INSERT INTO [SH_70_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (10, 1, 'СиновиальнаяОболочкаВОРСИНЫ');

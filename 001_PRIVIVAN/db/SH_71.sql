@@ -487,3 +487,16 @@ INSERT INTO [SH_71_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_List
 INSERT INTO [SH_71_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [id_field_3], [id_ListItem_3], [Text_1]) VALUES (33, 0, 34, 0, 42, 1, 'ахилловыйБурсыММ <1>');
 INSERT INTO [SH_71_print] ([id_field_1], [id_ListItem_1], [id_field_2], [id_ListItem_2], [id_field_3], [id_ListItem_3], [Text_1]) VALUES (38, 0, 39, 1, 40, 0, 'плацентарныйБурсыММ <1>');
 INSERT INTO [SH_71_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (1001, 1, 'ПравыйЛевый <1>');
+INSERT INTO [SH_71_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (4, 1, '1');
+INSERT INTO [SH_71_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (5, 1, '2');
+INSERT INTO [SH_71_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (6, 1, '3');
+INSERT INTO [SH_71_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (7, 1, '4');
+INSERT INTO [SH_71_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (8, 1, '5');
+INSERT INTO [SH_71_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (11, 1, '1');
+INSERT INTO [SH_71_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (12, 1, '2');
+INSERT INTO [SH_71_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (13, 1, '3');
+INSERT INTO [SH_71_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (14, 1, '4');
+INSERT INTO [SH_71_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (15, 1, '5');
+INSERT INTO [SH_71_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (26, 1, 'ахилловыйШпора');
+INSERT INTO [SH_71_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (32, 1, 'ахиллодения');
+INSERT INTO [SH_71_print] ([id_field_1], [id_ListItem_1], [Text_1]) VALUES (37, 1, 'плацентарныйШпора');
