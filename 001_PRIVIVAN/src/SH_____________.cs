@@ -85,9 +85,10 @@ namespace PRIVIVAN
             Guid.TryParse(guid_Picture, out GuidPicture);
             bool Обязательно = true;
             
+            // The picture points to the survey, so the survey is written first, as a panel's save writes it.
+            base.Вкладка.ПанельЯрлыков.СохранитьОбследование(guid_survey);
             // Apostrophes are stored as the <apostrophe> token. Readers must swap the token back,
             // as ЗаполнитьДанные does for both comment columns.
-            base.Вкладка.ПанельЯрлыков.СохранитьОбследование(guid_survey);
             Program.DB.ЭхограммыСтроку_Добавить(guid_Picture, НомерВкладки.ToString(), guid_survey, fi.Name, OUTPUT.Replace("'", "<apostrophe>"), НаПечать);
             ОсвежитьДанныеТаблицы(1);
             // The grid keeps its blank new-entry row last, so Count − 2 is the last data row,
@@ -589,9 +590,6 @@ namespace PRIVIVAN
         {
             if (Изменено & (dataGridРисунки.CurrentRow != null))
             {
-                // The pictures point to the survey, so it is written as a panel's save writes it,
-                // here and when a picture is added.
-                base.Вкладка.ПанельЯрлыков.СохранитьОбследование(guid_survey);
                 string guid_Picture = dataGridРисунки.CurrentRow.Cells["guid_Picture"].Value.ToString();
                 string id_vkl = dataGridРисунки.CurrentRow.Cells["id_Vkl"].Value.ToString();
                 string Comment = dataGridРисунки.CurrentRow.Cells["Comment"].Value.ToString().Replace("'", "<apostrophe>");
