@@ -17,6 +17,7 @@ namespace PRIVIVAN
 		public string sUserID = SQL_Server_Настройка.ИмяДляВхода;
 		public string sPassword = SQL_Server_Настройка.ПарольВхода;
 		public string PathtoFileDB;
+		private string sFileNameBase;
 		private IDbConnection connection;
 		private IDbCommand sqlCommand;
 		private IDataReader dataReader;
@@ -66,9 +67,9 @@ namespace PRIVIVAN
 			}
 			else if (TypeBD == "SQL")
 			{
-				string cdsfName = sFileName1 + ".sdf";
+				string cdsfName = sFileName1;
 				sFileName1 = "DiassistDB";
-				MyFsTable = cdsfName + MyFsTable;
+				MyFsTable = cdsfName + "/" + MyFsTable;
 				sUserID = SQL_Server_Настройка.ИмяДляВхода;
 				sPassword = SQL_Server_Настройка.ПарольВхода;
 				WriteFileInSQLTable(FileNameInfo, out strError, fileData, MyFsTable, out objContext);
@@ -86,7 +87,8 @@ namespace PRIVIVAN
 			}
 			else if (TypeBD == "SQL")
 			{
-				string cdsfName = sFileName1;
+				if (sFileNameBase == null || sFileName1 != "DiassistDB") sFileNameBase = sFileName1;
+				string cdsfName = sFileNameBase;
 				sFileName1 = "DiassistDB";
 				MyFsTable = cdsfName + "/" + MyFsTable;
 				sUserID = SQL_Server_Настройка.ИмяДляВхода;
@@ -115,7 +117,7 @@ namespace PRIVIVAN
 					fs = new FileStream(filename, System.IO.FileMode.CreateNew, FileAccess.Write, FileShare.Write);
 					break;
 				}
-				catch
+				catch (IOException) when (File.Exists(filename))
 				{
 					i++;
 					filename = PathtoFile + fName1 + "(" + i + ")." + fName2;
@@ -165,7 +167,7 @@ namespace PRIVIVAN
 				string fName2;
 				string filename;
 				ФормированиеИмениФайла(fName, FolderToWrite + "\\", out fName1, out fName2, out filename);
-				OutFileName = fName1 + "." + fName2;
+				OutFileName = fName;
 				int i = 0;
 				FileStream fs;
 				while (true)
@@ -175,7 +177,7 @@ namespace PRIVIVAN
 						fs = new FileStream(filename, System.IO.FileMode.Create, FileAccess.Write, FileShare.Write);
 						break;
 					}
-					catch
+					catch when (File.Exists(filename))
 					{
 						i++;
 						filename = FolderToWrite + "\\" + fName1 + "(" + i + ")." + fName2;
@@ -204,7 +206,7 @@ namespace PRIVIVAN
 			string PathtoBase;
 			PathSettoBase(out PathtoBase);
 			String sqlW = "INSERT INTO [" + MyFsTable + "] VALUES (@file_stream, @name, default)";
-			string sqlR = "SELECT RowGuid FROM " + MyFsTable + " WHERE [fName] = '" + ЭкранироватьКавычки(FileNameInfo) + "' AND  [fId] = (SELECT MAX(fId) FROM " + MyFsTable + ");";
+			string sqlR = "SELECT RowGuid FROM [" + MyFsTable + "] WHERE [fName] = '" + ЭкранироватьКавычки(FileNameInfo) + "' AND  [fId] = (SELECT MAX(fId) FROM [" + MyFsTable + "]);";
 			string connSTR = "Data Source=" + sServerName1 + ";Initial Catalog=" + sFileName1 + ";Integrated Security=TRUE";
 			localDBconnection.ConnectionString = PathtoBase;
 			sqlCommW.Connection = localDBconnection;
@@ -248,8 +250,8 @@ namespace PRIVIVAN
 			{
 				fName1 = fName1 + "." + strvar[i];
 			}
-			fName2 = strvar[i];
-			filename = PathtoFile + fName1 + "." + fName2;
+			fName2 = i < strvar.Length ? strvar[i] : "";
+			filename = PathtoFile + FileNameInfo;
 		}
 
 		public void ReadFileInSQLTable(string fName, out string strError, string MyFsTable, string FolderToWrite, Guid GuidContext, out string OutFileName)
@@ -266,15 +268,15 @@ namespace PRIVIVAN
 			}
 			else if (fName != "(*)" & GuidContext == Guid.Parse("00000000-0000-0000-0000-000000000000"))
 			{
-				sqlR = @"SELECT fData.PathName(), GET_FILESTREAM_TRANSACTION_CONTEXT(), fName FROM [" + MyFsTable + "] WHERE [FileName] = '" + ЭкранироватьКавычки(fName) + "';";
+				sqlR = @"SELECT fData.PathName(), GET_FILESTREAM_TRANSACTION_CONTEXT(), fName FROM [" + MyFsTable + "] WHERE [fName] = '" + ЭкранироватьКавычки(fName) + "';";
 			}
 			else if (fName == "(*)" & GuidContext != Guid.Parse("00000000-0000-0000-0000-000000000000"))
 			{
-				sqlR = @"SELECT fData.PathName(), GET_FILESTREAM_TRANSACTION_CONTEXT(), fName FROM [" + MyFsTable + "] WHERE [FileGuid] = '" + GuidContext + "';";
+				sqlR = @"SELECT fData.PathName(), GET_FILESTREAM_TRANSACTION_CONTEXT(), fName FROM [" + MyFsTable + "] WHERE [RowGuid] = '" + GuidContext + "';";
 			}
 			else
 			{
-				sqlR = @"SELECT fData.PathName(), GET_FILESTREAM_TRANSACTION_CONTEXT(), fName FROM [" + MyFsTable + "] WHERE [FileName] = '" + ЭкранироватьКавычки(fName) + "' AND [FileGuid] = '" + GuidContext + "';";
+				sqlR = @"SELECT fData.PathName(), GET_FILESTREAM_TRANSACTION_CONTEXT(), fName FROM [" + MyFsTable + "] WHERE [fName] = '" + ЭкранироватьКавычки(fName) + "' AND [RowGuid] = '" + GuidContext + "';";
 			}
 			strError = "";
 			try
@@ -296,7 +298,7 @@ namespace PRIVIVAN
 					string fName2;
 					string filename;
 					ФормированиеИмениФайла(fName, FolderToWrite + "\\", out fName1, out fName2, out filename);
-					OutFileName = fName1 + "." + fName2;
+					OutFileName = fName;
 					int i = 0;
 					FileStream fs;
 					while (true)
@@ -306,7 +308,7 @@ namespace PRIVIVAN
 							fs = new FileStream(filename, System.IO.FileMode.CreateNew, FileAccess.Write, FileShare.Write);
 							break;
 						}
-						catch
+						catch when (File.Exists(filename))
 						{
 							i++;
 							filename = FolderToWrite + "\\" + fName1 + "(" + i + ")." + fName2;
@@ -458,7 +460,8 @@ namespace PRIVIVAN
 		{
 			if (TypeBD == "SQL")
 			{
-				string cdsfName = sFileName1 + ".sdf";
+				if (sFileNameBase == null || sFileName1 != "DiassistDB") sFileNameBase = sFileName1;
+				string cdsfName = sFileNameBase + ".sdf";
 				sFileName1 = "DiassistDB";
 				TableName = ПеределываемЗапрос(TableName, cdsfName);
 			}
@@ -565,11 +568,12 @@ namespace PRIVIVAN
 		static string ПеределываемЗапрос(string Запрос, string ИмяБазы)
 		{
 			var начало_запроса_update = (Запрос.StartsWith("update") | Запрос.StartsWith(" update") | Запрос.StartsWith("  update") | Запрос.StartsWith("UPDATE") | Запрос.StartsWith(" UPDATE") | Запрос.StartsWith("  UPDATE"));
-			var начало_запроса_select = (Запрос.StartsWith("select") | Запрос.StartsWith(" select") | Запрос.StartsWith("  select"));
-			var начало_запроса_delete = (Запрос.StartsWith("delete") | Запрос.StartsWith(" delete") | Запрос.StartsWith("  delete"));
+			var начало_запроса_select = (Запрос.StartsWith("select") | Запрос.StartsWith(" select") | Запрос.StartsWith("  select") | Запрос.StartsWith("SELECT") | Запрос.StartsWith(" SELECT") | Запрос.StartsWith("  SELECT"));
+			var начало_запроса_delete = (Запрос.StartsWith("delete") | Запрос.StartsWith(" delete") | Запрос.StartsWith("  delete") | Запрос.StartsWith("DELETE") | Запрос.StartsWith(" DELETE") | Запрос.StartsWith("  DELETE"));
 			var начало_запроса_insert = (Запрос.StartsWith("insert") | Запрос.StartsWith(" insert") | Запрос.StartsWith("  insert") | Запрос.StartsWith("INSERT") | Запрос.StartsWith(" INSERT") | Запрос.StartsWith("  INSERT"));
 
 
+			if (!(начало_запроса_update | начало_запроса_select | начало_запроса_delete | начало_запроса_insert)) return ИмяБазы + "/" + Запрос;
 			var Таблица = "";
 			var НачалоЗапроса = "";
 			var ОстатокЗапроса = "";
@@ -587,10 +591,13 @@ namespace PRIVIVAN
 			else if(начало_запроса_select)
 			{
 				var s2 = Запрос.IndexOf("from");
+				if (s2 == -1) s2 = Запрос.IndexOf("FROM");
 				
 				var order_by = Запрос.IndexOf("where");
 				if (order_by == -1) order_by = Запрос.IndexOf("Where");
+				if (order_by == -1) order_by = Запрос.IndexOf("WHERE");
 				if (order_by == -1) order_by = Запрос.IndexOf("order");
+				if (order_by == -1) order_by = Запрос.IndexOf("ORDER");
 				if (order_by != -1)
 				{
 					Таблица = Запрос.Substring(s2 + 5, order_by - (6+s2));
@@ -607,8 +614,11 @@ namespace PRIVIVAN
 			else if(начало_запроса_delete)
 			{
 				var s2 = Запрос.IndexOf("from");
+				if (s2 == -1) s2 = Запрос.IndexOf("FROM");
 				var order_by = Запрос.IndexOf("where");
 				if (order_by == -1) order_by = Запрос.IndexOf("Where");
+				if (order_by == -1) order_by = Запрос.IndexOf("WHERE");
+				if (order_by == -1) order_by = Запрос.Length + 1;
 				
 				Таблица = Запрос.Substring(s2 + 5, order_by - (s2+6));
 				НачалоЗапроса = Запрос.Substring(0, s2 + 5);
@@ -743,10 +753,12 @@ namespace PRIVIVAN
 			sqlCommand.CommandText = sql;
 			theAdapter.SelectCommand = sqlCommand;
 			DataTable dataTable = new DataTable();
+			DataSet dataSet = new DataSet();
 			try
 			{
 				connection.Open();
-				theAdapter.FillSchema(dataTable.DataSet, SchemaType.Source);
+				theAdapter.FillSchema(dataSet, SchemaType.Source);
+				dataTable = dataSet.Tables[0];
 			}
 			catch (Exception ex)
 			{
@@ -897,7 +909,8 @@ namespace PRIVIVAN
 		{
 			if (TypeBD == "SQL")
 			{
-				string cdsfName = sFileName1 + ".sdf";
+				if (sFileNameBase == null || sFileName1 != "DiassistDB") sFileNameBase = sFileName1;
+				string cdsfName = sFileNameBase + ".sdf";
 				sFileName1 = "DiassistDB";
 				Command = ПеределываемЗапрос(Command, cdsfName);
 			}
