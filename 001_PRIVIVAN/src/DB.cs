@@ -439,7 +439,7 @@ id_View + ",'" + БезКавычек(newName) + "'," + DR["Выравниван
                         if (DT.Rows[0]["Text_" + CurLANG] != DBNull.Value)
                         {
                             string newRTF = DT.Rows[0]["Text_" + CurLANG].ToString();
-                            newRTF = RTF2Table(newRTF);
+                            newRTF = Table2RTF(newRTF);
                             return newRTF;
                         }
                         else
