@@ -98,10 +98,11 @@ namespace PRIVIVAN
         internal DataRow[] cur_Survey_Protect()
         {
             var guid_Survey = cur_guid_Survey();
-            // Guard before cur_Survey; a selected protocol without a saved survey still yields a
-            // null row and the next line throws.
+            // Guard before cur_Survey; a selected protocol without a saved survey yields a
+            // null row, which also returns null.
             if (guid_Survey == null) return null;
             DataRow R = cur_Survey();
+            if (R == null) return null;
             string id_issled = R["id_issled"].ToString();
             // All surveys of the same protocol in the visit, newest first.
             return SURVEYS.Select("id_issled= " + id_issled, "Date DESC");
@@ -376,6 +377,16 @@ namespace PRIVIVAN
             }
         }
 
+        private int НомерСтрокиДляМетки(LabelИсследования3 l)
+        {
+            string id = DTпротоколы.Rows[l.Number]["id_Issled"].ToString().Trim();
+            for (int i = 0; i < ПротоколыDataGridView.Rows.Count; i++)
+            {
+                if (ПротоколыDataGridView.Rows[i].Cells[1].Value.ToString().Trim() == id) return i;
+            }
+            return -1;
+        }
+
         internal void ПоказатьДляIdIssled(string id_Issled)
            {
             int НомерПротоколаВСписке = -1;
@@ -395,7 +406,7 @@ namespace PRIVIVAN
             }
             foreach (Control LB in tableLayoutPanel1.Controls)
             {
-                bool val = (НомерПротоколаВСписке == ((LabelИсследования3)LB).Number);
+                bool val = (НомерПротоколаВСписке >= 0 && НомерПротоколаВСписке == НомерСтрокиДляМетки((LabelИсследования3)LB));
                 if (((LabelИсследования3)LB).Выбран != val)
                 {
                     ((LabelИсследования3)LB).Выбран = val;
@@ -513,16 +524,15 @@ namespace PRIVIVAN
             Program.ГлавнаяФорма.Сохранить(false);
             foreach (Control LB in tableLayoutPanel1.Controls)
             {
-                // Only the first label whose selection state changes is processed before the loop
-                // stops, and the method always returns an empty string.
+                // Every label's selection state is updated and only the named one is opened; the
+                // method always returns an empty string.
                 bool val = (Название == LB.Text);
                 if (((LabelИсследования3)LB).Выбран != val)
                 {
                     var l = ((LabelИсследования3)LB);
                     ((LabelИсследования3)LB).Выбран = val;
                     LB.Refresh();
-                    ПротоколыDataGridView_CellClick_Ex(l.Number);
-                    break;
+                    if (val) ПротоколыDataGridView_CellClick_Ex(НомерСтрокиДляМетки(l));
                 }
             }
             return "";
@@ -532,7 +542,8 @@ namespace PRIVIVAN
             Program.ГлавнаяФорма.ТаймерСбросаПользователя_Обнулить();
             Program.ГлавнаяФорма.Сохранить(false);
             LabelИсследования3 l = ((LabelИсследования3)sender);
-            if (!ПроверитьЗащитуПротокола(l.Number)) return;
+            int НомерСтроки = НомерСтрокиДляМетки(l);
+            if (!ПроверитьЗащитуПротокола(НомерСтроки)) return;
             foreach (Control LB in tableLayoutPanel1.Controls)
             {
                 // A label is selected only if it is the sender itself; the text test is redundant
@@ -544,7 +555,7 @@ namespace PRIVIVAN
                     LB.Refresh();
                 }
             }
-            ПротоколыDataGridView_CellClick_Ex(((LabelИсследования3)sender).Number);
+            ПротоколыDataGridView_CellClick_Ex(НомерСтроки);
         }
 
         private void label1_Paint_1(object sender, PaintEventArgs e)
