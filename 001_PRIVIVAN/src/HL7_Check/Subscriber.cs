@@ -71,6 +71,13 @@ namespace HL7_Check
                 while (true)
                 {
                     data = "";
+                    if (!Program.Medialog.ListenerRunning) break;
+                    if (Program.Medialog.NoListen)
+                    {
+                        System.Threading.Thread.Sleep(100);
+                        System.Windows.Forms.Application.DoEvents();
+                        continue;
+                    }
                     if (!Program.Medialog.NoListen)
                     {
                         if (!Program.Medialog.ListenerRunning) break;
@@ -83,6 +90,7 @@ namespace HL7_Check
 
                         int start, end;
                         Socket handler = listener.Accept();
+                        System.IO.MemoryStream received = new System.IO.MemoryStream();
                         try
                         {
                             callback.Invoke("Ожидание входящего соединения.");
@@ -99,10 +107,11 @@ namespace HL7_Check
                                 bytesReceived = handler.Receive(buffer);
                                 // Zero bytes means the peer closed its side.
                                 if (bytesReceived == 0) break;
-                                cdata = Encoding.UTF8.GetString(buffer, 0, bytesReceived);
+                                received.Write(buffer, 0, bytesReceived);
+                                cdata = Encoding.UTF8.GetString(received.ToArray());
 
                                 // MLLP framing: 0x0B opens a block and 0x1C closes it. Both
-                                // markers are looked for only within the current read.
+                                // markers are looked for in everything read so far on this connection.
                                 start = cdata.IndexOf((char)0x0B);
 
                                 if (start >= 0)
@@ -110,11 +119,8 @@ namespace HL7_Check
                                     end = cdata.LastIndexOf((char)0x1C);
                                     if (end > start)
                                     {
-                                        // Payload is taken from the bytes after 0x0B and drops the
-                                        // last two bytes of the read, which the frame must end
-                                        // with (0x1C, 0x0D). For example, with 0x0B at 0 in a
-                                        // 100-byte read, bytes 1 to 97 are decoded.
-                                        data = Encoding.UTF8.GetString(buffer, start + 1, bytesReceived - start - 3);
+                                        // Payload is the text between 0x0B and the last 0x1C.
+                                        data = cdata.Substring(start + 1, end - start - 1);
 
                                         res = HandleMessage(data);
                                         handler.Send(Encoding.UTF8.GetBytes(res));
@@ -140,7 +146,7 @@ namespace HL7_Check
                         {
                             MessageBox.Show(e.Message + "\r\n\r\nСообщение:\r\n" + data);
 
-                            handler.Shutdown(SocketShutdown.Both);
+                            try { handler.Shutdown(SocketShutdown.Both); } catch (SocketException) { }
                             handler.Close();
                           
                             callback.Invoke("Соединение закрыто.");
@@ -163,8 +169,8 @@ namespace HL7_Check
         }
 
         /// <summary>
-        /// Any failure is swallowed. The caller gets whatever res holds, which is empty if parsing
-        /// or building failed.
+        /// A failure to parse the message or build the reply is rethrown to the caller. A failure
+        /// only in displaying a built reply is swallowed.
         /// </summary>
         private string HandleMessage(string data)
         {
@@ -191,11 +197,12 @@ namespace HL7_Check
 
 
                 // Strips the leading 0x0B and the trailing 0x1C 0x0D for display. An empty
-                // response makes this throw, and the catch then returns it empty.
+                // response makes this throw, and the catch then rethrows.
                 callback.Invoke(res.Substring(1, res.Length - 3));
             }
             catch (Exception)
             {
+                if (res.Length == 0) throw;
             }
 
             return res;
