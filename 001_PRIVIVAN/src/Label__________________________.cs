@@ -213,8 +213,8 @@ namespace PRIVIVAN
                 if(ПодМышкой)
                 {
                     // Hover shade grows 1% per label number, e.g. number 10 gives 55, 154, 165;
-                    // numbers above about 70 push the green channel past 255, and FromArgb throws.
-                    Brush Кисть = new SolidBrush(Color.FromArgb(255, (int)(50 * (1 + 0.01 * Nom)), (int)(140 * (1 + 0.01 * Nom)), (int)(150 * (1 + 0.01 * Nom))));
+                    // for larger numbers each channel is capped at 255.
+                    Brush Кисть = new SolidBrush(Color.FromArgb(255, Math.Min(255, (int)(50 * (1 + 0.01 * Nom))), Math.Min(255, (int)(140 * (1 + 0.01 * Nom))), Math.Min(255, (int)(150 * (1 + 0.01 * Nom)))));
                     pe.Graphics.FillPolygon(Кисть, polygon);
 
                     if (Доступен)
