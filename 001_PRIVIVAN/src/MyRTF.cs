@@ -953,7 +953,8 @@ namespace PRIVIVAN
             for (int i = 0; i < RtfИзмеритель.Text.Length; i++)
             {
                 RtfИзмеритель.Select(i, 1);
-                RtfИзмеритель.SelectionFont = new System.Drawing.Font(RtfИзмеритель.SelectionFont,
+                RtfИзмеритель.SelectionFont = new System.Drawing.Font(RtfИзмеритель.SelectionFont.FontFamily,
+                    Размер == -1 ? RtfИзмеритель.SelectionFont.Size : Размер,
                     (System.Drawing.FontStyle)((RtfИзмеритель.SelectionFont.Bold ? 1 : 0) |
                     (RtfИзмеритель.SelectionFont.Italic ? 2 : 0) | (RtfИзмеритель.SelectionFont.Underline ? 4 : 0) |
                     (int)НовыйСтиль));
