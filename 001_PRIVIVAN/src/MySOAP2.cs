@@ -13,7 +13,7 @@ namespace PRIVIVAN
         
         public Boolean InvokeServiceCheck(String Adderss,out String ans)
         {
-            if (!Adderss.StartsWith("http://"))
+            if (!Adderss.StartsWith("http://") && !Adderss.StartsWith("https://"))
                 Adderss = "http://" + Adderss;
             
             
@@ -27,15 +27,14 @@ namespace PRIVIVAN
             <soap:Envelope xmlns:soap=""http://schemas.xmlsoap.org/soap/envelope/"" xmlns:xsi=""http://www.w3.org/2001/XMLSchema-   instance"" xmlns:xsd=""http://www.w3.org/2001/XMLSchema"">  
              <soap:Body>  <SayHello xmlns =""http://learnwebservices.com/services/hello"">          <HelloRequest>              <Name> John Doe </Name>         </HelloRequest>     </SayHello>     </soap:Body>     </soap:Envelope>");
                         
-            // The request body is written before the try, so a failure to connect here is not
+                try
+                {
+            // The request body is written inside the try, so a failure to connect here is
             // caught by the handler below.
             using (Stream stream = request.GetRequestStream())
             {
                 soapEnvelopeXml.Save(stream);
             }
-                        
-                try
-                {
                     // Get the response from the Web service
                     using (WebResponse Serviceres = request.GetResponse())
                     {
@@ -82,7 +81,7 @@ namespace PRIVIVAN
         
         public Boolean InvokeService(String Adderss,String XMLstring)
         {
-            if (!Adderss.StartsWith("http://"))
+            if (!Adderss.StartsWith("http://") && !Adderss.StartsWith("https://"))
                 Adderss = "http://" + Adderss;
             
             
@@ -91,6 +90,8 @@ namespace PRIVIVAN
             XmlDocument soapEnvelopeXml = new XmlDocument();
             soapEnvelopeXml.XmlResolver = null;
 
+                try
+                {
             // The address, prefix included, becomes the namespace of the DiAssistent element, and
             // XMLstring is inserted as raw markup, so it must be well-formed XML or LoadXml throws
             // before any request is sent.
@@ -102,9 +103,6 @@ namespace PRIVIVAN
             {
                 soapEnvelopeXml.Save(stream);
             }
-                        
-                try
-                {
                     // Get the response from the Web service
                     using (WebResponse Serviceres = request.GetResponse())
                     {
@@ -136,7 +134,7 @@ namespace PRIVIVAN
 
         public Boolean InvokeServiceTry(String Adderss, String XMLstring,out String ans)
         {
-            if (!Adderss.StartsWith("http://"))
+            if (!Adderss.StartsWith("http://") && !Adderss.StartsWith("https://"))
                 Adderss = "http://" + Adderss;
             
             
@@ -151,15 +149,14 @@ namespace PRIVIVAN
             // accept the text.
             XMLstring=XMLstring.Replace("< ", "<!-- < --> ");
 
+            try
+                {
             // XMLstring must here be the whole envelope, since it is sent exactly as it is.
             soapEnvelopeXml.LoadXml(XMLstring);
             using (Stream stream = request.GetRequestStream())
             {
                 soapEnvelopeXml.Save(stream);
             }
-                        
-            try
-                {
                     // Get the response from the Web service
                     using (WebResponse Serviceres = request.GetResponse())
                     {
