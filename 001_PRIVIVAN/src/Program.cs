@@ -301,9 +301,9 @@ namespace PRIVIVAN
             if (Interval == "year")
             {
                 DateDiff = Finish.Year - Start.Year;
-                // Years only compare months, so the day of the month is ignored: 20 March to 10
-                // March a year later still counts as 1.
-                if (Finish.Month < Start.Month)
+                // Years compare months and then days: 20 March to 10 March a year later counts
+                // as 0.
+                if (Finish.Month < Start.Month || (Finish.Month == Start.Month && Finish.Day < Start.Day))
                     DateDiff--;
             }
             else if (Interval == "month")
