@@ -102,12 +102,13 @@ namespace PRIVIVAN
             else
             {
                 // If the Low or Up lookup throws, the Mid value found above is still returned on
-                // its own. Each call also overwrites СрокНайден, so only the first call decides
-                // whether a result is produced.
+                // its own. The Low and Up calls report through their own flag, so only the first
+                // call decides whether a result is produced.
+                bool ГраницаНайдена;
                 try
                 {
-                    НаходимДанныеПоОдномустолбцу(МассивДанных, out СрокНайден, ref ВозвращаУсловие, 1, "Low");
-                    НаходимДанныеПоОдномустолбцу(МассивДанных, out СрокНайден, ref ВозвращаУсловие, 2, "Up");
+                    НаходимДанныеПоОдномустолбцу(МассивДанных, out ГраницаНайдена, ref ВозвращаУсловие, 1, "Low");
+                    НаходимДанныеПоОдномустолбцу(МассивДанных, out ГраницаНайдена, ref ВозвращаУсловие, 2, "Up");
 
                 }
                 catch
