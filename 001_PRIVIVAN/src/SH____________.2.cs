@@ -15,10 +15,11 @@ namespace PRIVIVAN
 				else if (СВДавтор.КодСоответствует(12660003)) ск = ЗаполняемСрокПоНорме(Нормативы_Найти("22", "3", "3", "1", ""), 1, СВД.Value);
 				else if (СВДавтор.КодСоответствует(12660004)) ск = ЗаполняемСрокПоНорме(Нормативы_Найти("22", "4", "3", "1", ""), 1, СВД.Value);
 				else ск = 0;
-				// A zero result clears only the second age; the menstrual weeks and days keep
-				// their earlier values.
+				// A zero result clears both the menstrual age and the second age.
 				if (ск == 0)
 				{
+					МенструальныйСрокНедели.Value = null;
+					МенструальныйСрокДни.Value = null;
 					СрокНедели.Value = null;
 					СрокДни.Value = null;
 				}
