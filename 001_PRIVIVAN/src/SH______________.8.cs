@@ -422,12 +422,12 @@ namespace PRIVIVAN
        }
 
         /// <summary>
-        /// Only 12660002 opens the echogenicity level. Codes 12660003 and 12660004 match no branch
-        /// and leave the deeper controls as they were.
+        /// Only 12660002 opens the echogenicity level. Codes 12660003 and 12660004 hide the deeper
+        /// controls, as 12660001 does.
         /// </summary>
         private void КистаБейкераЭхоструктура_IndexChanged(object sender, EventArgs eventArgs)
         {
-            if (КистаБейкераЭхоструктура.КодСоответствует(12660001))
+            if (КистаБейкераЭхоструктура.КодСоответствует(12660001) | КистаБейкераЭхоструктура.КодСоответствует(12660003) | КистаБейкераЭхоструктура.КодСоответствует(12660004))
             { 
                КистаБейкераЭхоструктураМЕМО.Visible = false;
                     КистаБейкераЭхогенность.Visible = false;
