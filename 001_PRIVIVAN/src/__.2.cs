@@ -1,6 +1,7 @@
 using System;
 using System.Windows;
 using System.Data;
+using System.Globalization;
 
 namespace PRIVIVAN
 {
@@ -17,11 +18,15 @@ namespace PRIVIVAN
                 if (DR[i] != null && DR[i].ToString().Length > 0)
                 {
                     где = где + "," + DT1.Columns[i].ColumnName;
-                    что = что + "," + DR[i].ToString();
+                    object v = DR[i];
+                    if (v is bool) что = что + "," + ((bool)v ? "1" : "0");
+                    else if (v is DateTime) что = что + ",'" + ((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
+                    else if (v is string || v is Guid) что = что + ",'" + v.ToString().Replace("'", "''") + "'";
+                    else что = что + "," + Convert.ToString(v, CultureInfo.InvariantCulture);
                 }
             }
             InstatntReqCDBCE.Execute_Ex("SH_" + id_Shablon + ".sdf", "INSERT INTO SH_" + id_Shablon + " (" + где + ") VALUES (" + что + ")");
-            return Guid.NewGuid().ToString();
+            return guid_RECORD;
         }
 
         internal void Шаблон_ЗаписьУдалить(string id_Shablon, string guid_RECORD)
@@ -114,7 +119,7 @@ namespace PRIVIVAN
         {
             id_Shablon = Program.ТаблицыШаблонов[id_Shablon];
             string ИмяТаблицы = "SH_" + id_Shablon + "_Formula";
-            InstatntReqCDBCE.Execute_Ex("SH_" + id_Shablon + ".sdf", " insert into " + ИмяТаблицы + " (id_formula, id_arg, ArgType, Arg1, Arg2) values (" + id_formula + "," + id_arg.ToString() + "," + ArgType.ToString() + "," + Arg1.ToString() + "," + Arg2.ToString() + ") ");
+            InstatntReqCDBCE.Execute_Ex("SH_" + id_Shablon + ".sdf", " insert into " + ИмяТаблицы + " (id_formula, id_arg, ArgType, Arg1, Arg2) values (" + id_formula + "," + id_arg.ToString() + "," + ArgType.ToString() + "," + Arg1.ToString(CultureInfo.InvariantCulture) + "," + Arg2.ToString(CultureInfo.InvariantCulture) + ") ");
         }
 
         internal int Dmax(string FieldName, string TabeleName, string Condition, string FileName, int defVal = -1)
