@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.IO;
+using System.Globalization;
 
 namespace PRIVIVAN
 {
@@ -156,7 +157,7 @@ namespace PRIVIVAN
         internal void Услуга_Сохранить(string ID_EXT, string text, bool Hidden, double Price_1)
         {
             InstatntReqCDBCE.Execute_Ex(@"Environment.sdf", "delete from  SERV    where id ='" + SqlТекст(ID_EXT) + "'");
-            InstatntReqCDBCE.Execute_Ex(@"Environment.sdf", "insert into SERV (id,text,hidden,price_1)   values ('" + SqlТекст(ID_EXT) + "', '" + SqlТекст(text) + "'," + (Hidden ? "1" : "0") + "," + Price_1 + ")");
+            InstatntReqCDBCE.Execute_Ex(@"Environment.sdf", "insert into SERV (id,text,hidden,price_1)   values ('" + SqlТекст(ID_EXT) + "', '" + SqlТекст(text) + "'," + (Hidden ? "1" : "0") + "," + Price_1.ToString(CultureInfo.InvariantCulture) + ")");
         }
         //---------------------------------------- 21
         internal void Услуга_Сохранить(string ID_EXT, string text)
@@ -243,7 +244,7 @@ namespace PRIVIVAN
                       + DT[i]["id_Field"] + ",'"
                       + SqlТекст(DT[i]["Param"].ToString()) + "',"
                       + id_Value + ","
-                      + DT[i]["Value"] + ","
+                      + System.Convert.ToString(DT[i]["Value"], CultureInfo.InvariantCulture) + ","
                       + (DT[i]["Omit"] == DBNull.Value ? "0" : (System.Convert.ToBoolean(DT[i]["Omit"]) ? "1" : "0")) + ",'"
                       + SqlТекст(DT[i]["Operation"].ToString()) + "','"
                       + SqlТекст(DT[i]["Text"].ToString()) + "',"
@@ -333,7 +334,7 @@ namespace PRIVIVAN
         internal void СБ_дополнительно_Сохранить(string guid_Visit, string id, DateTime Дата, float GestAge1, float GestAge2, bool ВПечать)
         {
             InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "delete from GestAge where guid_Visit='" + SqlТекст(guid_Visit) + "' and id=" + id);
-            InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "insert into GestAge (guid_Visit,id,[Date],GestAge1,GestAge2,ToPrint) values('" + SqlТекст(guid_Visit) + "'," + id + ",'" + date2string(Дата) + "'," + GestAge1 + "," + GestAge2 + "," + (ВПечать ? "1" : "0") + ")");
+            InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "insert into GestAge (guid_Visit,id,[Date],GestAge1,GestAge2,ToPrint) values('" + SqlТекст(guid_Visit) + "'," + id + ",'" + date2string(Дата) + "'," + GestAge1.ToString(CultureInfo.InvariantCulture) + "," + GestAge2.ToString(CultureInfo.InvariantCulture) + "," + (ВПечать ? "1" : "0") + ")");
         }
 
         //---------------------------------------- 80
