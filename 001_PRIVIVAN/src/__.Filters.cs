@@ -147,7 +147,7 @@ namespace PRIVIVAN
             string FileName, TabName;
             Шаблон_ФайлТаблица(ИмяТаблицыТекстов, out FileName, out TabName);
             InstatntReqCDBCE.Execute_Ex(FileName + ".sdf", "  update " + TabName + " set Hidden=1 "
-                    + "where (id_ListItem>" + Program.Пользователь.MinIndex() + " and id_ListItem < " + Program.Пользователь.MaxIndex() + " and Text_" + Program.CurLANG.ToString() + " ='" + NewRtf + "' and id_Field=" + КонтролNUM + ")");
+                    + "where (id_ListItem>" + Program.Пользователь.MinIndex() + " and id_ListItem < " + Program.Пользователь.MaxIndex() + " and Text_" + Program.CurLANG.ToString() + " ='" + SqlLiteral(NewRtf) + "' and id_Field=" + КонтролNUM + ")");
         }
         internal void Фраза_Скрыть(string ИмяТаблицыТекстов, string КонтролNUM, string id_ListItem)
         {
@@ -358,7 +358,7 @@ namespace PRIVIVAN
         {
             string FileName =  Doc_BaseFile(ID_VKL);
             string TabName = "VKL_Docs";
-            InstatntReqCDBCE.Execute_Ex(FileName, "  update " + TabName + " set Title='" + SqlLiteral(Title) + "' , BiblioLink='" + SqlLiteral(BiblioLink) + "' , WebLink='" + SqlLiteral(WebLink) + "' , Scale='" + SqlLiteral(Масштаб) + "' where (guid_doc='" + SqlLiteral(guid_doc) + "')");
+            InstatntReqCDBCE.Execute_Ex(FileName, "  update " + TabName + " set Text_" + Program.CurLANG.ToString() + "='" + SqlLiteral(Title) + "' , BiblioLink='" + SqlLiteral(BiblioLink) + "' , WebLink='" + SqlLiteral(WebLink) + "' , Scale='" + SqlLiteral(Масштаб) + "' where (guid_doc='" + SqlLiteral(guid_doc) + "')");
         }
         internal void Doc_ИзменитьОтделяющуюЛинию(string guid_doc, string ID_VKL)
         {
@@ -484,7 +484,7 @@ namespace PRIVIVAN
             string id_group = (Dmax("id_Group", TabName, " id_vkl = " + id_Field + " and id_Group > "
                 + Program.Пользователь.MinIndex() + " and id_Group < " + Program.Пользователь.MaxIndex(),
                 FileName, -1) + 1).ToString();
-            if (id_group == "0") id_group = Program.Пользователь.MaxIndex();
+            if (id_group == "0") id_group = (Convert.ToInt32(Program.Пользователь.MinIndex()) + 1).ToString();
             InstatntReqCDBCE.Execute_Ex(FileName, " update " + TabName + " set Nsort = Nsort + 1 where ( id_vkl = " + id_Field + " and Nsort >= " + Nsort + ")");
             InstatntReqCDBCE.Execute_Ex(FileName, " insert into  " + TabName +
                 " ( id_vkl, Nsort, id_Group, Publ, Locked, Text_" + Program.CurLANG.ToString() + ") values (" +
