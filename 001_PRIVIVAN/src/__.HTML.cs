@@ -81,14 +81,14 @@ namespace PRIVIVAN
             "'" + Дата_Строка + "', " +
             "'" + guid_Pacient + "', " +
             "'" + guid_Specialist + "', " +
-            Возраст.ToString() + ", " +
+            Возраст.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " +
             ВозрастИзм.ToString() + ", " +
             "'" + guid_Institution + "', " +
              "'" + guid_Institution + "'," + // guid_Room
             "'" + id_work + "' , " +
             "'" + id_lpu_ex + "', " +
             "'" + id_dep_ex + "', " +
-            "'" + Ncard + "' " +
+            "'" + Ncard.Replace("'", "''") + "' " +
             ")");
         }
         #endregion
@@ -119,7 +119,7 @@ namespace PRIVIVAN
              ОбновлениеКомментария +
              ", Height=" + Рост +
              ", Weight=" + Вес +
-             ", Ncard='" + Ncard + "'" +
+             ", Ncard='" + Ncard.Replace("'", "''") + "'" +
              ", Nfetus=" + Nfetus +
              " where guid_Visit='" + guid_VISIT + "'");
         }
