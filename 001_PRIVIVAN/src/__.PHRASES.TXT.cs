@@ -63,7 +63,7 @@ namespace PRIVIVAN
             int NewNsort;
             if (Nsort == "") NewNsort = Фраза_Найти_NextNSort_Поля(ИмяТаблицыТекстов, КонтролNUM);
             else NewNsort = Convert.ToInt32(Convert.ToDouble(Nsort));
-            ДобавитьПояснениеВТаблицу(ИмяТаблицыТекстов, КонтролNUM, NewCode, NewNsort, newRTF, true, id_group);
+            ДобавитьПояснениеВТаблицу(ИмяТаблицыТекстов, КонтролNUM, NewCode, NewNsort, newRTF, ДляБиблиотеки, id_group);
         }
         internal void ДобавитьПояснениеВТаблицу(string ИмяТаблицыТекстов, string КонтролNUM, int NewCode, int NewNsort,
                 string newRTF, bool ДляБиблиотеки = false, string id_group = "0")
