@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace PRIVIVAN
 {
@@ -359,17 +360,17 @@ namespace PRIVIVAN
 
                 for (int k = 0; k < dt.Rows.Count; k++)
                 {
-                    string vals = "	(" + (dt.Rows[k]["Недели"] == System.DBNull.Value ? "null" : dt.Rows[k]["Недели"].ToString()) +
+                    string vals = "	(" + (dt.Rows[k]["Недели"] == System.DBNull.Value ? "null" : Convert.ToString(dt.Rows[k]["Недели"], CultureInfo.InvariantCulture)) +
                         "," + (dt.Rows[k]["Дни"] == System.DBNull.Value ? "null" : dt.Rows[k]["Дни"].ToString()) +
-                        "," + (dt.Rows[k]["нижнее"] == System.DBNull.Value ? "null" : dt.Rows[k]["нижнее"].ToString()) +
-                        "," + (dt.Rows[k]["среднее"] == System.DBNull.Value ? "null" : dt.Rows[k]["среднее"].ToString()) +
-                        "," + (dt.Rows[k]["верхнее"] == System.DBNull.Value ? "null" : dt.Rows[k]["верхнее"].ToString()) +
-                        "," + (dt.Rows[k]["5"] == System.DBNull.Value ? "null" : dt.Rows[k]["5"].ToString()) +
+                        "," + (dt.Rows[k]["нижнее"] == System.DBNull.Value ? "null" : Convert.ToString(dt.Rows[k]["нижнее"], CultureInfo.InvariantCulture)) +
+                        "," + (dt.Rows[k]["среднее"] == System.DBNull.Value ? "null" : Convert.ToString(dt.Rows[k]["среднее"], CultureInfo.InvariantCulture)) +
+                        "," + (dt.Rows[k]["верхнее"] == System.DBNull.Value ? "null" : Convert.ToString(dt.Rows[k]["верхнее"], CultureInfo.InvariantCulture)) +
+                        "," + (dt.Rows[k]["5"] == System.DBNull.Value ? "null" : Convert.ToString(dt.Rows[k]["5"], CultureInfo.InvariantCulture)) +
                         "," + dt.Rows[k]["автор"].ToString() +
                         "," + dt.Rows[k]["величина"].ToString() +
                         "," + dt.Rows[k]["обследование"].ToString() +
-                        "," + (dt.Rows[k]["нижнее2"] == System.DBNull.Value ? "null" : dt.Rows[k]["нижнее2"].ToString()) +
-                        "," + (dt.Rows[k]["верхнее2"] == System.DBNull.Value ? "null" : dt.Rows[k]["верхнее2"].ToString()) +
+                        "," + (dt.Rows[k]["нижнее2"] == System.DBNull.Value ? "null" : Convert.ToString(dt.Rows[k]["нижнее2"], CultureInfo.InvariantCulture)) +
+                        "," + (dt.Rows[k]["верхнее2"] == System.DBNull.Value ? "null" : Convert.ToString(dt.Rows[k]["верхнее2"], CultureInfo.InvariantCulture)) +
                         ",'" + Guid.NewGuid().ToString() + "' )";
                     InstatntReqCDBCE.Execute_Ex(DatabasePath, req + vals);
                 }
@@ -465,7 +466,7 @@ namespace PRIVIVAN
                         string Vals = "";
                         for (int i = 0; i < dt.Columns.Count; i++)
                         {
-                            string Val = dt.Rows[t][i].ToString();
+                            string Val = Convert.ToString(dt.Rows[t][i], CultureInfo.InvariantCulture);
                             if (dt.Columns[i].DataType == Type.GetType("System.Guid") || dt.Columns[i].DataType == Type.GetType("System.String") || dt.Columns[i].DataType == Type.GetType("System.DateTime"))
                                 Val = "'" + Val.Replace("'", "''") + "'";
                             if (dt.Columns[i].DataType == Type.GetType("System.Boolean"))
