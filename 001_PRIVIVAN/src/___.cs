@@ -92,9 +92,11 @@ namespace PRIVIVAN
                 LPU.guid_LPU = Program.DB.ЛПУ_Сохранить(LPU, true);
                 Изменено = false;
                 // Reloading the list resets the selection to the active clinic or the first one;
-                // the next line puts the edited clinic back in view.
+                // the next lines put the edited clinic back in view.
+                string guidИзменённого = LPU.guid_LPU;
                 загрузитьЛПУ();
-                ПоискЛПУ.SelectedIndex = Индекс;
+                int индексИзменённого = ИндексЛПУпоGuid(guidИзменённого);
+                if (индексИзменённого != -1) ПоискЛПУ.SelectedIndex = индексИзменённого;
                 ПоискЛПУ.Enabled = true;
                 ((Вход)Program.ФормаВхода).ЗагрузитьЛПУ();
                 ((Вход)Program.ФормаВхода).УстановитьЛПУ();
@@ -222,6 +224,7 @@ namespace PRIVIVAN
             сохранить();
             // Uses the list position after the save, because the save reloads the list and selects
             // the edited clinic again.
+            if (ПоискЛПУ.SelectedIndex == -1) return;
             Program.guid_LPU = ВсеЛПУ[ПоискЛПУ.SelectedIndex].guid_LPU;
             Program.DB.Настройка_Запомнить("guid_LPU", Program.guid_LPU, "ENTER", "0");
             this.Close();
