@@ -215,7 +215,7 @@ namespace PRIVIVAN
     private void ИЗОБРАЖЕНИЕ_Resize(object sender, EventArgs e)
     {
       // Keeps the zones checkbox pinned to the bottom-right corner of the form.
-      ПоказатьЗоны.Location = new Point(this.Width - ПоказатьЗоны.Width, this.Height - ПоказатьЗоны.Height);
+      ПоказатьЗоны.Location = new Point(this.ClientSize.Width - ПоказатьЗоны.Width, this.ClientSize.Height - ПоказатьЗоны.Height);
     }
 
     internal enum режимы
@@ -276,13 +276,16 @@ namespace PRIVIVAN
 
             // ФормаЦвета must be set before this mode is used; this method never checks it for
             // null.
-            System.Drawing.Graphics g = ФормаЦвета.panelMap.CreateGraphics();
+            using (System.Drawing.Graphics g = ФормаЦвета.panelMap.CreateGraphics())
+            using (SolidBrush brush = new SolidBrush(Col))
+            {
             int h = ФормаЦвета.panelMap.Height;
 
             // Each sample is drawn as a 12×12 square, so the preview covers 25*12 = 300 pixels on
             // each side. Drawing goes straight to the panel through CreateGraphics, so a later
             // repaint of panelMap erases it.
-            g.FillRectangle(new SolidBrush(Col), (x + 12) * 12, (y + 12) * 12, 12, 12);
+            g.FillRectangle(brush, (x + 12) * 12, (y + 12) * 12, 12, 12);
+            }
 
             ts[x + 12, y + 12] = Col;
           }
