@@ -49,7 +49,7 @@ namespace PRIVIVAN
                 }
             } else if (Hadlock1.КодСоответствует(12660005)) {
                 // Unlike the other variants, this one needs the left femur length.
-                if (естьОЖ & естьДБКл & естьОГ) {
+                if (естьОЖ & естьДБКл & естьОГ & естьБПР) {
                     МассаПлода.Value = Math.Pow(10, 1.3596 - 0.00386 * ОЖ.Value * 0.1 * дбк * 0.1 + 0.0064 * ОГ.Value * 0.1 + 0.00061 * БПР.Value * 0.1 * ОЖ.Value * 0.1 + 0.0424 * ОЖ.Value * 0.1 + 0.174 * дбк * 0.1);
                 }
             } else if (Hadlock1.КодСоответствует(12660006)) {
