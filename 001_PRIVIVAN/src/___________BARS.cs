@@ -269,7 +269,7 @@ namespace PRIVIVAN
         }
 
         /// <summary>
-        /// Builds field assignments for an UPDATE. Each one is followed by ", " and has its double
+        /// Builds field assignments for an UPDATE. They are separated by ", " and have their double
         /// quotes doubled. If there is no name at all, it returns "".
         /// </summary>
         string СтрокаИзмененийИсследователя(DataRow rst, bool Инициалы, bool учитыватьID = true)
@@ -288,6 +288,7 @@ namespace PRIVIVAN
                     s = rst["employer_id"] == null ? "" : rst["employer_id"].ToString();
                     if (s != "")  anssOut += "внешнийID=\"" + s.ToString().Replace("\"", "\"\"") + "\", ";
                 }
+                anssOut = anssOut.TrimEnd(' ', ',');
             }
             else
             {
@@ -395,7 +396,7 @@ namespace PRIVIVAN
         public string ЗапросУслугиПоНомеру(int КодЛПУ, int IDуслуги)
         {
             string strEnvelopeOut ="       <soap:uzd_services>\r\n" +"          <!--1 | more repetitions:-->\r\n";
-            strEnvelopeOut +="          <request>\r\n" +"             <lpu>" + КодЛПУ.ToString() + "</lpu>\r\n" +"             <!--Optional:-->\r\n" +"             <page_num>1</page_num>\r\n" +"             <!--Optional:-->\r\n" +"             <page_width>20000</page_width>\r\n" +"          </request>\r\n";
+            strEnvelopeOut +="          <request>\r\n" +"             <lpu>" + КодЛПУ.ToString() + "</lpu>\r\n" +"             <id>" + IDуслуги.ToString() + "</id>\r\n" +"             <!--Optional:-->\r\n" +"             <page_num>1</page_num>\r\n" +"             <!--Optional:-->\r\n" +"             <page_width>20000</page_width>\r\n" +"          </request>\r\n";
             strEnvelopeOut +="       </soap:uzd_services>";
             return strEnvelopeOut;
         }
@@ -438,9 +439,8 @@ namespace PRIVIVAN
                     if ((currentPatient.lastname == null ? "" : currentPatient.lastname) != "") { strEnvelopeOut +="            <!--Отчество:-->\r\n"+ "            <lastname>" + currentPatient.lastname + "</lastname>\r\n"; };
 
                     DateTime Дата = currentPatient.birthdate;
-                    // Uses DateTime.ToString, whose format follows the current culture, unlike
-                    // ДатаДляBARS.
-                    strEnvelopeOut +="            <!--Отчество:-->\r\n"+"            <birthdate>" + currentPatient.birthdate.ToString() + "</birthdate>\r\n";
+                    // Uses ДатаДляBARS, whose format does not depend on the current culture.
+                    strEnvelopeOut +="            <!--Отчество:-->\r\n"+"            <birthdate>" + ДатаДляBARS(currentPatient.birthdate) + "</birthdate>\r\n";
 
                     // Asks for page 1 with up to 100 matching patients.
                     strEnvelopeOut +="             <!--Optional:-->\r\n" +"             <page_num>1</page_num>\r\n" +"             <!--Optional:-->\r\n" +"             <page_width>100</page_width>\r\n" +"         </request>\r\n";
