@@ -102,7 +102,7 @@ namespace PRIVIVAN
             if (t_ВходноеСообщение != t_ВходноеСообщение_TextOnly)
             {
                 t_ВходноеСообщение = t_ВходноеСообщение_TextOnly;
-                string s = t_ВходноеСообщение_TextOnly;
+                string s = t_ВходноеСообщение;
 
                 if (s != "")
                 {
@@ -168,7 +168,7 @@ namespace PRIVIVAN
 
                         // The text is cleared and the flag set before the patient form opens, so
                         // the consumer can tell the fields come from an order.
-                        t_ВходноеСообщение_TextOnly = "";
+                        Interlocked.CompareExchange(ref t_ВходноеСообщение_TextOnly, "", s);
                         СозданиеНовогоПациента = true;
                         Application.DoEvents();
                         Program.ГлавнаяФорма.СоздатьНовогоПациента();
@@ -274,6 +274,7 @@ namespace PRIVIVAN
                 Subscriber listener = new Subscriber(localhostEndPoint, ResultCallback);
                 listnerThread = new Thread(new ThreadStart(listener.Listen));
                 listnerThread.Start();
+                r = true;
             }
             портыПодключены = r;
             return r;
