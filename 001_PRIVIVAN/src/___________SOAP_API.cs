@@ -63,7 +63,7 @@ namespace PRIVIVAN
                     if (Элементы[i] != null)
                     {
                         // First pass collects only conclusion parts, so the conclusion text
-                        // gathers the element's own Строка once for every child marked Conclusion.
+                        // gathers the Строка of every child marked Conclusion.
                         if (Элементы[i].ЭлементыПриказа != null)
                         {
                             sd = Теллогенератор.Text;
@@ -75,7 +75,7 @@ namespace PRIVIVAN
                                         Теллогенератор.Rtf = MyRTF.MyRTF2RTF(Элементы[i].ЭлементыПриказа[j].Строка);
                                         sd = Теллогенератор.Text;
                                         if (Элементы[i].ЭлементыПриказа[j].ПоПриказу == СогласноПриказу.Conclusion)
-                                            i_z += Элементы[i].Строка + Convert.ToChar(11);
+                                            i_z += Элементы[i].ЭлементыПриказа[j].Строка + Convert.ToChar(11);
                                     }
                                 }
                         }
@@ -99,12 +99,12 @@ namespace PRIVIVAN
                                     sd = Теллогенератор.Text;
                                     // Inform parts are buffered in astr and flushed as one Inform
                                     // block before the next qualifying plain element; anything
-                                    // still buffered after the loop is never written.
+                                    // still buffered is written after the loop.
                                     if (Элементы[i].ЭлементыПриказа[j].ПоПриказу == СогласноПриказу.Inform)
-                                        astr += "\r\n" + sd;
+                                        astr += "\r\n" + System.Security.SecurityElement.Escape(sd);
                                     else
                                     if (Элементы[i].ЭлементыПриказа[j].ПоПриказу != СогласноПриказу.Conclusion)
-                                        str += "\r\n" + tab + " <" + Элементы[i].ЭлементыПриказа[j].ПоПриказу.ToString() + "> " + sd + " </" + Элементы[i].ЭлементыПриказа[j].ПоПриказу.ToString() + ">";
+                                        str += "\r\n" + tab + " <" + Элементы[i].ЭлементыПриказа[j].ПоПриказу.ToString() + "> " + System.Security.SecurityElement.Escape(sd) + " </" + Элементы[i].ЭлементыПриказа[j].ПоПриказу.ToString() + ">";
                                 }
                             }
                         }
@@ -158,6 +158,11 @@ namespace PRIVIVAN
                     }
                 }
 
+                if (astr.Length > 0)
+                {
+                    str += "\r\n" + tab + " <" + СогласноПриказу.Inform.ToString() + ">" + astr + "\r\n" + tab + " </" + СогласноПриказу.Inform.ToString() + ">";
+                    astr = "";
+                }
                 // The accumulated texts are passed through the RichTextBox so that only plain text
                 // reaches the message.
                 Теллогенератор.Rtf = MyRTF.MyRTF2RTF(i_p);
@@ -165,10 +170,10 @@ namespace PRIVIVAN
                 Теллогенератор.Rtf = MyRTF.MyRTF2RTF(i_z);
                 i_z = Теллогенератор.Text;
 
-                str += "\r\n" + tab + " <" + СогласноПриказу.Description.ToString() + ">\r\n" + i_p.Trim() + "\r\n" + tab + " </" + СогласноПриказу.Description.ToString() + ">";
+                str += "\r\n" + tab + " <" + СогласноПриказу.Description.ToString() + ">\r\n" + System.Security.SecurityElement.Escape(i_p.Trim()) + "\r\n" + tab + " </" + СогласноПриказу.Description.ToString() + ">";
                 // An empty conclusion still produces an empty Conclusion element rather than being
                 // omitted.
-                str += "\r\n" + tab + " <" + СогласноПриказу.Conclusion.ToString() + ">" + (i_z.Trim().Length > 0 ? "\r\n" + i_z.Trim() + "\r\n" + tab : "") + " </" + СогласноПриказу.Conclusion.ToString() + ">";
+                str += "\r\n" + tab + " <" + СогласноПриказу.Conclusion.ToString() + ">" + (i_z.Trim().Length > 0 ? "\r\n" + System.Security.SecurityElement.Escape(i_z.Trim()) + "\r\n" + tab : "") + " </" + СогласноПриказу.Conclusion.ToString() + ">";
                 // The operation header is only prepended when the body has more than 20 non-blank
                 // characters; the Description and Conclusion tags added just above always exceed
                 // that, so in practice the header is always present.
