@@ -47,6 +47,7 @@ try
 НаходимДанныеПоОдномустолбцу(МассивДанных, out СрокНайден, ref Срок, 2, "Up");
 }
 catch{}
+СрокНайден = true;
 // The text reads "Mid (Up-result - Low-result)". The range is added only when both side lookups
 // produced text.
 if(Срок[1]!="" & Срок[2]!=""){return(Срок[0]+" ("+Срок[2]+" - "+Срок[1]+")"); }
