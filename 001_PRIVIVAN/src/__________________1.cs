@@ -67,7 +67,7 @@ namespace PRIVIVAN
             for (int i = 0; i < 1000; i++)
             {
                 if (newRTF.Length > 4 && newRTF.LastIndexOf("\\par") == newRTF.Length - 4) newRTF = newRTF.Substring(0, newRTF.Length - 4);
-                else if (newRTF.LastIndexOf("\r\n") == newRTF.Length - 2) newRTF = newRTF.Substring(0, newRTF.Length - 2);
+                else if (newRTF.Length >= 2 && newRTF.LastIndexOf("\r\n") == newRTF.Length - 2) newRTF = newRTF.Substring(0, newRTF.Length - 2);
                 else break;
             }
 
