@@ -46,7 +46,7 @@ namespace PRIVIVAN
         {
             this.guid_User = guid_User;
             Изменено = false;
-            if (IDUserPos == "")
+            if (guid_User == "")
             {
                 ФИО = "";
                 Звание = "";
