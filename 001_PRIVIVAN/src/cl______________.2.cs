@@ -14,8 +14,8 @@ namespace PRIVIVAN
             if (e.Alt & e.KeyCode == Keys.F4)
             {
                 e.SuppressKeyPress = true;
-                // A null login form passes this test, and the cast below then dereferences null.
-                if (Program.ФормаВхода == null || ((Form)Program.ФормаВхода).Visible == false)
+                // Without a login form there is nothing to go back to, so the windows stay.
+                if (Program.ФормаВхода != null && ((Form)Program.ФормаВхода).Visible == false)
                 {
                     Program.СтекОкон.СкрытьОкна();
                     СкрытьОкна();
@@ -28,7 +28,7 @@ namespace PRIVIVAN
         {
             if (e.Alt & e.KeyCode == Keys.F4)
             {
-                if (((Form)Program.ФормаВхода).Visible == false)
+                if (Program.ФормаВхода != null && ((Form)Program.ФормаВхода).Visible == false)
                 {
                     Program.СтекОкон.СкрытьОкна();
                     СкрытьОкна();
