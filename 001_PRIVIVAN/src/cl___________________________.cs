@@ -180,6 +180,7 @@ namespace PRIVIVAN
                 int CountPostPoint = tex.Length - poin - 1;
                 double XX = 0;
                 if ((tex.Length - CountPostPoint) > 0)  XX = Convert.ToDouble(tex.Substring(tex.Length - CountPostPoint)) * Math.Pow(10, -CountPostPoint);
+                if (tex.TrimStart().StartsWith("-")) XX = -XX;
                 return Convert.ToDouble(tex.Substring(0, poin - 1 + 1)) + XX;
             }
         }
@@ -729,6 +730,7 @@ namespace PRIVIVAN
         /// </summary>
         internal static void Распознано_УдалитьДвойныеСкобкиТроеточие(ref string текст, int Start)
         {
+            if (Start < 0) return;
             int pos = текст.LastIndexOf("[[", Start);
             if (pos > -1)
             {
@@ -907,6 +909,7 @@ namespace PRIVIVAN
             int Jx = -1;
             for (int J = 0; J < vs.Length; J++)
             {
+                if (vs[J] == null) continue;
                 // "ml" and "cm3" must sit in the last three characters, so that these letters
                 // elsewhere in a line are not mistaken for a volume unit.
                 if (cl_ЗагрузчикФайловСАппарата.MyInStrSmallLetters(vs[J], "ml", 1, 0) > (vs[J].Length - 3) | cl_ЗагрузчикФайловСАппарата.MyInStrSmallLetters(vs[J], "mi", 1, 0) > -1
@@ -952,6 +955,7 @@ namespace PRIVIVAN
             int Jx =-1;
             for (int J = 0; J < vs.Length; J++)
             {
+                if (vs[J] == null) continue;
                 // IsSec is true when unit S ends the line, directly or followed by one space, and
                 // stands after a space or a digit. This keeps "s" from matching the end of a word.
                 Func<string, bool> IsSec = S =>
@@ -973,7 +977,7 @@ namespace PRIVIVAN
                               if (ps == " " || ps.IsNumeric())
                               {
                                   int pos = cl_ЗагрузчикФайловСАппарата.MyInStrSmallLetters(vs[J], S + " ", 1, 0);
-                                  if ((pos > -1) && (pos == vs[J].Length - S.Length))
+                                  if ((pos > -1) && (pos == vs[J].Length - S.Length - 1))
                                   {
                                       return true;
                                   }
@@ -1029,6 +1033,7 @@ namespace PRIVIVAN
             for (int J = 0; J < vs.Length; J++)
             {
                 // Any "%" after the first character marks a percentage line.
+                if (vs[J] == null) continue;
                 int PosPro=vs[J].LastIndexOf("%");
                 if (PosPro > 0 | PosPro>vs[J].Length - 3)
                 {
@@ -1365,6 +1370,7 @@ namespace PRIVIVAN
         private i_СохраняемыйCTR НайтипоследнююКоманду(string[] СтрокаКоманды, SH__Базовый форма)
         {
             i_СохраняемыйCTR Tx;
+            if (форма.ДанныеЗахвата == null) return null;
             int Nsl = СтрокаКоманды.Length-1;
             for (int J = Nsl; J >= 0; J--)
             {
@@ -1375,7 +1381,7 @@ namespace PRIVIVAN
                     // At most 30 parts per line are examined.
                     for (int Jx=0;Jx<30; Jx++)
                     {
-                        if (Nl == -1) break;
+                        if (Nl <= 0) break;
                         int Ntt = Stx.LastIndexOf(".", Nl-1);
                         if (Ntt > -1 && Stx.LastIndexOf("=") > Ntt | Stx.LastIndexOf(":") > Ntt)
                         {
@@ -1928,9 +1934,12 @@ namespace PRIVIVAN
                     //Ищем первое появление // или \\
                     if (FirstPos > -1) 
                     {
-                        StrFirstPos = Jx;
-                        PosComma = v.СтрокаКоманды[Jx].IndexOf("//");
-                        if (PosComma == -1) PosComma = v.СтрокаКоманды[Jx].IndexOf(@"\\");
+                        if (StrFirstPos == -1)
+                        {
+                            StrFirstPos = Jx;
+                            PosComma = v.СтрокаКоманды[Jx].IndexOf("//");
+                            if (PosComma == -1) PosComma = v.СтрокаКоманды[Jx].IndexOf(@"\\");
+                        }
                         EndPos = BT.LastIndexOf("//");
                         //если нет второго, ищем второе появление \\
                         if ((EndPos == -1) || (EndPos == FirstPos))
@@ -2224,9 +2233,9 @@ namespace PRIVIVAN
                             if (lines.Substring(0, 1) == "=") lines = lines.Substring(1);
                             if (lines.IndexOf(".") > -1) lines = lines.Substring(0, lines.IndexOf(".") - 1 + 1);
                             if (lines.IndexOf(",") > -1) lines = lines.Substring(0, lines.IndexOf(",") - 1 + 1);
-                            if (lines.Length == 1)
+                            if (lines.Length == 1 && (cl_ЗагрузчикФайловСАппарата.MyInStrBigLetters(lines, "0", 1, 0) > -1 | cl_ЗагрузчикФайловСАппарата.MyInStrBigLetters(lines, "O", 1, 0) > -1))
                             {
-                                if (cl_ЗагрузчикФайловСАппарата.MyInStrBigLetters(lines, "0", 1, 0) == -1 | cl_ЗагрузчикФайловСАппарата.MyInStrBigLetters(lines, "O", 1, 0) == -1)
+                                if (cl_ЗагрузчикФайловСАппарата.MyInStrBigLetters(lines, "0", 1, 0) > -1 | cl_ЗагрузчикФайловСАппарата.MyInStrBigLetters(lines, "O", 1, 0) > -1)
                                 {
                                     ФОРМА.Очистить();
                                 }
