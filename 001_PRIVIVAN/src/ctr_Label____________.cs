@@ -165,11 +165,11 @@ namespace PRIVIVAN
                 System.Drawing.Brush ABrush = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(255, 248, 253, 255));
                 pe.Graphics.FillPolygon(ABrush, points);
             }
-            else if (ПодМышкой)
+            else if (_ПодМышкой || ПодМышкой)
             {
                 // The hover colour brightens by 1% per label number. Number 10 gives (55, 154,
-                // 165). Above 70 the blue channel passes 255, and FromArgb throws.
-                System.Drawing.Brush ABrush = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(255, (int)(50 * (1.0 + (0.01 * BaseNuber))), (int)(140 * (1.0 + (0.01 * BaseNuber))), (int)(150 * (1.0 + (0.01 * BaseNuber)))));
+                // 165). Each channel is capped at 255.
+                System.Drawing.Brush ABrush = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(255, Math.Min(255, (int)(50 * (1.0 + (0.01 * BaseNuber)))), Math.Min(255, (int)(140 * (1.0 + (0.01 * BaseNuber)))), Math.Min(255, (int)(150 * (1.0 + (0.01 * BaseNuber))))));
                 pe.Graphics.FillPolygon(ABrush, points);
                 if (Доступен)
                 {
