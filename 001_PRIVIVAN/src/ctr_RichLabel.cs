@@ -178,16 +178,18 @@ namespace PRIVIVAN
             // Drops the first two characters of the clicked link text and removes the U+2000
             // spacing in both escaped and literal form, so the text can be found in the translated
             // RTF.
+            string ИсходныйТекст = Text;
             Text = Text.Substring(2);
             Text = Text.Replace(@"\u8192?", "");
             Text = Text.Replace("\u2000", ""); 
             string rtf = MyRTF.ПеревестиRtfНаРусский(richTextBox1.Rtf);
 
             // The link target is the text between the next '<' after the clicked text and the
-            // following ">>". If either marker is missing, the Substring call throws.
+            // following ">>". If a marker is missing, the clicked link text itself is returned.
             int ind0 = rtf.IndexOf("<" + Text);
             int ind1 = rtf.IndexOf("<", ind0 + 1);
             int ind2 = rtf.IndexOf(">>", ind1 + 1);
+            if (ind0 < 0 || ind1 < 0 || ind2 < 0) return ИсходныйТекст.Trim();
             return rtf.Substring(ind1 + 1, ind2 - ind1 - 1).Trim();
         }
 
