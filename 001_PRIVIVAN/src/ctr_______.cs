@@ -172,11 +172,11 @@ namespace PRIVIVAN
             Color c = Parent.BackColor;
             if (СоСканера) c = cl_ЦветоваяСхема.ФонПоляСоСканера;
 
-            pe.Graphics.FillRectangle(new SolidBrush(c), ClientRectangle);
+            using (SolidBrush fon = new SolidBrush(c)) pe.Graphics.FillRectangle(fon, ClientRectangle);
             // The radio mark uses a rectangle 2 px larger, centred on the control height rather
             // than the font height.
             Rectangle rr = new Rectangle(new Point(-1, Height / 2 - CHecksize2 / 2 - 1), new Size(CHecksize2 + 2, CHecksize2 + 2));
-            pe.Graphics.DrawRectangle(new Pen(Parent.BackColor), new Rectangle(ClientRectangle.Left, ClientRectangle.Top, ClientRectangle.Width + 1, ClientRectangle.Height));
+            using (Pen ramka = new Pen(Parent.BackColor)) pe.Graphics.DrawRectangle(ramka, new Rectangle(ClientRectangle.Left, ClientRectangle.Top, ClientRectangle.Width + 1, ClientRectangle.Height));
             if (Checked)
             {
                 if (РадиоФлажок)
@@ -202,24 +202,25 @@ namespace PRIVIVAN
                 add = 0;
             if (Program.FontName == "Century Gothic")
             {
-                pe.Graphics.DrawString(Text, new Font(Font, TextStyle), new SolidBrush(Color.FromArgb(220, 0, 0, 0)), new Rectangle(Padding.Left + (int)(CHRECT.Right * 1.0), Padding.Top + 1 + add, Width - Padding.Right, Height - Padding.Bottom));
+                using (Font tf = new Font(Font, TextStyle)) using (SolidBrush tb = new SolidBrush(Color.FromArgb(220, 0, 0, 0))) pe.Graphics.DrawString(Text, tf, tb, new Rectangle(Padding.Left + (int)(CHRECT.Right * 1.0), Padding.Top + 1 + add, Width - Padding.Right, Height - Padding.Bottom));
             }
             if (Program.FontName == "Lucida Sans Unicode")
             {
-                pe.Graphics.DrawString(Text, new Font(Font, TextStyle), new SolidBrush(Color.FromArgb(120, 0, 0, 0)), new Rectangle(Padding.Left + (int)(CHRECT.Right * 1.0), Padding.Top + 1 + add, Width - Padding.Right, Height - Padding.Bottom));
+                using (Font tf = new Font(Font, TextStyle)) using (SolidBrush tb = new SolidBrush(Color.FromArgb(120, 0, 0, 0))) pe.Graphics.DrawString(Text, tf, tb, new Rectangle(Padding.Left + (int)(CHRECT.Right * 1.0), Padding.Top + 1 + add, Width - Padding.Right, Height - Padding.Bottom));
             }
             // This if/else follows the two font checks above. Century Gothic and Lucida therefore
             // get their caption drawn twice: once with their own alpha and again by the else
             // branch.
             if (Program.FontName == "Arial")
             {
-                pe.Graphics.DrawString(Text, new Font(Font, TextStyle), new SolidBrush(Color.FromArgb(230, 0, 0, 0)), new Rectangle(Padding.Left + (int)(CHRECT.Right * 1.0), Padding.Top + 2 + add, Width - Padding.Right, Height - Padding.Bottom));
+                using (Font tf = new Font(Font, TextStyle)) using (SolidBrush tb = new SolidBrush(Color.FromArgb(230, 0, 0, 0))) pe.Graphics.DrawString(Text, tf, tb, new Rectangle(Padding.Left + (int)(CHRECT.Right * 1.0), Padding.Top + 2 + add, Width - Padding.Right, Height - Padding.Bottom));
             }
             else
             {
-                pe.Graphics.DrawString(Text, new Font(Font, TextStyle), new SolidBrush(Color.FromArgb(210, 0, 0, 0)), new Rectangle(Padding.Left + (int)(CHRECT.Right * 1.0), Padding.Top + 1 + add, Width - Padding.Right, Height - Padding.Bottom));
+                using (Font tf = new Font(Font, TextStyle)) using (SolidBrush tb = new SolidBrush(Color.FromArgb(210, 0, 0, 0))) pe.Graphics.DrawString(Text, tf, tb, new Rectangle(Padding.Left + (int)(CHRECT.Right * 1.0), Padding.Top + 1 + add, Width - Padding.Right, Height - Padding.Bottom));
 
             }
+            F.Dispose();
         }
 
         protected override void OnFontChanged(EventArgs e)
