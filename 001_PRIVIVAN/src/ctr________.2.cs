@@ -236,13 +236,13 @@ namespace PRIVIVAN
                         }
                         
                         string ID_SHABLON = TT.Rows[N]["id_shablon"].ToString();
+                        // If the stored template id is not loaded on this tab, the first loaded
+                        // template is used instead.
+                        if (!Шаблоны.ContainsKey(ID_SHABLON)) ID_SHABLON = Шаблоны.First().Key;
                         ПоказатьШаблон(Convert.ToInt32(ID_SHABLON));
                         ИндексШаблонаТекущего = Convert.ToInt32(ID_SHABLON);
 
                         GUID_REC = (Guid)TT.Rows[N]["guid_REC"];
-                        // If the stored template id is not loaded on this tab, the first loaded
-                        // template is filled instead.
-                        if (!Шаблоны.ContainsKey(ID_SHABLON)) ID_SHABLON = Шаблоны.First().Key;
                         Шаблоны[ID_SHABLON].ЗаполнитьДанные(GUID_REC);
                         // если Тип Вкладки двойной то второй заполнить
                         if (ТипВкладки == ТипыВкладок.Двойная)
@@ -756,6 +756,11 @@ namespace PRIVIVAN
                 // clamped to the new total, so deleting the last record moves back one step.
                 Program.DB.УдалитьРекордНаВкладке(GUID_REC.ToString());
                 Шаблоны[ИндексШаблонаТекущего.ToString()].УдалитьСтроку();
+                if (ТипВкладки == ТипыВкладок.Двойная)
+                {
+                    Program.DB.УдалитьРекордНаВкладке(GUID_REC2.ToString());
+                    Шаблоны2[ИндексШаблонаТекущего.ToString()].УдалитьСтроку();
+                }
                 NsortMax--;
                 if (Nsort > NsortMax) Nsort--;
 
