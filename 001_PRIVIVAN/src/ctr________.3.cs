@@ -10,9 +10,10 @@ namespace PRIVIVAN
     {
         private void ПолеНомер_Validated(object sender, EventArgs e)
         {
-            // Non-numeric text makes Convert.ToInt32 throw. Numeric input is clamped to
+            // Non-numeric text is ignored. Numeric input is clamped to
             // 1..NsortMax; with NsortMax 3, typing 7 gives 3 and typing 0 gives 1.
-            int Значение = Convert.ToInt32(((ToolStripTextBox)sender).Text);
+            int Значение;
+            if (!int.TryParse(((ToolStripTextBox)sender).Text, out Значение)) return;
             if (Значение > NsortMax) Значение = NsortMax;
             if (Значение < 1) Значение = 1;
             if (Nsort != Значение)
@@ -510,6 +511,7 @@ namespace PRIVIVAN
                         }
                     }
 
+                    if (ИзменяемаяСторона == Стороны.обе) rtf.RTF = rtf.продолжить(текст, "");
                     // The text is appended only when it is not yet present, so repeating a load
                     // does not duplicate it.
                     if (Заключение.richTextBox1.Text.IndexOf(MyRTF.MyRTF2Text(rtf.RTF)) == -1)
