@@ -414,7 +414,7 @@ namespace PRIVIVAN
                     string lbl = VKL_DEF["Label_" + Program.CurLANG.ToString()].ToString();
                     Разрешение1.ЛевыйЛейбл = lbl;
                     Разрешение2.ЛевыйЛейбл = lbl;
-                    if(ТипВкладки != ТипыВкладок.Двойная)  tableLayoutPanel4.Visible = false;
+                    if(ConvertToTabType(VKL_DEF["Type"].ToString()) != ТипыВкладок.Двойная)  tableLayoutPanel4.Visible = false;
                 }
                 else
                 {
