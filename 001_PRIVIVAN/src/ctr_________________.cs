@@ -1669,15 +1669,15 @@ namespace PRIVIVAN
             if (_ТипКонтрола == ТипыКонтрола.ПолеFloat)
             {
                 // Float fields accept only the characters between '/' and ';', which are '0'–'9'
-                // and ':', plus comma and dot. Minus is not in the set.
-                if (!((('/' < e.KeyChar) & (e.KeyChar < ';')) | e.KeyChar == ',' | e.KeyChar == '.'))
+                // and ':', plus comma, dot and Backspace. Minus is not in the set.
+                if (!((('/' < e.KeyChar) & (e.KeyChar < ';')) | e.KeyChar == ',' | e.KeyChar == '.' | e.KeyChar == '\b'))
                     e.Handled = true;
                 return;
             }
             if (_ТипКонтрола == ТипыКонтрола.ПолеInt | _ТипКонтрола == ТипыКонтрола.ПолеUInt )
             {
-                // Integer fields accept the same digit range without separators.
-                if (!(('/' < e.KeyChar) & (e.KeyChar < ';')))
+                // Integer fields accept the same digit range and Backspace, without separators.
+                if (!(('/' < e.KeyChar) & (e.KeyChar < ';') | e.KeyChar == '\b'))
                     e.Handled = true;
                 return;
 
@@ -1882,9 +1882,9 @@ namespace PRIVIVAN
 
             set
             {
-                // Setting a Флажок field always empties the text whatever value is given. The
-                // getter then calls Convert.ToBoolean on that text.
-                if (ТипКонтрола == ТипыКонтрола.Флажок) richTextBox1.Text = "";
+                // Setting a Флажок field stores the value as boolean text. The getter then calls
+                // Convert.ToBoolean on that text.
+                if (ТипКонтрола == ТипыКонтрола.Флажок) richTextBox1.Text = Convert.ToBoolean(value).ToString();
                 else if (ТипКонтрола == ТипыКонтрола.ПолеRTF)
                 { 
                     // For RTF fields the whole content is selected before it is replaced.
