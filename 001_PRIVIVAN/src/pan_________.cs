@@ -244,9 +244,8 @@ namespace PRIVIVAN
         }
 
         /// <summary>
-        /// Variant keyed by examination too. It always adds new labels without removing old ones,
-        /// so repeat calls on the same panel stack labels in the same cells. Columns collapsed here
-        /// are never widened again by this overload.
+        /// Variant keyed by examination too. It removes the row labels of earlier loads before
+        /// adding new ones, and widens collapsed columns again when their values are present.
         /// </summary>
         internal void ЗагрузитьНорматив(int id_Shablon, int Автор, int Величина,int Обследование, bool Дополнительно)
         {
@@ -287,11 +286,22 @@ namespace PRIVIVAN
                         tableLayoutPanel1.ColumnStyles[2].Width = 1;
                         tableLayoutPanel2.ColumnStyles[2].Width = 1;
                     }
+                    else //Нормативы в ОБЫЧНОМ порядке 
+                    {
+                        Поле3_Надпись.Text = "Нед.";
+                        Надпись12.Text = "дн.";
+                        Надпись12.Visible = true;
+                        tableLayoutPanel1.ColumnStyles[2].Width = tableLayoutPanel1.ColumnStyles[5].Width;
+                        tableLayoutPanel2.ColumnStyles[2].Width = tableLayoutPanel1.ColumnStyles[5].Width;
+                    }
                 }
             }
 
             using (DataTable t = Program.DB.Нормативы_Найти(id_Shablon.ToString(), Авт, Величина.ToString(), Обследование.ToString(), "" ))
             {
+                for (int k = tableLayoutPanel2.Controls.Count - 1; k >= 0; k--)
+                    if (tableLayoutPanel2.Controls[k].Name.StartsWith("label_")) tableLayoutPanel2.Controls[k].Dispose();
+                Nmax = -1;
                 string[] list = { "нед", "дн", "2.5", "5", "50", "95", "97.5", " " };
                 int[] lb = { 0, 1, 3, 4, 5, 6, 7, 8 };
 
@@ -372,17 +382,35 @@ namespace PRIVIVAN
                     tableLayoutPanel2.ColumnStyles[7].Width = 0;
                     tableLayoutPanel2.ColumnStyles[3].Width = 0;
                 }
+                float Ширина = tableLayoutPanel1.ColumnStyles[5].Width;
+                if (Дополнительно)
+                {
+                    tableLayoutPanel1.ColumnStyles[7].Width = Ширина;
+                    tableLayoutPanel1.ColumnStyles[3].Width = Ширина;
+                    tableLayoutPanel2.ColumnStyles[7].Width = Ширина;
+                    tableLayoutPanel2.ColumnStyles[3].Width = Ширина;
+                }
 
                 if (!hasLow)
                 {
                     tableLayoutPanel1.ColumnStyles[4].Width = 0;
                     tableLayoutPanel2.ColumnStyles[4].Width = 0;
                 }
+                else
+                {
+                    tableLayoutPanel1.ColumnStyles[4].Width = Ширина;
+                    tableLayoutPanel2.ColumnStyles[4].Width = Ширина;
+                }
 
                 if (!hasUp)
                 {
                     tableLayoutPanel1.ColumnStyles[6].Width = 0;
                     tableLayoutPanel2.ColumnStyles[6].Width = 0;
+                }
+                else
+                {
+                    tableLayoutPanel1.ColumnStyles[6].Width = Ширина;
+                    tableLayoutPanel2.ColumnStyles[6].Width = Ширина;
                 }
 
                 // With no low or up values at all, the 50% header shows the norm caption string in
