@@ -155,7 +155,7 @@ namespace PRIVIVAN
         {
             if (CTR.Библиотека.Таблица == null) return;
 
-            if (I > -1 | id_Group != "0")
+            if ((I > -1 | id_Group != "0") && I < MaxN)
             {
                 RichTextBox RTB = (RichTextBox)ТаблицаСКонтролами.Controls["Фраза_" + I.ToString()];
                 RTB.BackColor = ЦветКнопки;
@@ -171,6 +171,7 @@ namespace PRIVIVAN
             {
                 I = I + 1;
                 RichTextBox RTB = (RichTextBox)ТаблицаСКонтролами.Controls["Фраза_" + I.ToString()];
+                if (RTB == null) continue;
                 RTB.BackColor = System.Drawing.Color.White;
                 RTB.Rtf = MyRTF.MyRTF2RTF(dr[i]["Text_" + Program.CurLANG.ToString()].ToString(), RTB);
                 // Document rows are tagged "<separator>;<id_Doc>;<id_group>". The separator is "1"
@@ -252,14 +253,14 @@ namespace PRIVIVAN
             // когда длинные статьи
 
             int I = -1;             //Сквозная нумерация совмещенных групп и элементов
-            // Index of the last section button used. It stops growing at 19 because there are only
-            // buttons Группа1..Группа19.
+            // Index of the last section button used. It stops growing at 18 because the button used
+            // is index + 1 and there are only buttons Группа1..Группа19.
             int Ikol_группы = -1;   //Номер контрола, занимающего группы элементов
 
             for (int i = 0; i < (Библиотека.Группы == null ? 0 : Библиотека.Группы.Rows.Count); i++)
             {
                 I++;
-                if (Ikol_группы < 19) Ikol_группы++;
+                if (Ikol_группы < 18) Ikol_группы++;
                 // Button names are 1-based, and Группа0 is the fixed "ВСЕ ГРУППЫ" button.
                 RTB = (RichTextBox)TableWithGroups.Controls["Группа" + (Ikol_группы + 1).ToString()];
                 RTB.Rtf = MyRTF.MyRTF2RTF(Библиотека.Группы.Rows[i]["Text_" + Program.CurLANG.ToString()].ToString());
@@ -282,7 +283,7 @@ namespace PRIVIVAN
                             if (I > -1)
                             {
                                 I++;
-                                Ikol_группы++;
+                                if (Ikol_группы < 18) Ikol_группы++;
                                 RTB = (RichTextBox)TableWithGroups.Controls["Группа" + (Ikol_группы + 1).ToString()];
 
                                 RTB.Rtf = MyRTF.MyRTF2RTF("Разное");
@@ -322,7 +323,7 @@ namespace PRIVIVAN
             {
                 // Makes the table end just below the last row, then hides any rows past the last
                 // one actually filled.
-                ТаблицаСКонтролами.Height = ТаблицаСКонтролами.Controls["Фраза_" + (Nnew - 1).ToString()].Bottom + 20;
+                ТаблицаСКонтролами.Height = ТаблицаСКонтролами.Controls["Фраза_" + (Math.Min(Nnew, MaxN) - 1).ToString()].Bottom + 20;
                 for (int ii = Nnew - 1; ii > I; ii--)
                 {
                     ТаблицаСКонтролами.Controls["Фраза_" + ii.ToString()].Visible = false;
@@ -458,6 +459,7 @@ namespace PRIVIVAN
             if (i == 0) Strip_Группа.DropDownItems["группа" + i.ToString() + "_ToolStripMenuItem"].Visible = false;
             // The item text is copied from the section button with the same number. An empty
             // button reads as "Разное".
+            if (TableWithGroups.Controls["Группа" + i.ToString()] == null) return;
             string Text = TableWithGroups.Controls["Группа" + i.ToString()].Text;
             if (Text == "") Text = "Разное";
             Strip_Группа.DropDownItems["группа" + i.ToString() + "_ToolStripMenuItem"].Text = Text;
@@ -925,8 +927,8 @@ namespace PRIVIVAN
 
         private void Документ_Изменить()
         {
-            // Opens the editor for the right-clicked document. It needs the file already opened by
-            // a click, because CurFilePathName comes from that.
+            // Opens the editor for the right-clicked document. CurFilePathName comes from opening
+            // the file; a PDF, which a right click does not open, is only extracted here.
             int i = Convert.ToInt32(текущийКонтролФразы.Name.Substring(6));
             curGuid = Guid.Parse(GUIDS[i]);
             int ТипФайла = FileTypes[i];
@@ -934,6 +936,7 @@ namespace PRIVIVAN
             System.Data.DataRow[] d = Библиотека.Таблица.Select("guid_doc='" + curGuid.ToString() + "'");
             if (d.Length == 0) return;
 
+            if (ТипФайла == 2) CurFilePathName = pan_Документ.ИзвлечьФайл(curGuid, Name == "pan_БиблиотекаСправка" ? "0" : d[0]["id_vkl"].ToString());
             string p = CurFilePathName;
             if (p == "") return;
 
@@ -969,7 +972,7 @@ namespace PRIVIVAN
             h.BiblioLink.Text = d[0]["BiblioLink"].ToString();
             h.WebLink.Text = d[0]["WebLink"].ToString();
             // Scale is stored as a fraction and shown as a percentage. A stored 0 is shown as 100.
-            h.МасштабТекст.Text = (Convert.ToInt32(d[0]["Scale"]) * MaxN).ToString();
+            h.МасштабТекст.Text = (Convert.ToDouble(d[0]["Scale"]) * MaxN).ToString();
             if (h.МасштабТекст.Text == "0") h.МасштабТекст.Text = "100";
             h.Show();
         }
