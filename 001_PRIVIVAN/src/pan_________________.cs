@@ -76,7 +76,7 @@ namespace PRIVIVAN
         void ЗаполнитьГруппу(ref int I)
         {
             RichTextBox РТБ;
-            for (int y = 0; y < Таблица.Rows.Count; y++)
+            for (int y = 0; y < Таблица.Rows.Count && y < MaxN; y++)
             {
                 I = I + 1;
                 РТБ = (RichTextBox)ТаблицаСКонтролами.Controls["Фраза_" + I.ToString()];
@@ -98,8 +98,8 @@ namespace PRIVIVAN
             
             //пересоздаем котнролы
             int НомерСтрокиОткуда = ТаблицаСКонтролами.Controls.Count;
-            // The row count of the loaded table is the number of controls that must be visible.
-            int очистить = Таблица.Rows.Count;
+            // The row count of the loaded table, capped at MaxN, is the number of controls that must be visible.
+            int очистить = Math.Min(Таблица.Rows.Count, MaxN);
             // Missing controls are created only up to MaxN. Existing ones are reused rather than
             // recreated.
             if (очистить > НомерСтрокиОткуда) { for (int m = НомерСтрокиОткуда; m < очистить; m++) { if (m < MaxN) ДобавитьКонтрол(m); } }
