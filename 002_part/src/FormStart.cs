@@ -621,8 +621,8 @@ namespace ПравкаБД {
           WshShell shell = new WshShell();
           var Folder = shell.SpecialFolders.Item("MyDocuments");
           tbПутьУстановки.Text = Folder + "\\ДиАссистент";
-          // The retry into My Documents does a plain install, without import.
-          return Установить();
+          // The retry into My Documents keeps the same import choice.
+          return Установить(СИмпортом);
         }
         else
         {
