@@ -351,13 +351,16 @@ namespace ПравкаБД
                         string Vals = "";
                         for (int n1 = 0; n1 < dt_1.Columns.Count; n1++)
                         {
-                            string val = dt_1.Rows[n2][n1].ToString();
+                            object cell = dt_1.Rows[n2][n1];
+                            string val = cell is DateTime ? cell.ToString()
+                                : Convert.ToString(cell, System.Globalization.CultureInfo.InvariantCulture);
 
                             // Guid, string and date values are quoted with embedded apostrophes
                             // doubled, so O'Neil becomes 'O''Neil'.
-                            if (dt_1.Columns[n1].DataType == System.Type.GetType("System.Guid")
+                            if ((dt_1.Columns[n1].DataType == System.Type.GetType("System.Guid")
                                 || dt_1.Columns[n1].DataType == System.Type.GetType("System.String")
                                 || dt_1.Columns[n1].DataType == System.Type.GetType("System.DateTime"))
+                                && !(cell is DBNull))
 
                                 val = "'" + val.Replace("'", "''") + "'";
 
