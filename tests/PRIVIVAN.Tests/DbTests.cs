@@ -225,6 +225,30 @@ namespace PRIVIVAN.Tests
         }
 
         [Fact]
+        public void FileWithoutExtensionIsStoredAndReadBack()
+        {
+            string Папка = Путь("DbTest_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Папка);
+            // as ДБ.Файл_ДобавитьКБД and SH__Изображения store and read a picture
+            var БД = new ClassDBCE { sFileName1 = @"\FileDB.sdf", PathtoFileDB = Папка };
+            string Ошибка, Имя;
+            Guid guid;
+            try
+            {
+                БД.WriteFileInTable("README", out Ошибка, new byte[] { 1, 2, 3 }, "TableFileName", out guid);
+                БД.ReadFileInTable("(*)", out Ошибка, "TableFileName", Папка, guid, out Имя);
+
+                Assert.Equal("", Ошибка);
+                Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.Combine(Папка, Имя)));
+            }
+            finally
+            {
+                InstatntReqCDBCE.Execute_Ex("FileDB.sdf", "delete from TableFileName where FileName='README'");
+                Directory.Delete(Папка, true);
+            }
+        }
+
+        [Fact]
         public void SurveyIsCreatedOnce()
         {
             string guid = Guid.NewGuid().ToString();
