@@ -249,6 +249,23 @@ namespace PRIVIVAN.Tests
         }
 
         [Fact]
+        public void PhraseReadsBackAsItWasWritten()
+        {
+            Program.Пользователь = new cl_Пользователь { IDUser = "1", id_view = "1" };
+            string Текст = @"{\rtf1 37\'b0C \'e0}";
+            try
+            {
+                Program.DB.Фраза_ДобавитьВТаблицу("VISITS_Phrase", "777", 1, 1, Текст);
+
+                Assert.Equal(Текст, Program.DB.Фраза_НайтиЗначение("VISITS_Phrase", "777", "1", Program.CurLANG.ToString(), "0"));
+            }
+            finally
+            {
+                InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "delete from VISITS_Phrase where id_Field=777");
+            }
+        }
+
+        [Fact]
         public void SurveyIsCreatedOnce()
         {
             string guid = Guid.NewGuid().ToString();
