@@ -266,6 +266,22 @@ namespace PRIVIVAN.Tests
         }
 
         [Fact]
+        public void FirstDocumentSectionOfATabIsListed()
+        {
+            Program.Пользователь = new cl_Пользователь { IDUser = "1", id_view = "1" };
+            try
+            {
+                Program.DB.DocРаздел_Создать("999", "1", "Раздел", "999");
+
+                Assert.Single(Program.DB.DocРаздел_Найти("999").Select("Text_" + Program.CurLANG.ToString() + "='Раздел'"));
+            }
+            finally
+            {
+                InstatntReqCDBCE.Execute_Ex("SH_0.sdf", "delete from VKL_DocsGroup where id_vkl=999");
+            }
+        }
+
+        [Fact]
         public void SurveyIsCreatedOnce()
         {
             string guid = Guid.NewGuid().ToString();
