@@ -282,6 +282,31 @@ namespace PRIVIVAN.Tests
         }
 
         [Fact]
+        public void FractionsAreStoredUnderACommaDecimalCulture()
+        {
+            var Культура = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("ru-RU");
+            string guid = Guid.NewGuid().ToString();
+            try
+            {
+                Program.DB.Услуга_Сохранить(guid, "Услуга", false, 1250.5);
+                Program.DB.СБ_дополнительно_Сохранить(guid, "1", new DateTime(2026, 12, 14), 12.5f, 3.5f, true);
+                Program.DB.Посещение_создать(guid, 0.5, 1, guid, guid, guid, guid, 2026, 12, 14);
+
+                Assert.Equal(1250.5, Convert.ToDouble(Program.DB.Услуга_Найти(guid).Rows[0]["price_1"]));
+                Assert.Equal(12.5, Convert.ToDouble(Program.DB.СБ_дополнительно_Найти(guid).Rows[0]["GestAge1"]));
+                Assert.Equal(0.5, Convert.ToDouble(Program.DB.НайтиVISITS_ForPatient(guid).Rows[0]["Age"]));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = Культура;
+                InstatntReqCDBCE.Execute_Ex("Environment.sdf", "delete from SERV where id='" + guid + "'");
+                InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "delete from GestAge where guid_Visit='" + guid + "'");
+                InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "delete from VISITS where guid_Visit='" + guid + "'");
+            }
+        }
+
+        [Fact]
         public void SurveyIsCreatedOnce()
         {
             string guid = Guid.NewGuid().ToString();
