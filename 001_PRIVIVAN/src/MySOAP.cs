@@ -24,7 +24,7 @@ namespace PRIVIVAN
         /// </summary>
         public void ЗапроситьБАРСвопрос(string ТелоЗапроса)
         {
-            string Адрес = Сервер.StartsWith("http://") ? Сервер : "http://" + Сервер;
+            string Адрес = Сервер.StartsWith("http://") || Сервер.StartsWith("https://") ? Сервер : "http://" + Сервер;
             string Конверт = "<?xml version=\"1.0\" encoding=\"utf-8\"?>\r\n"
                 + "<soapenv:Envelope xmlns:soapenv=\"http://schemas.xmlsoap.org/soap/envelope/\" xmlns:soap=\"" + Адрес + "\">\r\n"
                 + "   <soapenv:Header/>\r\n"
