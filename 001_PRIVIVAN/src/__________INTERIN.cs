@@ -63,7 +63,7 @@ namespace PRIVIVAN
                             TextWithcontrolChars = RT1.Text;
                             if (Элементы[I].ЭлементыПриказа[J].ПоПриказу == СогласноПриказу.Conclusion)
                             {
-                                Б = Б + Элементы[I].Строка + "\v";//в режиме простого редактора это заключение
+                                Б = Б + Элементы[I].ЭлементыПриказа[J].Строка + "\v";//в режиме простого редактора это заключение
                             }
                         }
                     }
@@ -84,12 +84,12 @@ namespace PRIVIVAN
                             TextWithcontrolChars= RT1.Text;
                             if (Элементы[I].ЭлементыПриказа[J].ПоПриказу == СогласноПриказу.Inform)
                             {
-                                Info = Info + "\r\n" + TextWithcontrolChars;
+                                Info = Info + "\r\n" + System.Security.SecurityElement.Escape(TextWithcontrolChars);
                             }
                             else
                             if (Элементы[I].ЭлементыПриказа[J].ПоПриказу != СогласноПриказу.Conclusion)
                             {
-                                В += "\r\n" + ОтступВставки + " <" + Элементы[I].ЭлементыПриказа[J].ПоПриказу + "> " + TextWithcontrolChars + " </" + Элементы[I].ЭлементыПриказа[J].ПоПриказу + ">";
+                                В += "\r\n" + ОтступВставки + " <" + Элементы[I].ЭлементыПриказа[J].ПоПриказу + "> " + System.Security.SecurityElement.Escape(TextWithcontrolChars) + " </" + Элементы[I].ЭлементыПриказа[J].ПоПриказу + ">";
                             }
                         }
                     }
@@ -148,12 +148,13 @@ namespace PRIVIVAN
                     }
                 }
             }
+            if (Info.Length > 0) В = В + "\r\n" + ОтступВставки + " <" + СогласноПриказу.Inform + ">" + Info + "\r\n" + ОтступВставки + " </" + СогласноПриказу.Inform + ">";
             RT1.Rtf = MyRTF.MyRTF2RTF(А);
             А = RT1.Text;
             RT1.Rtf = MyRTF.MyRTF2RTF(Б);
             Б = RT1.Text;
-            В = В + "\r\n" + ОтступВставки + " <" + СогласноПриказу.Description+">\r\n" + А.Trim() + "\r\n" + ОтступВставки+" </" + СогласноПриказу.Description + ">";
-            В = В + "\r\n" + ОтступВставки + " <" + СогласноПриказу.Conclusion + ">"+ (Б.Trim().Length>0?"\r\n" + Б.Trim() + "\r\n" + ОтступВставки:"")+" </" + СогласноПриказу.Conclusion + ">";
+            В = В + "\r\n" + ОтступВставки + " <" + СогласноПриказу.Description+">\r\n" + System.Security.SecurityElement.Escape(А.Trim()) + "\r\n" + ОтступВставки+" </" + СогласноПриказу.Description + ">";
+            В = В + "\r\n" + ОтступВставки + " <" + СогласноПриказу.Conclusion + ">"+ (Б.Trim().Length>0?"\r\n" + System.Security.SecurityElement.Escape(Б.Trim()) + "\r\n" + ОтступВставки:"")+" </" + СогласноПриказу.Conclusion + ">";
             if(В.Trim().Length>20)В =  "<Operation> SaveResult </Operation>" + В;
             //ПодготовитьДопПоля
             bool ПервыйЭлемент;
