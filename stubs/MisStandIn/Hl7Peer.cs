@@ -45,6 +45,7 @@ namespace MisStandIn
             using (TcpClient client = new TcpClient())
             {
                 client.Connect(IPAddress.Loopback, port);
+                client.ReceiveTimeout = 30000;
                 byte[] data = Encoding.UTF8.GetBytes(Frame(message));
                 client.GetStream().Write(data, 0, data.Length);
                 return Unframe(Read(client.GetStream()));

@@ -75,6 +75,29 @@ namespace PRIVIVAN.Tests
         }
 
         [Fact]
+        public void AnOrderLongerThanOneReadIsAcknowledged()
+        {
+            int Порт = new Random().Next(20000, 40000);
+            const string лк = "KEY_PLACEHOLDER";
+            Program.DB.Настройка_Запомнить("Medialog_ip_Listen", Program.Lic.Зашифровать2("127.0.0.1", лк), "MIS");
+            Program.DB.Настройка_Запомнить("Medialog_port_Listen", Program.Lic.Зашифровать2(Порт.ToString(), лк), "MIS");
+            Program.DB.Настройка_Запомнить("Medialog_ip_Send", Program.Lic.Зашифровать2("127.0.0.1", лк), "MIS");
+            Program.DB.Настройка_Запомнить("Medialog_port_Send", Program.Lic.Зашифровать2("1", лк), "MIS");
+            var Медиалог = new Интеграция_Medialog();
+            try
+            {
+                string Ответ = Hl7Peer.SendOrder(Порт, Заказ + "NTE|1||" + new string('x', 5000) + "\r");
+                Assert.Equal("ORD42", Hl7Peer.Field(Ответ, "MSA", 2));
+            }
+            finally
+            {
+                Медиалог.NoListen = true;
+                Медиалог.Отключить();
+                Медиалог.NoListen = false;
+            }
+        }
+
+        [Fact]
         public void AnOrderOpensAFilledPatientCardAndTheSaveButtonSendsTheResultBack()
         {
             using (var МИС = new Hl7Peer())
@@ -202,6 +225,15 @@ namespace PRIVIVAN.Tests
                 Assert.Contains("uzd_lpu", Сервер.Received.Single());
             }
             Assert.Equal("false", Интеграция_BARS.ПроверитьСоединение("127.0.0.1:1"));
+        }
+
+        [Fact]
+        public void BarsRequestsCarryTheServiceIdAndTheBirthdateAsTheServiceReadsThem()
+        {
+            var БАРС = new Интеграция_BARS();
+            Assert.Contains("<id>12</id>", БАРС.ЗапросУслугиПоНомеру(10903, 12));
+            var Пациент = new Интеграция_BARS.CurPatient { surname = "Иванова", birthdate = new DateTime(1980, 3, 5) };
+            Assert.Contains("<birthdate>1980-03-05</birthdate>", БАРС.ЗапросРегистраПациентов(10903, Пациент));
         }
 
         [Fact]
