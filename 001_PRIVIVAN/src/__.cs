@@ -467,7 +467,7 @@ namespace PRIVIVAN
                         for (int i = 0; i < dt.Columns.Count; i++)
                         {
                             string Val = Convert.ToString(dt.Rows[t][i], CultureInfo.InvariantCulture);
-                            if (dt.Columns[i].DataType == Type.GetType("System.Guid") || dt.Columns[i].DataType == Type.GetType("System.String") || dt.Columns[i].DataType == Type.GetType("System.DateTime"))
+                            if ((dt.Columns[i].DataType == Type.GetType("System.Guid") || dt.Columns[i].DataType == Type.GetType("System.String") || dt.Columns[i].DataType == Type.GetType("System.DateTime")) && !(dt.Rows[t][i] is DBNull))
                                 Val = "'" + Val.Replace("'", "''") + "'";
                             if (dt.Columns[i].DataType == Type.GetType("System.Boolean"))
                                 Val = Val == "True" ? "1" : "0";
