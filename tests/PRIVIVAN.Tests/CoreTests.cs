@@ -120,5 +120,11 @@ namespace PRIVIVAN.Tests
         {
             Assert.Equal(2.5, Program.DateDiff(new DateTime(2024, 3, 1), new DateTime(2024, 5, 16), "month", false), 3);
         }
+
+        [Fact]
+        public void AYearCountsOnlyOnceItsDayIsReached()
+        {
+            Assert.Equal(0, Program.DateDiff(new DateTime(2023, 3, 20), new DateTime(2024, 3, 10), "year"));
+        }
     }
 }
