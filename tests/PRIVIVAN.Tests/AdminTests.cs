@@ -138,6 +138,33 @@ namespace PRIVIVAN.Tests
         }
 
         [Fact]
+        public void ClinicsDialogMakesTheEditedClinicActive()
+        {
+            string Было = Program.guid_LPU = Program.DB.ЛПУ_Загрузить("Скрыть", "False")[0].guid_LPU;
+            ЛПУ.cl_ЛПУ Новое = null;
+            try
+            {
+                using (new Вход())
+                using (ЛПУ Окно = new ЛПУ())
+                {
+                    Вызвать(Окно, "ЛПУ_Load");
+                    Вызвать(Окно, "КнопкаДобавить_Click");
+                    Новое = Поле<ЛПУ.cl_ЛПУ>(Окно, "LPU");
+                    Поле<TextBox>(Окно, "НазвКратко").Text = "Clinic B";
+                    Вызвать(Окно, "НазвКратко_Validated");
+                    Вызвать(Окно, "СделатьАктивным_Click");
+                }
+                Assert.Equal(Новое.guid_LPU, Program.guid_LPU);
+            }
+            finally
+            {
+                Program.guid_LPU = Было;
+                Program.DB.Настройка_Запомнить("guid_LPU", Было, "ENTER", "0");
+                if (Новое != null) InstatntReqCDBCE.Execute_Ex("Environment.sdf", "delete from LPU where id=" + Новое.id);
+            }
+        }
+
+        [Fact]
         public void DevicesDialogSavesTheComment()
         {
             Аппараты.cl_Аппарат Аппарат = null;
