@@ -100,5 +100,44 @@ namespace PRIVIVAN.Tests
                 Assert.Equal(9.0, (double)Значение(панель, "Градиентmax"));
             }
         }
+    
+
+        [Fact]
+        public void PosteriorWallAboveItsNormTurnsTheSeptumsWordingIntoHypertrophy()
+        {
+            using (SH__Базовый панель = SH__Базовый.Создать("42"))
+            {
+                Поле(панель, "ЛевыйЖелудочек1").Текст = "Гипертрофии стенок не выявлено (толщина стенок < 9 мм)";
+                Поле(панель, "cЗСВ").Value = 14;
+                Вызвать(панель, "cЗСВ_Validated", null, EventArgs.Empty);
+                Assert.Contains("Гипертрофия левого желудочка", Поле(панель, "ЛевыйЖелудочек1").Текст);
+            }
+        }
+
+        [Fact]
+        public void FifthWeightFormulaWaitsForTheBiparietalDiameter()
+        {
+            FieldInfo режимАдмин = typeof(SH__Базовый).Assembly.GetType("PRIVIVAN.Program")
+                .GetField("РежимАдмин", BindingFlags.Static | BindingFlags.NonPublic);
+            SH__Базовый фетометрия;
+            режимАдмин.SetValue(null, true);
+            try
+            {
+                фетометрия = SH__Базовый.Создать("14");
+            }
+            finally
+            {
+                режимАдмин.SetValue(null, false);
+            }
+            using (фетометрия)
+            {
+                Поле(фетометрия, "Hadlock1").id_ListItem = 12660005;
+                Поле(фетометрия, "ОЖ").Value = 300;
+                Поле(фетометрия, "ДБКл").Value = 60;
+                Поле(фетометрия, "ОГ").Value = 280;
+                Вызвать(фетометрия, "МассаПлодаНормативы");
+                Assert.Null(Значение(фетометрия, "МассаПлода"));
+            }
+        }
     }
 }
