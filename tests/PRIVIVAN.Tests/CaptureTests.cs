@@ -73,6 +73,28 @@ namespace PRIVIVAN.Tests
         }
 
         [Fact]
+        public void RecognisedNegativeValueKeepsTheSignOfItsFraction()
+        {
+            cl_ОбработкаЗахваченныхДанных Обработчик = new cl_ОбработкаЗахваченныхДанных();
+            Assert.Equal(-1.5, Обработчик.текст2цифраТочкаЗапятая("-1.5"));
+            Assert.Equal(-1.5, Обработчик.текст2цифраТочкаЗапятая("-1,5"));
+        }
+
+        [Fact]
+        public void RecognisedLinesAreSortedByTheirUnit()
+        {
+            cl_ОбработкаЗахваченныхДанных Обработчик = new cl_ОбработкаЗахваченныхДанных();
+            // Единица времени с одним пробелом после неё.
+            var v = new РезультатыРаспознавания { Размеры = new[] { "AT 120 ms " } };
+            Assert.Equal(new[] { "AT 120 ms " }, Обработчик.Распознано_ПользВремя_Извлечь(v, null));
+            // Без строк размеров остаётся массив из одного null.
+            v.Размеры = Обработчик.Распознано_Размеры_ОтброситьПустыеСтроки(new[] { "" });
+            Assert.Equal(new[] { "" }, Обработчик.Распознано_Procent_Извлечь(v, null));
+            // Текст без троеточия остаётся как есть.
+            Assert.Equal("норма", cl_ОбработкаЗахваченныхДанных.Распознано_ЗаменитьТроеточие("норма", "12"));
+        }
+
+        [Fact]
         public void InStrGivesTheZeroBasedPositionFromTheStart()
         {
             Assert.Equal(4, cl_ЗагрузчикФайловСАппарата.MyInStr("1.2 cm cm", "cm", 1, 0));
