@@ -147,6 +147,31 @@ namespace PRIVIVAN.Tests
         }
 
         [Fact]
+        public void LibraryAddsAOneLetterPhrase()
+        {
+            if (Program.DB == null) Program.DB = new ДБ();
+            Program.ТаблицыШаблонов = Program.DB.Проект_ТаблицыШаблонов();
+            Program.Пользователь = new cl_Пользователь { IDUser = "1", id_view = "1" };
+            using (SH__Базовый Панель = SH__Базовый.Создать("32"))
+            {
+                Панель.НайтиЗагружаемыеКонтролы(Панель);
+                var Поле = (ctr_СписокТекстЧисло)Панель.GetType().GetField("РазмерыОчага",
+                    System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(Панель);
+                string Файл = "SH_" + Program.ТаблицыШаблонов["32"] + ".sdf";
+                string Где = " where id_Field=" + Поле.Библиотека.КонтролNUM() + " and id_ListItem>10000 and id_ListItem<20000";
+                try
+                {
+                    Поле.Библиотека.ДобавитьФразу("", "0", new System.Windows.Forms.RichTextBox { Text = "ж" }.Rtf);
+                    Assert.Equal(1, InstatntReqCDBCE.Execute(Файл, "select * from " + Поле.ИмяТаблицыТекстов + Где).DT.Rows.Count);
+                }
+                finally
+                {
+                    InstatntReqCDBCE.Execute_Ex(Файл, "delete from " + Поле.ИмяТаблицыТекстов + Где);
+                }
+            }
+        }
+
+        [Fact]
         public void PatientAgeIsInTheLargestWholeUnit()
         {
             // Возраст для нового посещения из поиска пациентов: 0 - лет, 1 - мес, 2 - нед, 3 - дн.
