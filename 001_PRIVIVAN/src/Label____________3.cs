@@ -244,9 +244,8 @@ namespace PRIVIVAN
             if (ПодМышкой)
             {
                 // The hover colour brightens by 1% per step of the number in Name, e.g. number 10
-                // gives 55, 154, 165; a number above about 70 pushes the blue part past 255 and
-                // FromArgb throws.
-                System.Drawing.Brush brush = new System.Drawing.SolidBrush(Color.FromArgb(255, (Int32)(50 * (1 + 0.01 * Нумбер)), (Int32)(140 * (1 + 0.01 * Нумбер)), (Int32)(150 * (1 + 0.01 * Нумбер))));
+                // gives 55, 154, 165; for larger numbers each part is capped at 255.
+                System.Drawing.Brush brush = new System.Drawing.SolidBrush(Color.FromArgb(255, Math.Min(255, (Int32)(50 * (1 + 0.01 * Нумбер))), Math.Min(255, (Int32)(140 * (1 + 0.01 * Нумбер))), Math.Min(255, (Int32)(150 * (1 + 0.01 * Нумбер)))));
                 pe.Graphics.FillPolygon(brush, pts);
 
                 if (Доступен)
