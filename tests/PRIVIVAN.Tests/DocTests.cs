@@ -1,5 +1,9 @@
 using System;
 using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using PRIVIVAN;
 using Xunit;
 
@@ -181,6 +185,94 @@ namespace PRIVIVAN.Tests
             Assert.Equal(1, Пациент.ПодобратьВозрастПодп_SelectedIndex(new DateTime(2026, 9, 1), Сегодня));
             Assert.Equal("3", Пациент.РассчитатьВозраст(new DateTime(2026, 9, 1), Сегодня, 1));
             Assert.Equal(3, Пациент.ПодобратьВозрастПодп_SelectedIndex(new DateTime(2026, 12, 10), Сегодня));
+        }
+
+        [Fact]
+        public void NumericFieldsLetBackspaceThroughAndStopLetters()
+        {
+            var Поле = new ctr_СписокТекстЧисло();
+            MethodInfo Нажатие = typeof(ctr_СписокТекстЧисло).GetMethod("richTextBox1_KeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (var Тип in new[] { ctr_СписокТекстЧисло.ТипыКонтрола.ПолеInt, ctr_СписокТекстЧисло.ТипыКонтрола.ПолеFloat })
+            {
+                Поле.ТипКонтрола = Тип;
+                var Забой = new KeyPressEventArgs('\b');
+                var Буква = new KeyPressEventArgs('x');
+                Нажатие.Invoke(Поле, new object[] { Поле.richTextBox1, Забой });
+                Нажатие.Invoke(Поле, new object[] { Поле.richTextBox1, Буква });
+                Assert.False(Забой.Handled);
+                Assert.True(Буква.Handled);
+            }
+        }
+
+        [Fact]
+        public void HoveredLabelsOfHighNumbersStillPaint()
+        {
+            // Цвет под мышью светлеет на 1% за номер метки; номер 80 - за пределом 255.
+            using (var Метка3 = new LabelИсследования3("Печень", 80, ""))
+            using (var Метка = new LabelИсследования { Name = "label_80" })
+            using (var Рисунок = new Bitmap(201, 36))
+            {
+                Метка3.ПодМышкой = true;
+                Метка3.DrawToBitmap(Рисунок, new Rectangle(0, 0, 201, 36));
+                Метка.ПодМышкой = true;
+                Метка.DrawToBitmap(Рисунок, new Rectangle(0, 0, 201, 36));
+            }
+        }
+
+        [Fact]
+        public void ClickedWebAddressInALabelIsOpenedAsItIs()
+        {
+            using (var Метка = new ctr_RichLabel())
+            {
+                Метка.Text = "см. http://www.example.org";
+                Assert.Equal("http://www.example.org", Метка.ИзвлечьСсылку("http://www.example.org", Метка));
+            }
+        }
+
+        [Fact]
+        public void DeletingARecordOfAPairedTabRemovesBothOrgans()
+        {
+            if (Program.DB == null) Program.DB = new ДБ();
+            Form1 БылаФорма = Program.ГлавнаяФорма;
+            var БылПользователь = Program.Пользователь;
+            string БылоЛПУ = Program.guid_LPU;
+            string guid_Patient = Guid.NewGuid().ToString(), guid_VKL = "";
+            if (Program.ЯзыковойМодуль == null) Program.ЯзыковойМодуль = new cl_LANG("");
+            Program.ТаблицыШаблонов = Program.DB.Проект_ТаблицыШаблонов();
+            Program.ПроверитьДоступныеПротоколы();
+            Program.Пользователь = Program.DB.Пользователя_Заполнить(Program.DB.Пользователи_Найти()[0, 0], new cl_Пользователь());
+            Program.guid_LPU = Program.DB.ЛПУ_Загрузить("Скрыть", "False")[0].guid_LPU;
+            Program.ГлавнаяФорма = new Form1();
+            try
+            {
+                Program.ГлавнаяФорма.Show();
+                Program.ГлавнаяФорма.ПослеВхода();
+                Program.DB.Пациента_Сохранить("Петр", "Петров", "Петрович", 1, 7, 3, 1980, guid_Patient, guid_Patient, Guid.NewGuid().ToString(),
+                                              0, 643, "", "", "", 13, 12, 2026, false);
+                Program.ГлавнаяФорма.создатьПосещение(guid_Patient, 46, 0, "", "", "");
+                Program.ГлавнаяФорма.Протоколы1.ПоказатьДляIdIssled("1");
+                // Почки (вкладка 10005) - парная: правая и левая записи.
+                ctr_Вкладка Почки = Program.ГлавнаяФорма.Протоколы1.ТекущийПротокол().ПанельЯрлыков.Вкладки
+                    .Select(Я => Я.СобственноВкладка).First(В => В != null && В.ID_Vkl == 10005);
+                Assert.Equal(ctr_Вкладка.ТипыВкладок.Двойная, Почки.ТипВкладки);
+                Почки.Сохранить(true);
+                guid_VKL = Почки.guid_VKL;
+                Assert.Equal(2, Program.DB.КоличествоЗаписейОбследованияНаВкладке(guid_VKL));
+
+                ToolStrip Панель = (ToolStrip)Почки.Controls.Find("toolStrip1", true)[0];
+                Панель.Items["КнопкаУдалить"].PerformClick();
+                Assert.Equal(0, Program.DB.КоличествоЗаписейОбследованияНаВкладке(guid_VKL));
+            }
+            finally
+            {
+                Program.Пользователь = БылПользователь;
+                Program.guid_LPU = БылоЛПУ;
+                Program.ГлавнаяФорма.Dispose();
+                Program.ГлавнаяФорма = БылаФорма;
+                InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "delete from VKL_records where guid_VKL='" + guid_VKL + "'");
+                InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "delete from PATIENTS where guid_Patient='" + guid_Patient + "'");
+                InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "delete from VISITS where guid_Patient='" + guid_Patient + "'");
+            }
         }
     }
 }
