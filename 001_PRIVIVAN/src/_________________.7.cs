@@ -1,5 +1,0 @@
-namespace PRIVIVAN {
-	public partial class SH_ОчаговыеИзменения : SH__Базовый
-	{
-	}
-}
