@@ -188,7 +188,7 @@ namespace PRIVIVAN
 
 
 
-        internal virtual void ОбработаьДанныеОтДругихВкладок()
+        internal virtual void ОбработатьДанныеОтДругихВкладок()
         {
         }
 

@@ -15,7 +15,7 @@ namespace PRIVIVAN
         /// keeps whatever text it already had, so this never clears it. The single | evaluates both
         /// CheckState reads, unlike ||.
         /// </summary>
-        private void Функ(ctr_Флажок Флаг1, ctr_Флажок Флаг2, string Текст)
+        private void ПоказатьРасположение(ctr_Флажок Флаг1, ctr_Флажок Флаг2, string Текст)
         {
             if (Флаг1.CheckState == System.Windows.Forms.CheckState.Checked | Флаг2.CheckState == System.Windows.Forms.CheckState.Checked)
             {

@@ -88,7 +88,7 @@ namespace PRIVIVAN
 			}
 		}
 
-		internal override void ОбработаьДанныеОтДругихВкладок()
+		internal override void ОбработатьДанныеОтДругихВкладок()
 		{
 			bool эБылоНовоеРазмерВходящее = false;
 			object разм;

@@ -6,70 +6,70 @@ namespace PRIVIVAN
     {
         private bool ПроверкаДляФормулы(params ctr_СписокТекстЧисло[] ctr1)
         {
-            bool ККC1 = true;
+            bool Результат = true;
             for (int i = 0; i < ctr1.Length; i++)
             {
                 // A single & evaluates every element without stopping early. A null Value passes
                 // the zero test, because null != 0 is true, and fails only on the null test. An
                 // empty array yields true.
-                ККC1 = ККC1 & ctr1[i].Value != 0 & ctr1[i].Value != null;
+                Результат = Результат & ctr1[i].Value != 0 & ctr1[i].Value != null;
             }
-            return ККC1;
+            return Результат;
         }
         private bool ПроверкаДляФормулы(ctr_СписокТекстЧисло[] ctr1, string Вызвавший)
         {
-            bool ККC1 = true;
+            bool Результат = true;
             for (int i = 0; i < ctr1.Length; i++)
             {
-                ККC1 = ККC1 & ctr1[i].Value != 0 & ctr1[i].Value != null;
+                Результат = Результат & ctr1[i].Value != 0 & ctr1[i].Value != null;
             }
             // "Все" skips the source check. Otherwise the result counts only when the edited field
             // is one of the formula inputs, so a complete set still gives false for an unrelated
             // field.
-            if (Вызвавший == "Все") return ККC1;
+            if (Вызвавший == "Все") return Результат;
             else
             {
                 for (int i = 0; i < ctr1.Length; i++)
                 {
-                    if (ctr1[i].Name == Вызвавший) return ККC1;
+                    if (ctr1[i].Name == Вызвавший) return Результат;
                 }
                 return false;
             }
         }
         private bool ПроверкаДляФормулы(ctr_СписокТекстЧисло[] ctr1, double ППТ, string Вызвавший)
         {
-            bool ККC1 = true;
+            bool Результат = true;
             // A zero ППТ fails the check even when every field is filled.
-            if (ППТ == 0) ККC1 = false;
+            if (ППТ == 0) Результат = false;
             for (int i = 0; i < ctr1.Length; i++)
             {
-                ККC1 = ККC1 & ctr1[i].Value != 0 & ctr1[i].Value != null;
+                Результат = Результат & ctr1[i].Value != 0 & ctr1[i].Value != null;
             }
-            if (Вызвавший == "Все") return ККC1;
+            if (Вызвавший == "Все") return Результат;
             else
             {
                 for (int i = 0; i < ctr1.Length; i++)
                 {
-                    if (ctr1[i].Name == Вызвавший) return ККC1;
+                    if (ctr1[i].Name == Вызвавший) return Результат;
                 }
                 return false;
             }
         }
         private bool ПроверкаДляФормулы(double[] ctr1, string Вызвавший, string[] СписокИсточников)
         {
-            bool ККC1 = true;
+            bool Результат = true;
             for (int i = 0; i < ctr1.Length; i++)
             {
-                ККC1 &= ctr1[i] != 0;
+                Результат &= ctr1[i] != 0;
             }
-            if (Вызвавший == "Все") return ККC1;
+            if (Вызвавший == "Все") return Результат;
             else
             {
                 // Plain numbers carry no names, so the caller is matched against the separate
                 // source list.
                 for (int i = 0; i < СписокИсточников.Length; i++)
                 {
-                    if (СписокИсточников[i] == Вызвавший) return ККC1;
+                    if (СписокИсточников[i] == Вызвавший) return Результат;
                 }
                 return false;
             }

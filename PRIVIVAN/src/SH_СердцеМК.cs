@@ -295,7 +295,7 @@ namespace PRIVIVAN
 
 		}
 
-		internal override void ОбработаьДанныеОтДругихВкладок()
+		internal override void ОбработатьДанныеОтДругихВкладок()
 		{
 			bool Нашлось = false;
 			object данное;

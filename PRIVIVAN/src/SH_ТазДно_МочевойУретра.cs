@@ -103,7 +103,7 @@ namespace PRIVIVAN
         /// Computes the bladder volume from the three size fields and writes it, rounded to 2
         /// decimals, into the volume field.
         /// </summary>
-        private void рАСЧЕТоБЪЕМА()
+        private void РасчетОбъема()
         {
             // Every size must be non-null and non-zero. A null value compares as not equal to 0,
             // so the zero test alone would let it through. If any size fails, the volume field

@@ -7,7 +7,7 @@ namespace PRIVIVAN {
         /// value is left unchanged. Product times 0.000523 is the ellipsoid volume, e.g. 100*50*40
         /// gives 104.6.
         /// </summary>
-        private void рАСЧЕТоБЪЕМАОСТМ() {
+        private void РасчетОбъемаОстМ() {
             if ((ДостМ.Value != 0) & (ДостМ.Value != null)) {
                 if ((ШостМ.Value != 0) & (ШостМ.Value != null)) {
                     if ((ТостМ.Value != 0) & (ТостМ.Value != null)) {
@@ -17,10 +17,10 @@ namespace PRIVIVAN {
             }
         }
         private void Размеры_Д_Validated(object sender, EventArgs e) {
-            рАСЧЕТоБЪЕМА();
+            РасчетОбъема();
         }
         private void ДостМ_Validated(object sender, EventArgs e) {
-            рАСЧЕТоБЪЕМАОСТМ();
+            РасчетОбъемаОстМ();
         }
         /// <summary>
         /// Disposes designer components only on explicit disposal, then lets the base form release

@@ -1635,7 +1635,7 @@ namespace PRIVIVAN
             this.Controls.Add(this.Эндометр);
             this.Name = "SH_Фолликулогенез";
             this.Size = new System.Drawing.Size(1013, 607);
-            this.Load += new System.EventHandler(this.SH_Яичники_Load);
+            this.Load += new System.EventHandler(this.SH_Фолликулогенез_Load);
             this.Controls.SetChildIndex(this.Эндометр, 0);
             this.Эндометр.ResumeLayout(false);
             this.Эндометр.PerformLayout();

@@ -30,7 +30,7 @@ namespace PRIVIVAN
         #endregion
 
         #region дополнительные процедуры и функции
-        private void SH_Яичники_Load(object sender, EventArgs e)
+        private void SH_Фолликулогенез_Load(object sender, EventArgs e)
         {
             if (Nsort == 1)
             {

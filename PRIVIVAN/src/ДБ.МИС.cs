@@ -384,7 +384,7 @@ namespace PRIVIVAN
             return Out;
         }
 
-        internal void temp210523()
+        internal void ПеренестиТекстыLANGвProtocols()
         {
             using (var dt = InstatntReqCDBCE.Execute("LANG.sdf", "select * from TAB").DT)
             {
@@ -392,106 +392,106 @@ namespace PRIVIVAN
                     InstatntReqCDBCE.Execute_Ex("protocols.sdf", "insert into LANG (context,TKey,Text_1) values ('" + SqlТекст(dt.Rows[i]["context"].ToString()) + "','" + SqlТекст(dt.Rows[i]["TKey"].ToString()) + "','" + SqlТекст(dt.Rows[i]["Text_1"].ToString()) + "')");
             }
         }
-        internal void temp210520()
+        internal void ЗаполнитьТекстыЛет()
         {
             for (int i = 1; i < 161; i++)
             {
                 string s = "";
                 switch (i)
                 {
-                    case var someVarible when (someVarible < 0):
+                    case var Лет when (Лет < 0):
                         s += ""; break;
-                    case var someVarible when (someVarible < 1):
+                    case var Лет when (Лет < 1):
                         s += " года"; break;
                     case 1:
                         s += " год"; break;
-                    case var someVarible when (someVarible > 1 & someVarible < 5):
+                    case var Лет when (Лет > 1 & Лет < 5):
                         s += " года"; break;
-                    case var someVarible when (someVarible >= 5 & someVarible < 21):
+                    case var Лет when (Лет >= 5 & Лет < 21):
                         s += " лет"; break;
                     case 21:
                         s += " год"; break;
-                    case var someVarible when (someVarible >= 22 & someVarible < 25):
+                    case var Лет when (Лет >= 22 & Лет < 25):
                         s += " года"; break;
-                    case var someVarible when (someVarible >= 25 & someVarible < 31):
+                    case var Лет when (Лет >= 25 & Лет < 31):
                         s += " лет"; break;
                     case 31:
                         s += " год"; break;
-                    case var someVarible when (someVarible >= 32 & someVarible < 35):
+                    case var Лет when (Лет >= 32 & Лет < 35):
                         s += " года"; break;
-                    case var someVarible when (someVarible >= 35 & someVarible < 41):
+                    case var Лет when (Лет >= 35 & Лет < 41):
                         s += " лет"; break;
                     case 41:
                         s += " год"; break;
-                    case var someVarible when (someVarible >= 42 & someVarible < 45):
+                    case var Лет when (Лет >= 42 & Лет < 45):
                         s += " года"; break;
-                    case var someVarible when (someVarible >= 45 & someVarible < 51):
+                    case var Лет when (Лет >= 45 & Лет < 51):
                         s += " лет"; break;
                     case 51:
                         s += " год"; break;
-                    case var someVarible when (someVarible >= 52 & someVarible < 55):
+                    case var Лет when (Лет >= 52 & Лет < 55):
                         s += " года"; break;
-                    case var someVarible when (someVarible >= 55 & someVarible < 61):
+                    case var Лет when (Лет >= 55 & Лет < 61):
                         s += " лет"; break;
                     case 61:
                         s += " год"; break;
-                    case var someVarible when (someVarible >= 62 & someVarible < 65):
+                    case var Лет when (Лет >= 62 & Лет < 65):
                         s += " года"; break;
-                    case var someVarible when (someVarible >= 65 & someVarible < 71):
+                    case var Лет when (Лет >= 65 & Лет < 71):
                         s += " лет"; break;
                     case 71:
                         s += " год"; break;
-                    case var someVarible when (someVarible >= 72 & someVarible < 75):
+                    case var Лет when (Лет >= 72 & Лет < 75):
                         s += " года"; break;
-                    case var someVarible when (someVarible >= 75 & someVarible < 81):
+                    case var Лет when (Лет >= 75 & Лет < 81):
                         s += " лет"; break;
                     case 81:
                         s += " год"; break;
-                    case var someVarible when (someVarible >= 82 & someVarible < 85):
+                    case var Лет when (Лет >= 82 & Лет < 85):
                         s += " года"; break;
-                    case var someVarible when (someVarible >= 85 & someVarible < 91):
+                    case var Лет when (Лет >= 85 & Лет < 91):
                         s += " лет"; break;
                     case 91:
                         s += " год"; break;
-                    case var someVarible when (someVarible >= 92 & someVarible < 95):
+                    case var Лет when (Лет >= 92 & Лет < 95):
                         s += " года"; break;
-                    case var someVarible when (someVarible >= 95 & someVarible < 101):
+                    case var Лет when (Лет >= 95 & Лет < 101):
                         s += " лет"; break;
                     case 101:
                         s += " год"; break;
-                    case var someVarible when (someVarible >= 102 & someVarible < 105):
+                    case var Лет when (Лет >= 102 & Лет < 105):
                         s += " года"; break;
-                    case var someVarible when (someVarible >= 105 & someVarible < 111):
+                    case var Лет when (Лет >= 105 & Лет < 111):
                         s += " лет"; break;
                     case 111:
                         s += " лет"; break;
-                    case var someVarible when (someVarible >= 112 & someVarible < 115):
+                    case var Лет when (Лет >= 112 & Лет < 115):
                         s += " лет"; break;
-                    case var someVarible when (someVarible >= 115 & someVarible < 121):
+                    case var Лет when (Лет >= 115 & Лет < 121):
                         s += " лет"; break;
                     case 121:
                         s += " год"; break;
-                    case var someVarible when (someVarible >= 122 & someVarible < 125):
+                    case var Лет when (Лет >= 122 & Лет < 125):
                         s += " года"; break;
-                    case var someVarible when (someVarible >= 125 & someVarible < 131):
+                    case var Лет when (Лет >= 125 & Лет < 131):
                         s += " лет"; break;
                     case 131:
                         s += " год"; break;
-                    case var someVarible when (someVarible >= 132 & someVarible < 135):
+                    case var Лет when (Лет >= 132 & Лет < 135):
                         s += " года"; break;
-                    case var someVarible when (someVarible >= 135 & someVarible < 141):
+                    case var Лет when (Лет >= 135 & Лет < 141):
                         s += " лет"; break;
                     case 141:
                         s += " год"; break;
-                    case var someVarible when (someVarible >= 142 & someVarible < 145):
+                    case var Лет when (Лет >= 142 & Лет < 145):
                         s += " года"; break;
-                    case var someVarible when (someVarible >= 145 & someVarible < 151):
+                    case var Лет when (Лет >= 145 & Лет < 151):
                         s += " лет"; break;
                     case 151:
                         s += " год"; break;
-                    case var someVarible when (someVarible >= 152 & someVarible < 155):
+                    case var Лет when (Лет >= 152 & Лет < 155):
                         s += " года"; break;
-                    case var someVarible when (someVarible >= 155 & someVarible < 161):
+                    case var Лет when (Лет >= 155 & Лет < 161):
                         s += " лет"; break;
                     default:
                         s += " лет"; break;

@@ -8,7 +8,7 @@ namespace PRIVIVAN
     partial class ДБ
     {
         //=========================================
-        internal DataTable Ptobe()
+        internal DataTable ТаблицыDATA_2()
         {
             string SQLString = "SELECT Table_name" +
                 "    FROM INFORMATION_SCHEMA.TABLES" +

@@ -584,8 +584,8 @@ namespace ПравкаБД {
       this.Margin = new System.Windows.Forms.Padding(4);
       this.Name = "FormStart";
       this.Text = "DSA SETUP";
-      this.Activated += new System.EventHandler(this.Form1_Activated);
-      this.Load += new System.EventHandler(this.Form1_Load);
+      this.Activated += new System.EventHandler(this.FormStart_Activated);
+      this.Load += new System.EventHandler(this.FormStart_Load);
       ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
       this.tableLayoutPanel1.ResumeLayout(false);
       this.tableLayoutPanel1.PerformLayout();

@@ -1081,7 +1081,7 @@ namespace ПравкаБД {
       Загрузка = false;
     }
     
-    private void Form1_Load(object sender, EventArgs e)
+    private void FormStart_Load(object sender, EventArgs e)
     {
       Инициализировать();
     }
@@ -1140,7 +1140,7 @@ namespace ПравкаБД {
         ForbiddingRightsIsPresent = true;
     }
 
-		private void Form1_Activated(object sender, EventArgs e)
+		private void FormStart_Activated(object sender, EventArgs e)
 		{
       buttonУстановить.Focus();
 		}

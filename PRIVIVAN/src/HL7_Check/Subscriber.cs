@@ -193,7 +193,7 @@ namespace HL7_Check
                 System.Threading.Thread.Sleep(1100);
                 System.Windows.Forms.Application.DoEvents();
 
-                res = CreateRespoonseMessage(m.MessageControlId());
+                res = CreateResponseMessage(m.MessageControlId());
 
 
                 // Strips the leading 0x0B and the trailing 0x1C 0x0D for display. An empty
@@ -208,7 +208,7 @@ namespace HL7_Check
             return res;
         }
 
-        private string CreateRespoonseMessage(string messageControlID)
+        private string CreateResponseMessage(string messageControlID)
         {
 
             try
