@@ -436,7 +436,7 @@ namespace PRIVIVAN
 
 
             int id_vkl = Convert.ToInt32(string_id_vkl);
-            string Code = " select * from " + TabName + " where id_field=" + id_vkl.ToString() + " or    id_field=" + (id_vkl + 100000000).ToString() + " or    id_field=" + (id_vkl + 200000000).ToString() + " or    id_field=" + (id_vkl + 300000000).ToString();
+            string Code = " select * from " + TabName + " where id_field=" + id_vkl.ToString() + " or    id_field=" + (id_vkl + ctr_Вкладка.ДиапазонIssledVkl).ToString() + " or    id_field=" + (id_vkl + 2 * ctr_Вкладка.ДиапазонIssledVkl).ToString() + " or    id_field=" + (id_vkl + 3 * ctr_Вкладка.ДиапазонIssledVkl).ToString();
 
             if (TabName == "PATTERNS" || DataPathFrom == "F1.sdf")
             {
