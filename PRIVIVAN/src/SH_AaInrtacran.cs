@@ -183,8 +183,8 @@ namespace PRIVIVAN
             var ВызыватьПечать = (cl_ОбработкаЗахваченныхДанных.ЕстьКомандаВРаспознанном2(V.СтрокаКоманды, Команды) |
                                   cl_ОбработкаЗахваченныхДанных.ЕстьКомандаВРаспознанном2(V.вкладка,
                                                                                                 Вкладки));
-            // A match returns -1 and anything else returns 0. This method never returns a positive
-            // score, so the tab never reports itself as a good fit.
+            // A match returns -1, which the caller (cl_ОбработкаЗахваченныхДанных) takes as the tab
+            // that handles the record; anything else returns 0.
             if (ВызыватьПечать) return -1;
             else return 0;
         }
