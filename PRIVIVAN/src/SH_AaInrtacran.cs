@@ -546,8 +546,7 @@ namespace PRIVIVAN
         /// </summary>
         internal override string[] Распознано_АппРазмеры_Список()
         {
-            var Ответ = new[] {"----"};
-            return Ответ;
+            return new[] {"----"};
         }
 
         internal override void Распознано_АппРазмеры_ВнестиОдин(string АппаратныеРазмеры, string num)
@@ -578,14 +577,12 @@ namespace PRIVIVAN
         /// </summary>
         internal override string[] Распознано_ПользРазмеры_Список()
         {
-            var Ответ = new[] {"----"};
-            return Ответ;
+            return new[] {"----"};
         }
 
         internal override string[] Распознано_ПользОкружности_Список()
         {
-            var Ответ = new[] {"----"};
-            return Ответ;
+            return new[] {"----"};
         }
 
         internal override void Распознано_ПользРазмеры_ВнестиОдин(string Имя, string num)

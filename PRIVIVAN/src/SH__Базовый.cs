@@ -1284,8 +1284,7 @@ namespace PRIVIVAN
         internal bool Распознано_Совпало(string TEXT, string ELEMENT)
         {
             
-            bool f1 = TEXT == ELEMENT;
-            return f1;
+            return TEXT == ELEMENT;
         }
 
 

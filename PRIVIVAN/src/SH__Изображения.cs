@@ -206,8 +206,7 @@ namespace PRIVIVAN
 
         internal static string ПутьКРисункам()
         {
-            string ПутьБД = Program.Directory_GetCurrent() + "\\Pictures";
-            return ПутьБД;
+            return Program.Directory_GetCurrent() + "\\Pictures";
         }
 
         /// <summary>

@@ -377,8 +377,7 @@ namespace PRIVIVAN
         /// </summary>
         internal override bool Распознано_Авторазмеры_НужноСклеить(string[] СтрокаКоманды)
         {
-            bool ans = false;
-            return ans;
+            return false;
         }
 
         internal override void Распознано_Авторазмеры_Склеить(ref string ans, string num)

@@ -325,8 +325,7 @@ namespace PRIVIVAN
 		{
 			if (ДанныеОбменаМеждуВкладками.ContainsKey(Key))
 			{
-				var b = ДанныеОбменаМеждуВкладками[Key];
-				return b;
+				return ДанныеОбменаМеждуВкладками[Key];
 			}
 			else
 				return null;

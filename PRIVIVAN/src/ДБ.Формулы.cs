@@ -42,8 +42,7 @@ namespace PRIVIVAN
         internal DataTable Шаблон_ВсеЗаписи(string id_Shablon)
         {
             id_Shablon = Program.ТаблицыШаблонов[id_Shablon];
-                DataTable DT = InstatntReqCDBCE.Execute("SH_" + id_Shablon + ".sdf", "select * from SH_"+id_Shablon+" ").DT;
-            return DT;
+            return InstatntReqCDBCE.Execute("SH_" + id_Shablon + ".sdf", "select * from SH_"+id_Shablon+" ").DT;
         }
         internal DataTable Шаблон_НайтиДанныеОПолях(string id_Shablon)
         {

@@ -156,8 +156,7 @@ namespace PRIVIVAN
         int lpuBARS()
         {
             string s = Program.id_lpu_ex;
-            int КодЛПУ = Convert.ToInt32(s.Substring(Префикс.Length));
-            return КодЛПУ;
+            return Convert.ToInt32(s.Substring(Префикс.Length));
         }
         public  void ОбновитьРегистрПациентовBARS(CurPatient currentPatient, int id = -1)
         {
@@ -341,8 +340,7 @@ namespace PRIVIVAN
         /// </summary>
         public string РазобратьОтветNEW(MySOAP Ответ, string ИмяТаблицы, string ИмяФункции = "", bool СообщатьОбОшибке = true)
         {
-            string anssOk = "ok";
-            return anssOk;
+            return "ok";
         }
 
         /// <summary>
@@ -359,26 +357,22 @@ namespace PRIVIVAN
         /// </summary>
         public string ЗапросУслугДляСотрудников(int КодЛПУ, int КодСотрудника)
         {
-            string strEnvelopeOut = "       <soap:uzd_emp_serv>\r\n" +"         <!--1 | more repetitions:-->\r\n" +"         <request>\r\n" +"            <!--Идентификатор ЛПУ в МИС:-->\r\n" +"            <lpu>" + КодЛПУ.ToString() + "</lpu>\r\n" +"            <!--Код кабинета:-->\r\n" +"            <pid>" + КодСотрудника.ToString() + "</pid>\r\n" +"         </request>\r\n" +"      </soap:uzd_emp_serv>";
-            return strEnvelopeOut;
+            return "       <soap:uzd_emp_serv>\r\n" +"         <!--1 | more repetitions:-->\r\n" +"         <request>\r\n" +"            <!--Идентификатор ЛПУ в МИС:-->\r\n" +"            <lpu>" + КодЛПУ.ToString() + "</lpu>\r\n" +"            <!--Код кабинета:-->\r\n" +"            <pid>" + КодСотрудника.ToString() + "</pid>\r\n" +"         </request>\r\n" +"      </soap:uzd_emp_serv>";
         }
 
         public string ЗапросСотрудников(int КодЛПУ, int КодКабинета)
         {
-            string strEnvelopeOut = "      <soap:uzd_clemps>\r\n" +"         <!--1 | more repetitions:-->\r\n" +"         <request>\r\n" +"            <!--Идентификатор ЛПУ в МИС:-->\r\n" +"            <lpu>" + КодЛПУ.ToString() + "</lpu>\r\n" +"            <!--Код кабинета:-->\r\n" +"            <cl_code>" + КодКабинета.ToString() + "</cl_code>\r\n" +"         </request>\r\n" +"      </soap:uzd_clemps>";
-            return strEnvelopeOut;
+            return "      <soap:uzd_clemps>\r\n" +"         <!--1 | more repetitions:-->\r\n" +"         <request>\r\n" +"            <!--Идентификатор ЛПУ в МИС:-->\r\n" +"            <lpu>" + КодЛПУ.ToString() + "</lpu>\r\n" +"            <!--Код кабинета:-->\r\n" +"            <cl_code>" + КодКабинета.ToString() + "</cl_code>\r\n" +"         </request>\r\n" +"      </soap:uzd_clemps>";
         }
 
         public static string ЗапросУслуг(int КодЛПУ, int КодКабинета)
         {
-            string strEnvelopeOut = "      <soap:uzd_clservs>\r\n" +"         <!--1 | more repetitions:-->\r\n" +"         <request>\r\n" +"            <!--Идентификатор ЛПУ в МИС:-->\r\n" +"            <lpu>" + КодЛПУ.ToString() + "</lpu>\r\n" +"            <!--Код кабинета в МИС:-->\r\n" +"            <cl_code>" + КодКабинета.ToString() + "</cl_code>\r\n" +"         </request>\r\n" +"      </soap:uzd_clservs>";
-            return strEnvelopeOut;
+            return "      <soap:uzd_clservs>\r\n" +"         <!--1 | more repetitions:-->\r\n" +"         <request>\r\n" +"            <!--Идентификатор ЛПУ в МИС:-->\r\n" +"            <lpu>" + КодЛПУ.ToString() + "</lpu>\r\n" +"            <!--Код кабинета в МИС:-->\r\n" +"            <cl_code>" + КодКабинета.ToString() + "</cl_code>\r\n" +"         </request>\r\n" +"      </soap:uzd_clservs>";
         }
 
         public string ЗапросЛПУ()
         {
-            string strEnvelopeOut = "       <soap:uzd_lpu>\r\n" +"          <!--1 | more repetitions:-->\r\n" +"          <request>\r\n" +"          </request>\r\n" +"       </soap:uzd_lpu>";
-            return strEnvelopeOut;
+            return "       <soap:uzd_lpu>\r\n" +"          <!--1 | more repetitions:-->\r\n" +"          <request>\r\n" +"          </request>\r\n" +"       </soap:uzd_lpu>";
         }
 
         /// <summary>
@@ -386,8 +380,7 @@ namespace PRIVIVAN
         /// </summary>
         public string ЗапросКабинетов(int КодЛПУ)
         {
-            string strEnvelopeOut = "       <soap:uzd_cablab>\r\n" +"          <!--1 | more repetitions:-->\r\n" +"          <request>\r\n" +"             <!--Optional:-->\r\n" +"             <lpu>" + КодЛПУ.ToString() + "</lpu>\r\n" +"             <!--Optional:-->\r\n" +"             <page_num>1</page_num>\r\n" +"             <!--Optional:-->\r\n" +"             <page_width>2000</page_width>\r\n" +"          </request>\r\n" +"       </soap:uzd_cablab>";
-            return strEnvelopeOut;
+            return "       <soap:uzd_cablab>\r\n" +"          <!--1 | more repetitions:-->\r\n" +"          <request>\r\n" +"             <!--Optional:-->\r\n" +"             <lpu>" + КодЛПУ.ToString() + "</lpu>\r\n" +"             <!--Optional:-->\r\n" +"             <page_num>1</page_num>\r\n" +"             <!--Optional:-->\r\n" +"             <page_width>2000</page_width>\r\n" +"          </request>\r\n" +"       </soap:uzd_cablab>";
         }
 
         /// <summary>
@@ -452,17 +445,14 @@ namespace PRIVIVAN
         
         public  string ЗапросНаправленийНаУЗД(int КодЛПУ, int КодКабинета, DateTime Дата = default(DateTime), int КодСотрудника = -1)
         {
-            string anssEnvelope ="      <soap:uzd_directions>\r\n";
-            return anssEnvelope;
+            return "      <soap:uzd_directions>\r\n";
         }
 
         
 
         public string ЗапросаНаСохранениеРезультатов(DataTable rst, CurPatient currentPatient)
         {
-            string anssEnvelope="       <soap:uzd_add_visits>\r\n" +"          <!--1 or more repetitions:-->\r\n"+ "          <request>\r\n";  
-            string strOut = anssEnvelope;
-        return strOut;
+            return "       <soap:uzd_add_visits>\r\n" +"          <!--1 or more repetitions:-->\r\n"+ "          <request>\r\n";
         }
 
 
@@ -500,8 +490,7 @@ namespace PRIVIVAN
 
         public string ЗапросаНаПолучениеРезультатов(int КодПосещения)
         {
-            string strEnvelopeOut ="      <soap:uzd_get_result>\r\n" +"         <!--1 | more repetitions:-->\r\n" +"         <request>\r\n" +"            <!--Идентификатор посещения в МИС:-->\r\n" +"            <pnvisit_id>" + КодПосещения.ToString() + "</pnvisit_id>\r\n" +"         </request>\r\n" +"      </soap:uzd_get_result>";
-            return strEnvelopeOut;
+            return "      <soap:uzd_get_result>\r\n" +"         <!--1 | more repetitions:-->\r\n" +"         <request>\r\n" +"            <!--Идентификатор посещения в МИС:-->\r\n" +"            <pnvisit_id>" + КодПосещения.ToString() + "</pnvisit_id>\r\n" +"         </request>\r\n" +"      </soap:uzd_get_result>";
         }
 
         /// <summary>
