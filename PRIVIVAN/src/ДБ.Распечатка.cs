@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace PRIVIVAN
@@ -163,7 +164,7 @@ namespace PRIVIVAN
                 }
                 SQLString = " insert into TEMPLATES (id_view, name_1,name_2,name_3,Publ,MarginLeft,MarginTop,MarginRight,MarginBottom) values (" +
                 id_View + ",'" + БезКавычек(Name) + "','" + БезКавычек(Name) + "','" + БезКавычек(Name) + "'," + (Publ ? 1 : 0) + "," +
-                Convert.ToString(table.Rows[0]["MarginLeft"], System.Globalization.CultureInfo.InvariantCulture) + "," + Convert.ToString(table.Rows[0]["MarginTop"], System.Globalization.CultureInfo.InvariantCulture) + "," + Convert.ToString(table.Rows[0]["MarginRight"], System.Globalization.CultureInfo.InvariantCulture) + "," + Convert.ToString(table.Rows[0]["MarginBottom"], System.Globalization.CultureInfo.InvariantCulture) + ")";
+                Convert.ToString(table.Rows[0]["MarginLeft"], CultureInfo.InvariantCulture) + "," + Convert.ToString(table.Rows[0]["MarginTop"], CultureInfo.InvariantCulture) + "," + Convert.ToString(table.Rows[0]["MarginRight"], CultureInfo.InvariantCulture) + "," + Convert.ToString(table.Rows[0]["MarginBottom"], CultureInfo.InvariantCulture) + ")";
                 InstatntReqCDBCE.Execute_Ex("Print.sdf", SQLString);
             }
 
@@ -195,11 +196,11 @@ namespace PRIVIVAN
 " , [UpperCase]  " +
 " , [FontName]) values (" +
 id_View + ",'" + table.Rows[i]["Объект"] + "'," + table.Rows[i]["Выравнивание"] + "," +
-"" + Convert.ToString(table.Rows[i]["ОтступСверху"], System.Globalization.CultureInfo.InvariantCulture) + "," + Convert.ToString(table.Rows[i]["ОтступСнизу"], System.Globalization.CultureInfo.InvariantCulture) + "," +
-"" + Convert.ToString(table.Rows[i]["ОтступСлева"], System.Globalization.CultureInfo.InvariantCulture) + "," + Convert.ToString(table.Rows[i]["ОтступСправа"], System.Globalization.CultureInfo.InvariantCulture) + "," +
-"" + Convert.ToString(table.Rows[i]["Межстрочный"], System.Globalization.CultureInfo.InvariantCulture) + "," + Convert.ToString(table.Rows[i]["КраснаяСтрока"], System.Globalization.CultureInfo.InvariantCulture) + "," +
-"" + Convert.ToString(table.Rows[i]["Выступ"], System.Globalization.CultureInfo.InvariantCulture) + ",'" + table.Rows[i]["МаркерСписка"] + "'," +
-"'" + table.Rows[i]["ОформлениеНомера"] + "'," + Convert.ToString(table.Rows[i]["FontSize"], System.Globalization.CultureInfo.InvariantCulture) + "," +
+"" + Convert.ToString(table.Rows[i]["ОтступСверху"], CultureInfo.InvariantCulture) + "," + Convert.ToString(table.Rows[i]["ОтступСнизу"], CultureInfo.InvariantCulture) + "," +
+"" + Convert.ToString(table.Rows[i]["ОтступСлева"], CultureInfo.InvariantCulture) + "," + Convert.ToString(table.Rows[i]["ОтступСправа"], CultureInfo.InvariantCulture) + "," +
+"" + Convert.ToString(table.Rows[i]["Межстрочный"], CultureInfo.InvariantCulture) + "," + Convert.ToString(table.Rows[i]["КраснаяСтрока"], CultureInfo.InvariantCulture) + "," +
+"" + Convert.ToString(table.Rows[i]["Выступ"], CultureInfo.InvariantCulture) + ",'" + table.Rows[i]["МаркерСписка"] + "'," +
+"'" + table.Rows[i]["ОформлениеНомера"] + "'," + Convert.ToString(table.Rows[i]["FontSize"], CultureInfo.InvariantCulture) + "," +
 "" + (table.Rows[i]["FontBold"].ToString() == "False" ? "0" : "1") + "," +
 "" + (table.Rows[i]["FontItalic"].ToString() == "False" ? "0" : "1") + "," +
 "" + (table.Rows[i]["Underline"].ToString() == "False" ? "0" : "1") + "," +
@@ -236,11 +237,11 @@ id_View + ",'" + table.Rows[i]["Объект"] + "'," + table.Rows[i]["Выра�
 " , [UpperCase]  " +
 " , [FontName]) values (" +
 id_View + ",'" + БезКавычек(newName) + "'," + DR["Выравнивание"] + "," +
-"" + Convert.ToString(DR["ОтступСверху"], System.Globalization.CultureInfo.InvariantCulture) + "," + Convert.ToString(DR["ОтступСнизу"], System.Globalization.CultureInfo.InvariantCulture) + "," +
-"" + Convert.ToString(DR["ОтступСлева"], System.Globalization.CultureInfo.InvariantCulture) + "," + Convert.ToString(DR["ОтступСправа"], System.Globalization.CultureInfo.InvariantCulture) + "," +
-"" + Convert.ToString(DR["Межстрочный"], System.Globalization.CultureInfo.InvariantCulture) + "," + Convert.ToString(DR["КраснаяСтрока"], System.Globalization.CultureInfo.InvariantCulture) + "," +
-"" + Convert.ToString(DR["Выступ"], System.Globalization.CultureInfo.InvariantCulture) + ",'" + DR["МаркерСписка"] + "'," +
-"'" + DR["ОформлениеНомера"] + "'," + Convert.ToString(DR["FontSize"], System.Globalization.CultureInfo.InvariantCulture) + "," +
+"" + Convert.ToString(DR["ОтступСверху"], CultureInfo.InvariantCulture) + "," + Convert.ToString(DR["ОтступСнизу"], CultureInfo.InvariantCulture) + "," +
+"" + Convert.ToString(DR["ОтступСлева"], CultureInfo.InvariantCulture) + "," + Convert.ToString(DR["ОтступСправа"], CultureInfo.InvariantCulture) + "," +
+"" + Convert.ToString(DR["Межстрочный"], CultureInfo.InvariantCulture) + "," + Convert.ToString(DR["КраснаяСтрока"], CultureInfo.InvariantCulture) + "," +
+"" + Convert.ToString(DR["Выступ"], CultureInfo.InvariantCulture) + ",'" + DR["МаркерСписка"] + "'," +
+"'" + DR["ОформлениеНомера"] + "'," + Convert.ToString(DR["FontSize"], CultureInfo.InvariantCulture) + "," +
 "" + (DR["FontBold"].ToString() == "False" ? "0" : "1") + "," +
 "" + (DR["FontItalic"].ToString() == "False" ? "0" : "1") + "," +
 "" + (DR["Underline"].ToString() == "False" ? "0" : "1") + "," +
