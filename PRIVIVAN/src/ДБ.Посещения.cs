@@ -84,7 +84,7 @@ namespace PRIVIVAN
             Возраст.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " +
             ВозрастИзм.ToString() + ", " +
             "'" + guid_Institution + "', " +
-             "'" + guid_Institution + "'," + // guid_Room
+             "'" + guid_Room + "'," +
             "'" + id_work + "' , " +
             "'" + id_lpu_ex + "', " +
             "'" + id_dep_ex + "', " +
