@@ -213,12 +213,13 @@ namespace PRIVIVAN
         internal void Numbers_Сохранить(string id_Shablon, System.Data.DataRow[] DT)
         {
             if (DT.Length == 0) return;
+            var Шаблон = id_Shablon;
             id_Shablon = Program.ТаблицыШаблонов[id_Shablon];
             var id_Field = DT[0]["id_Field"].ToString();
             var id_Value = DT[0]["id_Value"].ToString();
             var id_Value2 = id_Value.Substring(0, id_Value.Length - 4);
-            id_Value = id_Value2 + "0001"; if (id_Value2 == Program.Пользователь.IDUser) Numbers_Удалить(id_Shablon, id_Field, id_Value);
-            else { id_Value = Program.Пользователь.IDUser + "0001"; Numbers_Удалить(id_Shablon, id_Field, id_Value); }
+            id_Value = id_Value2 + "0001"; if (id_Value2 == Program.Пользователь.IDUser) Numbers_Удалить(Шаблон, id_Field, id_Value);
+            else { id_Value = Program.Пользователь.IDUser + "0001"; Numbers_Удалить(Шаблон, id_Field, id_Value); }
             id_Value = Program.Пользователь.IDUser + "0001";
             for (int i = 0; i < DT.Length; i++)
                 InstatntReqCDBCE.Execute_Ex(@"SH_" + id_Shablon + ".sdf",
