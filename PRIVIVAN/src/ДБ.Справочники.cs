@@ -4,6 +4,7 @@ using System.Linq;
 
 using System.Data;
 using System.Data.SqlServerCe;
+using System.Globalization;
 
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -174,7 +175,7 @@ namespace PRIVIVAN
             }
             //запись созглается заново
             new_guid = System.Guid.NewGuid().ToString();
-            InstatntReqCDBCE.Execute_Ex("Environment.sdf", "insert into LPU   ( TitleShort, TitleFull, Address, Phones, webmail, Logo, Facsimile, LogoCode , FacsimileCode, Hidden " + (LPU.ParentGuid == null || LPU.ParentGuid == "" ? "" : ", ParentGuid ") + ",id_ext , LogoHeight, LogoArrange, FacsimileHeight, FacsimileArrange,id, guid\t) Values (   '" + SqlText(LPU.НазваниеКраткое) + "', '" + SqlText(LPU.НазваниеПолное) + "', '" + SqlText(LPU.Адрес) + "', '" + SqlText(LPU.Телефоны) + "', '" + SqlText(LPU.СайтПочта) + "', '" + SqlText(LPU.Логотип) + "', '" + SqlText(LPU.ФаксимилеПечати) + "', '" + SqlText(LPU.КодЛоготипа) + "', '" + SqlText(LPU.КодФаксимилеПечати) + "', " + (LPU.Скрыть ? 1 : 0).ToString() + (LPU.ParentGuid == null || LPU.ParentGuid == "" ? "" : ", '" + SqlText(LPU.ParentGuid) + "'") + ", '"+ SqlText(LPU.id_ext) +"', " + LPU.LogoHeight.ToString() + ", " + LPU.LogoArrange.ToString() + ", " + LPU.FacsimileHeight.ToString() + ", " + LPU.FacsimileArrange.ToString() + ", "+ LPU.id +", '" + new_guid + "')");
+            InstatntReqCDBCE.Execute_Ex("Environment.sdf", "insert into LPU   ( TitleShort, TitleFull, Address, Phones, webmail, Logo, Facsimile, LogoCode , FacsimileCode, Hidden " + (LPU.ParentGuid == null || LPU.ParentGuid == "" ? "" : ", ParentGuid ") + ",id_ext , LogoHeight, LogoArrange, FacsimileHeight, FacsimileArrange,id, guid\t) Values (   '" + SqlText(LPU.НазваниеКраткое) + "', '" + SqlText(LPU.НазваниеПолное) + "', '" + SqlText(LPU.Адрес) + "', '" + SqlText(LPU.Телефоны) + "', '" + SqlText(LPU.СайтПочта) + "', '" + SqlText(LPU.Логотип) + "', '" + SqlText(LPU.ФаксимилеПечати) + "', '" + SqlText(LPU.КодЛоготипа) + "', '" + SqlText(LPU.КодФаксимилеПечати) + "', " + (LPU.Скрыть ? 1 : 0).ToString() + (LPU.ParentGuid == null || LPU.ParentGuid == "" ? "" : ", '" + SqlText(LPU.ParentGuid) + "'") + ", '"+ SqlText(LPU.id_ext) +"', " + LPU.LogoHeight.ToString(CultureInfo.InvariantCulture) + ", " + LPU.LogoArrange.ToString() + ", " + LPU.FacsimileHeight.ToString(CultureInfo.InvariantCulture) + ", " + LPU.FacsimileArrange.ToString() + ", "+ LPU.id +", '" + new_guid + "')");
             return new_guid;
         }
         private static string SqlText(string value)
@@ -543,6 +544,11 @@ namespace PRIVIVAN
                     string vfield = dt.Rows[0][i].ToString();
                     if (field != "guid_Rec" && vfield != "")
                     {
+                        object v = dt.Rows[0][i];
+                        if (v is bool) vfield = (bool)v ? "1" : "0";
+                        else if (v is DateTime) vfield = "'" + ((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
+                        else if (v is string || v is Guid) vfield = "'" + vfield.Replace("'", "''") + "'";
+                        else vfield = Convert.ToString(v, CultureInfo.InvariantCulture);
                         varfields = varfields + "," + field + "=" + vfield;
                     }
                 }
