@@ -322,5 +322,72 @@ namespace PRIVIVAN.Tests
                 InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "delete from SURVEYS where guid_SURVEY='" + guid + "'");
             }
         }
+
+        [Fact]
+        public void VisitKeepsTheRoomItWasGiven()
+        {
+            string guid = Guid.NewGuid().ToString(), Кабинет = Guid.NewGuid().ToString();
+            try
+            {
+                Program.DB.Посещение_создать(guid, 30, 1, guid, Guid.NewGuid().ToString(), guid, Кабинет, 2026, 12, 14);
+
+                Assert.Equal(Кабинет, Program.DB.НайтиVISITS_ForPatient(guid).Rows[0]["guid_Room"].ToString());
+            }
+            finally
+            {
+                InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "delete from VISITS where guid_Visit='" + guid + "'");
+            }
+        }
+
+        [Fact]
+        public void UserLimitsOfATemplateKeptInAnotherTemplatesTableAreReplaced()
+        {
+            // VKL_SHABLON gives each template its table: here template 1xxxx keeps its rows in SH_9xxx
+            string Шаблон = (Convert.ToInt32(id_Шаблона) + 1000).ToString();
+            Program.ТаблицыШаблонов.Remove(id_Шаблона);
+            Program.ТаблицыШаблонов[Шаблон] = id_Шаблона;
+            Program.Пользователь = new cl_Пользователь { IDUser = "1", id_view = "1" };
+            string Таблица = "SH_" + id_Шаблона + "_Limits";
+            InstatntReqCDBCE.Execute_Ex(ФайлШаблона, "CREATE TABLE [" + Таблица + "] ([id_Field] int, [Param] nvarchar(100), [id_Value] int, [Value] float, [Omit] bit NOT NULL DEFAULT 0, [Operation] nvarchar(20), [Text] nvarchar(4000), [Highlight] int NOT NULL DEFAULT 0, [AgeMin] float, [AgeMax] float, [AgeUnit] int, [Sex] int, [Label_1] nvarchar(400), [Label_2] nvarchar(400), [Label_3] nvarchar(400), [ValUnit] nvarchar(100))");
+            InstatntReqCDBCE.Execute_Ex(ФайлШаблона, "insert into " + Таблица + " (id_Field, id_Value, Value, Highlight, AgeMin, AgeMax, AgeUnit, Sex) values (5, 10001, 3, 1, 0, 1000, 0, -1)");
+            DataRow[] Строки = Program.DB.Numbers_НайтиВсе(Шаблон).Select();
+            Строки[0]["Value"] = 4.5;
+
+            Program.DB.Numbers_Сохранить(Шаблон, Строки);
+
+            DataTable DT = Program.DB.Numbers_НайтиВсе(Шаблон);
+            Assert.Equal(1, DT.Rows.Count);
+            Assert.Equal(4.5, Convert.ToDouble(DT.Rows[0]["Value"]));
+        }
+
+        [Fact]
+        public void TemplateRecordCopyAndClinicKeepTextFractionsAndDatesUnderACommaCulture()
+        {
+            var Культура = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("ru-RU");
+            string Таблица = "SH_" + id_Шаблона, guid = "";
+            try
+            {
+                InstatntReqCDBCE.Execute_Ex(ФайлШаблона, "CREATE TABLE [" + Таблица + "] ([guid_Rec] nvarchar(36), [a1] int, [t1] nvarchar(100), [f1] float, [d1] datetime)");
+                InstatntReqCDBCE.Execute_Ex(ФайлШаблона, "insert into " + Таблица + " values ('a', 2, 'печень, ''норма''', 12.5, '2024-03-07')");
+
+                // ЗАГОТОВКИ saves a preset on a copy of the tab's record
+                Program.DB.Заготовка_СделатьКопиюЗаписи(id_Шаблона, "a", "b");
+
+                DataRow Копия = InstatntReqCDBCE.Execute(ФайлШаблона, "select * from " + Таблица + " where guid_Rec='b'").DT.Rows[0];
+                Assert.Equal(new object[] { 2, "печень, 'норма'", 12.5, new DateTime(2024, 3, 7) },
+                             new object[] { Convert.ToInt32(Копия["a1"]), Копия["t1"], Convert.ToDouble(Копия["f1"]), Копия["d1"] });
+
+                guid = Program.DB.ЛПУ_Сохранить(new ЛПУ.cl_ЛПУ { НазваниеКраткое = "ЛПУ", id = "999", LogoHeight = 2.5f, FacsimileHeight = 1.5f });
+
+                ЛПУ.cl_ЛПУ Сохранённое = Program.DB.ЛПУ_Загрузить("guid='" + guid + "'")[0];
+                Assert.Equal(new[] { 2.5f, 1.5f }, new[] { Сохранённое.LogoHeight, Сохранённое.FacsimileHeight });
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = Культура;
+                InstatntReqCDBCE.Execute_Ex("Environment.sdf", "delete from LPU where guid='" + guid + "'");
+            }
+        }
     }
 }
