@@ -502,6 +502,7 @@ namespace PRIVIVAN
         internal void ЗаготовкуПУ_Удалить(string id_User, string id_Vkl, string id_Shablon)
         {
             string file = Заготовка_BaseFile(id_Vkl);
+            string Шаблон = id_Shablon;
             id_Shablon = Program.ТаблицыШаблонов[id_Shablon];
             string where = "id_Shablon =" + id_Shablon + " and  id_Vkl = " + id_Vkl + " and  id_Owner = " + id_User + " and (Name_1= '= DEFAULT' or Name_2= '= DEFAULT' or Name_3= '= DEFAULT' )";
             using (DataTable dt = InstatntReqCDBCE.Execute(file, " select * from PATTERNS where " + where).DT)
@@ -510,7 +511,7 @@ namespace PRIVIVAN
                 {
                     string guid_Pattern = dt.Rows[i]["guid_Pattern"].ToString();
                     string guid_record = dt.Rows[i]["guid_rec"].ToString();
-                    Заготовка_Удалить(guid_record, guid_Pattern, id_Shablon, id_Vkl);
+                    Заготовка_Удалить(guid_record, guid_Pattern, Шаблон, id_Vkl);
                 }
             }
 

@@ -340,7 +340,7 @@ namespace PRIVIVAN.Tests
         }
 
         [Fact]
-        public void UserLimitsOfATemplateKeptInAnotherTemplatesTableAreReplaced()
+        public void TemplateKeptInAnotherTemplatesTableHasItsTablesLimitsAndPresets()
         {
             // VKL_SHABLON gives each template its table: here template 1xxxx keeps its rows in SH_9xxx
             string Шаблон = (Convert.ToInt32(id_Шаблона) + 1000).ToString();
@@ -358,6 +358,26 @@ namespace PRIVIVAN.Tests
             DataTable DT = Program.DB.Numbers_НайтиВсе(Шаблон);
             Assert.Equal(1, DT.Rows.Count);
             Assert.Equal(4.5, Convert.ToDouble(DT.Rows[0]["Value"]));
+
+            Program.DB.Шаблон_СверитьТаблицу(Шаблон, "_mandate");
+            Assert.False(Program.DB.Шаблон_НетТаблицы(Шаблон, "_mandate"));
+
+            // the user's default preset of the additional tab (id ending in 997) goes with its record
+            string guid = Guid.NewGuid().ToString();
+            InstatntReqCDBCE.Execute_Ex(ФайлШаблона, "CREATE TABLE [SH_" + id_Шаблона + "] ([guid_Rec] nvarchar(36))");
+            InstatntReqCDBCE.Execute_Ex(ФайлШаблона, "insert into SH_" + id_Шаблона + " values ('" + guid + "')");
+            try
+            {
+                InstatntReqCDBCE.Execute_Ex("SH_101.sdf", "insert into PATTERNS (guid_Pattern, id_Owner, id_Shablon, id_VKL, guid_Rec, Name_1) values ('" + guid + "', 1, " + id_Шаблона + ", 10997, '" + guid + "', '= DEFAULT')");
+
+                Program.DB.ЗаготовкуПУ_Удалить("1", "10997", Шаблон);
+
+                Assert.Equal(new[] { 0, 0 }, new[] { Program.DB.DCount("SH_101.sdf", "PATTERNS", "guid_Pattern='" + guid + "'"), Program.DB.DCount(ФайлШаблона, "SH_" + id_Шаблона) });
+            }
+            finally
+            {
+                InstatntReqCDBCE.Execute_Ex("SH_101.sdf", "delete from PATTERNS where guid_Pattern='" + guid + "'");
+            }
         }
 
         [Fact]
