@@ -34,9 +34,9 @@ namespace PRIVIVAN
                 // With neither side given, both week fields keep their earlier values.
                 if (m != 0)
                 {
-                    // Each input is scaled by 0.1. E.g. БПР=50, ОЖ=150, m=50 gives 22.99, which
-                    // rounds to 23, so нед_Hadlock becomes 24.
-                    нед_Hadlock1.Value = 10.61 + 0.175 * БПР.Value * 0.1 * m * 0.1 + 0.297 * ОЖ.Value * 0.1 + 0.71 * m * 0.1;
+                    // Each input is scaled by 0.1. E.g. БПР=50, ОЖ=150, m=50 gives 19.49, which
+                    // rounds to 19, so нед_Hadlock becomes 20.
+                    нед_Hadlock1.Value = 10.61 + 0.175 * БПР.Value * 0.1 + 0.297 * ОЖ.Value * 0.1 + 0.71 * m * 0.1;
                     нед_Hadlock1.Value = Math.Round(нед_Hadlock1.Value, 0, MidpointRounding.AwayFromZero);
 
                     нед_Hadlock.Value = нед_Hadlock1.Value + 1;
