@@ -635,7 +635,7 @@ namespace PRIVIVAN
 
 				if (СрокДней == СрокДнейТаблица)
 				{
-					БлижайшийРазмер[0] = (МассивДанных.Rows[i]["Week"].ToString());
+					БлижайшийРазмер[ii] = (МассивДанных.Rows[i]["Week"].ToString());
 					СрокНайден = true;
 					break;
 				}
