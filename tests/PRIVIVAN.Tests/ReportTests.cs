@@ -66,6 +66,59 @@ namespace PRIVIVAN.Tests
         }
 
         [Fact]
+        public void FistulaPrintoutKeepsTheExtraInformationAfterTheApproaches()
+        {
+            Form1 БылаФорма = Program.ГлавнаяФорма;
+            var БылПользователь = Program.Пользователь;
+            string БылоЛПУ = Program.guid_LPU;
+            string guid_Patient = Guid.NewGuid().ToString();
+            string Примечание = "Fistula note " + new Random().Next(1000, 1000000);
+            if (Program.ЯзыковойМодуль == null) Program.ЯзыковойМодуль = new cl_LANG("");
+            Program.ТаблицыШаблонов = Program.DB.Проект_ТаблицыШаблонов();
+            Program.ПроверитьДоступныеПротоколы();
+            Program.Пользователь = Program.DB.Пользователя_Заполнить(Program.DB.Пользователи_Найти()[0, 0], new cl_Пользователь());
+            Program.guid_LPU = Program.DB.ЛПУ_Загрузить("Скрыть", "False")[0].guid_LPU;
+            Program.ГлавнаяФорма = new Form1();
+            try
+            {
+                Program.ГлавнаяФорма.Show();
+                Program.ГлавнаяФорма.ПослеВхода();
+                Program.DB.Пациента_Сохранить("Мария", "Иванова", "Петровна", 0, 5, 3, 1980, guid_Patient, guid_Patient, Guid.NewGuid().ToString(),
+                                              0, 643, "", "", "", 13, 12, 2026, false);
+                Program.ГлавнаяФорма.создатьПосещение(guid_Patient, 46, 0, "", "", "");
+                Program.ГлавнаяФорма.Протоколы1.ПоказатьДляIdIssled("2");
+                // вкладка "Тазовое дно: свищи" (20011): надлонный доступ и дополнительные сведения
+                ctr_ЯрлыкВкладки Ярлык = Program.ГлавнаяФорма.Протоколы1.ТекущийПротокол().ПанельЯрлыков.Вкладки
+                    .First(Я => Я.СобственноВкладка != null && Я.СобственноВкладка.ID_Vkl == 20011);
+                Ярлык.ПерейтиНаВкладку();
+                ctr_Вкладка Свищи = Ярлык.СобственноВкладка;
+                // введено и подтверждено, как при выходе из поля
+                foreach (var Поле in new[] { new[] { "ПриНадлонГр", "30" }, new[] { "ДОПсведДОП", Примечание } })
+                {
+                    ctr_СписокТекстЧисло CTR = (ctr_СписокТекстЧисло)Свищи.Controls.Find(Поле[0], true)[0];
+                    CTR.Текст = Поле[1];
+                    CTR.Подтвердить();
+                }
+                Свищи.Сохранить(true);
+
+                string Текст = "";
+                using (Form_Print Окно = new Form_Print())
+                    foreach (ЭлементРаспечатки Элемент in Окно.ЭлементыРаспечаткиОбследования(Program.ГлавнаяФорма.Протоколы1.cur_guid_Survey(), null))
+                        if ((Элемент.Строка ?? "").StartsWith("{\\rtf")) Текст += ВидимыйТекст(Элемент.Строка) + "\n";
+                Assert.Contains("ДопСвед ПриНадлонГр 30. " + Примечание + ".", Текст);
+            }
+            finally
+            {
+                Program.Пользователь = БылПользователь;
+                Program.guid_LPU = БылоЛПУ;
+                Program.ГлавнаяФорма.Dispose();
+                Program.ГлавнаяФорма = БылаФорма;
+                InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "delete from PATIENTS where guid_Patient='" + guid_Patient + "'");
+                InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "delete from VISITS where guid_Patient='" + guid_Patient + "'");
+            }
+        }
+
+        [Fact]
         public void CheckOfEveryPanelOfTheProtocolsFindsItsFieldsInTheSeed()
         {
             Program.ТаблицыШаблонов = Program.DB.Проект_ТаблицыШаблонов();
