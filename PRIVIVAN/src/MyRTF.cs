@@ -93,7 +93,8 @@ namespace PRIVIVAN
             CTR.SelectedRtf = MyRTF2RTF(RTF);
             CTR.Select(CTR.Text.Length, 0);
             CTR.SelectedText = "\n";
-            RTF = RTF2MyRTF(CTR.Rtf,true,true);
+            // RTF2MyRTF trims a trailing \par, so the paragraph mark is put back after it.
+            RTF = RTF2MyRTF(CTR.Rtf,true,true) + "\\par";
             CTR.Dispose();
         }
         /// <summary>

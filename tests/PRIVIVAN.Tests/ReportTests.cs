@@ -180,6 +180,16 @@ namespace PRIVIVAN.Tests
         }
 
         [Fact]
+        public void StartingALineBreaksTheTextBeforeWhatFollows()
+        {
+            MyRTF Фраза = new MyRTF();
+            Фраза.RTF = "печень";
+            Фраза.начатьСтроку();
+            Фраза.продолжить("контуры ровные");
+            Assert.Equal(new[] { "печень", "контуры ровные" }, Фраза.Текст.Trim().Split('\n'));
+        }
+
+        [Fact]
         public void PrintWindowShowsTheElementsOfAStatisticsReport()
         {
             ЭлементРаспечатки[] Элементы = new ЭлементРаспечатки[]
