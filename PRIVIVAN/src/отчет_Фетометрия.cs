@@ -127,14 +127,14 @@ namespace PRIVIVAN
             if (Данные.Rows[0]["A50"].ToString() == "12660001")
             {
                 // The "12660001" and "0" branches take the same path. The averaged and Hadlock
-                // weeks are joined with a comma and placed after Размеры_плода, but only when at
-                // least one of them produced text.
+                // weeks are joined with a comma and placed after Размеры_плода when at least one
+                // of them produced text.
                 MyRTF SRok = new MyRTF();
                 SRok.начать(ФрагментРаспечатки(Данные, "нед_Усред", "<1>"));
                 SRok.продолжить(ФрагментРаспечатки(Данные, "нед_Hadlock", "<1>"), ",");
+                myRTF.начать(ФрагментРаспечатки(Данные, "Размеры_плода"));
                 if (SRok.Текст != "")
                 {
-                    myRTF.начать(ФрагментРаспечатки(Данные, "Размеры_плода"));
                     myRTF.продолжить(SRok.завершить("."), "");
                 }
             }
@@ -143,9 +143,9 @@ namespace PRIVIVAN
                 MyRTF SRok = new MyRTF();
                 SRok.начать(ФрагментРаспечатки(Данные, "нед_Усред", "<1>"));
                 SRok.продолжить(ФрагментРаспечатки(Данные, "нед_Hadlock", "<1>"), ",");
+                myRTF.начать(ФрагментРаспечатки(Данные, "Размеры_плода"));
                 if (SRok.Текст != "")
                 {
-                    myRTF.начать(ФрагментРаспечатки(Данные, "Размеры_плода"));
                     myRTF.продолжить(SRok.завершить("."), "");
                 }
             }
