@@ -184,6 +184,14 @@ namespace PRIVIVAN.Tests
         }
 
         [Fact]
+        public void InterinResultCarriesTheReportTextEscaped()
+        {
+            // a sentence of the printout as a report builds it
+            var Элементы = new[] { new ЭлементРаспечатки(Текст.завершить("Печень & селезенка <5 мм", ".")) };
+            Assert.Contains("Печень &amp; селезенка &lt;5 мм.", new Интеграция_INTERIN().ПодготовитьСтрокуСохраненя(Элементы));
+        }
+
+        [Fact]
         public void AriadnaClinicAndDepartmentAreReadAsTheIntegrationWindowWritesThem()
         {
             var МИС = Program.МИС;
