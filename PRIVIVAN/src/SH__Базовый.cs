@@ -260,8 +260,8 @@ namespace PRIVIVAN
 
             if (МодулиРаботающиеСТаблицей != null)
             {
-                for (int I = 0; I < ЗагружаемыеКонтролы.Count; I++)
-                    ЗагружаемыеКонтролы[I].УстановитьДанныеПУ();
+                for (int I = 0; I < МодулиРаботающиеСТаблицей.Count; I++)
+                    МодулиРаботающиеСТаблицей[I].УстановитьДанныеПУ();
             }
 
             if (ЗагружаемыеКонтролы != null | МодулиРаботающиеСТаблицей != null)
@@ -1203,7 +1203,7 @@ namespace PRIVIVAN
         /// </summary>
         internal DataTable Нормативы_Найти(string id_Shablon, string id_Author, string id_Value, string id_Obs, string SortField = "")
         {
-            DataRow[] RRows = ТаблицыНормативов.Select("id_Author = " + id_Author + " and id_Value = " + id_Value + " and id_Obs = " + id_Obs + (SortField != "" ? " order by " + SortField : ""));
+            DataRow[] RRows = ТаблицыНормативов.Select("id_Author = " + id_Author + " and id_Value = " + id_Value + " and id_Obs = " + id_Obs, SortField);
             if (RRows.Length > 0)
                 return RRows.CopyToDataTable();
             return null;

@@ -176,6 +176,30 @@ namespace PRIVIVAN.Tests
         }
 
         [Fact]
+        public void NormLookupSortsByTheGivenField()
+        {
+            if (Program.DB == null) Program.DB = new ДБ();
+            Program.ТаблицыШаблонов = Program.DB.Проект_ТаблицыШаблонов();
+            string Файл = "SH_" + Program.ТаблицыШаблонов["32"] + ".sdf", Таблица = "SH_" + Program.ТаблицыШаблонов["32"] + "_Values";
+            try
+            {
+                InstatntReqCDBCE.Execute_Ex(Файл, "insert into " + Таблица + " (Week, id_Author, id_Value, id_Obs) values (20, 77, 2, 2)");
+                InstatntReqCDBCE.Execute_Ex(Файл, "insert into " + Таблица + " (Week, id_Author, id_Value, id_Obs) values (12, 77, 2, 2)");
+                using (SH__Базовый Панель = SH__Базовый.Создать("32"))
+                {
+                    Панель.ТаблицыНормативов = Program.DB.Нормативы_НайтиВсе("32");
+                    DataTable Нормы = Панель.Нормативы_Найти("32", "77", "2", "2", "Week");
+                    Assert.Equal(12.0, Convert.ToDouble(Нормы.Rows[0]["Week"]));
+                    Assert.Equal(20.0, Convert.ToDouble(Нормы.Rows[1]["Week"]));
+                }
+            }
+            finally
+            {
+                InstatntReqCDBCE.Execute_Ex(Файл, "delete from " + Таблица + " where id_Author=77");
+            }
+        }
+
+        [Fact]
         public void PatientAgeIsInTheLargestWholeUnit()
         {
             // Возраст для нового посещения из поиска пациентов: 0 - лет, 1 - мес, 2 - нед, 3 - дн.
