@@ -93,14 +93,16 @@ namespace PRIVIVAN
         #endregion СкрытьФормы(cl_ФормаСМодальностью F)
         #region internal void ПоказатьФормы(cl_ФормаСМодальностью F = null)
         /// <summary>
-        /// Shows the forms marked as displayed, then clears the switch flag and recurses into the
-        /// owned forms that the switch hid. ShowDialog blocks, so the children of a dialog reappear only after that dialog is
+        /// Clears the switch flag, so that the form can be closed again, then shows the forms marked
+        /// as displayed and recurses into the owned forms that the switch hid. ShowDialog blocks, so the children of a dialog reappear only after that dialog is
         /// closed.
         /// </summary>
         internal void ПоказатьФормы(cl_ФормаСМодальностью F = null)
         {
             if (F == null)
                 F = this;
+
+            F.РежимСменыПользователя = false;
 
             if (F.Отображаемое)
             {
@@ -113,8 +115,6 @@ namespace PRIVIVAN
                     F.Show();
                 }
             }           
-            
-            F.РежимСменыПользователя = false;
             
             foreach (Form owned in F.OwnedForms)
             {

@@ -165,6 +165,32 @@ namespace PRIVIVAN.Tests
         }
 
         [Fact]
+        public void DialogShownAgainAfterAUserSwitchCanBeClosed()
+        {
+            using (cl_ФормаСМодальностью Окно = new cl_ФормаСМодальностью { ЭтоДиалог = true })
+            using (Timer Таймер = new Timer { Interval = 300 })
+            {
+                Окно.ПодготовитьКПоказу();
+                Окно.РежимСменыПользователя = true;
+                bool Повис = false;
+                int Тик = 0;
+                Таймер.Tick += (s, e) =>
+                {
+                    if (++Тик == 1) { Окно.Close(); return; }
+                    // Закрытие отменено: флаг снимается здесь, чтобы диалог не остался висеть.
+                    Таймер.Stop();
+                    Повис = true;
+                    Окно.РежимСменыПользователя = false;
+                    Окно.Close();
+                };
+                Таймер.Start();
+                Окно.ПоказатьФормы();
+                Таймер.Stop();
+                Assert.False(Повис);
+            }
+        }
+
+        [Fact]
         public void DevicesDialogSavesTheComment()
         {
             Аппараты.cl_Аппарат Аппарат = null;
