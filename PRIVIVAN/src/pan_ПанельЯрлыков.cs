@@ -60,6 +60,9 @@ namespace PRIVIVAN
 
 		internal void ЗагрузитьДанныеОбследования(string guid_Survey)
 		{
+			// Exchange values left over from the previous survey are dropped before the tabs are
+			// filled, so the values that this survey's tabs publish while filling stay.
+			ДанныеОбменаМеждуВкладками.Clear();
 			using (DataTable DT = Program.DB.Найти_ДанныеОбследования(guid_Survey))
 			{
 				// Section tabs are filled first and general data last, so general data sees values
@@ -70,9 +73,6 @@ namespace PRIVIVAN
 				}
 				Вкладки[0].ЗаполнитьДанныеВкладки(DT, guid_Survey);
 			}
-			// Exchange values left over from the previous survey are dropped once every tab has
-			// been filled.
-			ДанныеОбменаМеждуВкладками.Clear();
 		}
 
 		internal void ОтобразитьБланк(string guid_Survey, string id_blank, bool ЗаменитьЗаполненныеШаблоны = false)
