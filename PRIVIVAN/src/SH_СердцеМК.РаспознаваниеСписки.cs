@@ -21,7 +21,7 @@ namespace PRIVIVAN
             String[] КомандаSмк = new String[] { "MV Area", "MVArea" };//MV Area 2.83 cm2
             String[] КомандаVTImk = new String[] { "MV VTI", "MVVTI", "MVt.T|", "MVVTl" };//MVt.T| 23.1 cm MyOrgans30_sss_version_11th
             String[] КомандаVTIvalve = new String[] { "LVOT VTI", "LVOTVTI", "LVOTVTl" };//LVOTVTl 17.6 cm MyOrgans30_sss_version_11th
-            String[] КомандаDвтлж = new String[] { "LVOT Diam", "LVOTDiam", "|VOTDiam", "Диам ВТЛЖ", "ДиамВТЛЖ", "" };//|VOTDiam 1.92 cm MyOrgans30_sss_version_11th
+            String[] КомандаDвтлж = new String[] { "LVOT Diam", "LVOTDiam", "|VOTDiam", "Диам ВТЛЖ", "ДиамВТЛЖ" };//|VOTDiam 1.92 cm MyOrgans30_sss_version_11th
             String[] КомандаSпотока = new String[] { "MR Area", "MRArea", "МР ПлСтр", "МРПлСтр"};//MR Area 11.7 cm2
             String[] КомандаSlp = new String[] { "LAALd", "ЛП Площ.", "ЛППлощ.", "LAA(A2C)", "LAA(A4c)" };//LAALd 15.02 cm2 / ЛП Площ. 17.2 cm2 MyOrgans30_sss_version_11th
             String[] КомандаRad = new String[] { "Radius", "Radi..s", "Радиус МР", "РадиусМР", "MR Rad", "MRRad" };//Radi..s 1.79 cm MyOrgans30_sss_version_11th
@@ -231,13 +231,13 @@ namespace PRIVIVAN
 
             else if (cl_ОбработкаЗахваченныхДанных.ЕстьКомандаВРаспознанном2(АппаратныеРазмеры, КомандаdpdtMax))                     //КомандаdpdtMax
             {
-                ctr_СписокТекстЧисло Точно = t13;
+                ctr_СписокТекстЧисло Точно = dpdt;
                 Точно.Value = Convert.ToSingle(num);
                 РасчетФормул("Все");
             }
             else if (cl_ОбработкаЗахваченныхДанных.ЕстьКомандаВРаспознанном2(АппаратныеРазмеры, Команда_t13))                        //Команда_t13
             {
-                ctr_СписокТекстЧисло Точно = dpdt;
+                ctr_СписокТекстЧисло Точно = t13;
                 Точно.Value = Convert.ToSingle(num);
                 РасчетФормул("Все");
             }

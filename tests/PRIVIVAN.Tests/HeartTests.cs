@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using PRIVIVAN;
 using Xunit;
@@ -101,6 +102,53 @@ namespace PRIVIVAN.Tests
             }
         }
     
+
+        [Fact]
+        public void RecognisedPressureRiseAndItsTimeGoToTheirOwnFields()
+        {
+            using (SH__Базовый панель = SH__Базовый.Создать("43"))
+            {
+                Вызвать(панель, "Распознано_АппРазмеры_ВнестиОдин", "dP/dt(),Fm/s)", "581");
+                Вызвать(панель, "Распознано_АппРазмеры_ВнестиОдин", "dt(),Fm/s)", "14");
+                Assert.Equal(581.0, (double)Значение(панель, "dpdt"));
+                Assert.Equal(14.0, (double)Значение(панель, "t13"));
+                Assert.Null(Значение(панель, "Dвт"));
+            }
+        }
+
+        [Fact]
+        public void NyquistVelocityIsPassedToTheOtherTabsUnderItsKey()
+        {
+            if (Program.DB == null) Program.DB = new ДБ();
+            Form1 БылаФорма = Program.ГлавнаяФорма;
+            var БылПользователь = Program.Пользователь;
+            string БылоЛПУ = Program.guid_LPU;
+            if (Program.ЯзыковойМодуль == null) Program.ЯзыковойМодуль = new cl_LANG("");
+            Program.ТаблицыШаблонов = Program.DB.Проект_ТаблицыШаблонов();
+            Program.ПроверитьДоступныеПротоколы();
+            Program.Пользователь = Program.DB.Пользователя_Заполнить(Program.DB.Пользователи_Найти()[0, 0], new cl_Пользователь());
+            Program.guid_LPU = Program.DB.ЛПУ_Загрузить("Скрыть", "False")[0].guid_LPU;
+            Program.ГлавнаяФорма = new Form1();
+            try
+            {
+                Program.ГлавнаяФорма.Show();
+                Program.ГлавнаяФорма.ПослеВхода();
+                Program.ГлавнаяФорма.Протоколы1.ПоказатьДляIdIssled("1");
+                pan_ПанельЯрлыков Панель = Program.ГлавнаяФорма.Протоколы1.ТекущийПротокол().ПанельЯрлыков;
+                SH__Базовый МК = Панель.Вкладки.Select(Я => Я.СобственноВкладка).First(В => В != null && В.ID_Vkl == 10007).ТекущийШаблон();
+                Поле(МК, "VНайкв").Value = 40;
+                Поле(МК, "VTIвк").Value = 20;
+                Вызвать(МК, "ПередатьДанныеСЭтойВкладки");
+                Assert.Equal("40", Панель.ДанноеДляОбменаПолучить("VНайкв"));
+            }
+            finally
+            {
+                Program.Пользователь = БылПользователь;
+                Program.guid_LPU = БылоЛПУ;
+                Program.ГлавнаяФорма.Dispose();
+                Program.ГлавнаяФорма = БылаФорма;
+            }
+        }
 
         [Fact]
         public void PosteriorWallAboveItsNormTurnsTheSeptumsWordingIntoHypertrophy()
