@@ -34,7 +34,7 @@ namespace PRIVIVAN {
 			ПоказатьРасположение(Флажок13,Флажок13,"в позадисосковой области левой МЖ");
 			ПоказатьРасположение(Флажок113,Флажок113,"в позадисосковой области правой МЖ");
 			// All three sizes must be non-null and non-zero. Otherwise the volume is not assigned
-			// and keeps whatever value it held before, so clearing one size does not reset it.
+			// here; editing a size clears it first (РазмерыОчага_Validated).
 			if (РазмерыОчага.Value != 0 & РазмерыОчага.Value != null && РазмерыОчага2.Value != 0 & РазмерыОчага2.Value != null && РазмерыОчага3.Value != 0 & РазмерыОчага3.Value != null) {
 				// The product of the three sizes times 0.000523, rounded to one decimal place. For
 				// sizes 10, 20 and 30: 6000 × 0.000523 = 3.138, shown as 3.1.

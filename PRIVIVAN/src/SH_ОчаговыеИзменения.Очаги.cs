@@ -232,6 +232,7 @@ namespace PRIVIVAN
         /// </summary>
         private void РазмерыОчага_Validated(object sender, EventArgs e)
         {
+            ОбъемОчага.Текст = "";
             БизнесЛогика();
         }
         

@@ -49,7 +49,7 @@ namespace PRIVIVAN.Tests
         }
 
         [Fact]
-        public void LesionVolumeKeepsItsValueWhenASizeIsCleared()
+        public void LesionVolumeIsClearedWhenASizeIsCleared()
         {
             using (SH__Базовый панель = SH__Базовый.Создать("32"))
             {
@@ -59,7 +59,7 @@ namespace PRIVIVAN.Tests
                 Вызвать(панель, "РазмерыОчага_Validated");
                 Поле<ctr_СписокТекстЧисло>(панель, "РазмерыОчага3").Value = null;
                 Вызвать(панель, "РазмерыОчага_Validated");
-                Assert.Equal(3.1, Convert.ToDouble((object)Поле<ctr_СписокТекстЧисло>(панель, "ОбъемОчага").Value));
+                Assert.Null(Поле<ctr_СписокТекстЧисло>(панель, "ОбъемОчага").Value);
             }
         }
 
