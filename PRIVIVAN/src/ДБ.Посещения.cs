@@ -328,11 +328,9 @@ namespace PRIVIVAN
         #region Шаблон_СверитьТаблицу
         internal void Шаблон_СверитьТаблицу(string id_Shablon, string Суффикс, string TabName = "")
         {
-            string Шаблон = id_Shablon;
-            id_Shablon = Program.ТаблицыШаблонов[id_Shablon];
-            if (Program.DB.Шаблон_НетТаблицы(Шаблон, Суффикс, TabName))
+            if (Program.DB.Шаблон_НетТаблицы(id_Shablon, Суффикс, TabName))
             {
-                Шаблон_СоздатьТаблицу(Шаблон, Суффикс, TabName);
+                Шаблон_СоздатьТаблицу(id_Shablon, Суффикс, TabName);
             }
         }
         #endregion

@@ -548,7 +548,7 @@ namespace PRIVIVAN
                         object v = dt.Rows[0][i];
                         if (v is bool) vfield = (bool)v ? "1" : "0";
                         else if (v is DateTime) vfield = "'" + ((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
-                        else if (v is string || v is Guid) vfield = "'" + vfield.Replace("'", "''") + "'";
+                        else if (v is string || v is Guid) vfield = "'" + SqlText(vfield) + "'";
                         else vfield = Convert.ToString(v, CultureInfo.InvariantCulture);
                         varfields = varfields + "," + field + "=" + vfield;
                     }
