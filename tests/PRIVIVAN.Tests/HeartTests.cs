@@ -117,6 +117,47 @@ namespace PRIVIVAN.Tests
         }
 
         [Fact]
+        public void UserSizesOfTheFlowsGoToTheirOwnFields()
+        {
+            if (Program.DB == null) Program.DB = new ДБ();
+            Program.ТаблицыШаблонов = Program.DB.Проект_ТаблицыШаблонов();
+            // The user-defined names are rows of the template's machine command table; each name
+            // the recognition compares with must be a row of its type (1 sizes, 3 areas, 4 volumes,
+            // 5 velocities, 6 times).
+            string[][] Имена = {
+                new[] { "Ширина 0,8 предлежащего ОПУ", "MR Vmax", "MR VCD径", "LAA (A2c)", "Tenting Area (TentA)", "", "LVOT Vork10",
+                        "Scissors SCA Area", "LVOT SCA Area", "LVOT VTI", "MV VTI", "Диаметр 3 (D)", "Площадь LVOT", "MR Alias Vel",
+                        "Диаметр 0,8 (DistA)", "Диаметр 1,6 (DistA)", "LVOT Diam", "MR Flow Vol" },
+                null,
+                new[] { "Площадь МК", "MR Area", "LAA (S1)", "MV PHT", "Abscissa2", "Radi..s", "|VOT", "MR EOA-pr" },
+                new[] { "MRvol" },
+                new[] { "VeMk", "VaMk", "Vmaxвтлж", "VmaxMR" },
+                new[] { "PHT", "MV Decel T (Еvel)", "LVOT dt" } };
+            for (int Тип = 0; Тип < Имена.Length; Тип++)
+                if (Имена[Тип] != null)
+                    foreach (string Имя in Имена[Тип])
+                        InstatntReqCDBCE.Execute_Ex("SH_43.sdf", "insert into SH_43_machineCommand (Command_1, ComType) values ('" + Имя + "', " + (Тип + 1) + ")");
+            try
+            {
+                using (SH__Базовый панель = SH__Базовый.Создать("43"))
+                {
+                    панель.ЗагрузитьИнструментальныеДанные();
+                    Вызвать(панель, "Распознано_ПользРазмеры_ВнестиОдин", "LVOT VTI", "18");
+                    Вызвать(панель, "Распознано_ПользРазмеры_ВнестиОдин", "MV VTI", "23");
+                    Вызвать(панель, "Распознано_ПользРазмеры_ВнестиОдин", "MR Flow Vol", "40");
+                    Вызвать(панель, "Распознано_ПользРазмеры_ВнестиОдин", "MR Vmax", "5");
+                    Assert.Equal("18", Поле(панель, "VTIвт2").Текст);
+                    Assert.Equal("23", Поле(панель, "VTIмк2").Текст);
+                    Assert.Equal("40", Поле(панель, "ОбъемМН").Текст);
+                    Assert.Equal("5", Поле(панель, "Vmax2").Текст);
+                    Assert.Equal("", Поле(панель, "VEVA").Текст);
+                    Assert.Equal("", Поле(панель, "PGвтлж2").Текст);
+                }
+            }
+            finally { InstatntReqCDBCE.Execute_Ex("SH_43.sdf", "delete from SH_43_machineCommand"); }
+        }
+
+        [Fact]
         public void NyquistVelocityIsPassedToTheOtherTabsUnderItsKey()
         {
             if (Program.DB == null) Program.DB = new ДБ();
