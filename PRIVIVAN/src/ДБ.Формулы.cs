@@ -467,6 +467,7 @@ namespace PRIVIVAN
             if (Фамилия.Length > 0) { poisk = "(LastName like '%" + Фамилия + "%'  or FullName like '%" + Фамилия + "%') "; }
             if (Имя.Length > 0) { poisk = (poisk.Length == 0 ? "" : poisk + " and ") + "FirstName like '" + Имя + "%' "; }
             if (Отчество.Length > 0) { poisk = (poisk.Length == 0 ? "" : poisk + " and ") + "MidName like '" + Отчество + "%' "; }
+            if (Пол == "жен" | Пол == "муж") { poisk = (poisk.Length == 0 ? "" : poisk + " and ") + "Gender = " + (Пол == "муж" ? "1" : "0") + " "; }
             if (poisk.Length > 0) poisk = "where " + poisk;
             return InstatntReqCDBCE.Execute("DATA_2.sdf", "select top " + Ntop.ToString() + " * from PATIENTS " + poisk).DT;
         }

@@ -444,15 +444,15 @@ namespace PRIVIVAN
             DataTable TempTable;
             if (Program.МИС == Интеграция.ВидыМис.нет)
             {
-                TempTable = Program.DB.Направления_Найти(Фамилия.Text, Имя.Text, Отчество.Text, Пол.ToString(), "", СтрФильтрФИО, 31);
+                TempTable = Program.DB.Направления_Найти(Фамилия.Text, Имя.Text, Отчество.Text, Пол.Text, "", СтрФильтрФИО, 31);
             }
             else if (Program.МИС == Интеграция.ВидыМис.Ариадна)
             {
-                TempTable = Program.DB.НаправленияАриадна_Найти(Фамилия.Text, Имя.Text, Отчество.Text, Пол.ToString(), "", СтрФильтрФИО, 31);
+                TempTable = Program.DB.НаправленияАриадна_Найти(Фамилия.Text, Имя.Text, Отчество.Text, Пол.Text, "", СтрФильтрФИО, 31);
             }
             else
             {
-                TempTable = Program.DB.Направления_Найти(Фамилия.Text, Имя.Text, Отчество.Text, Пол.ToString(), "", СтрФильтрФИО, 31);
+                TempTable = Program.DB.Направления_Найти(Фамилия.Text, Имя.Text, Отчество.Text, Пол.Text, "", СтрФильтрФИО, 31);
             }
             // The query asks for 31 rows while only 30 are shown. A 31st row means there are more
             // matches, so it is deleted and the label reads "30+". The row is only marked Deleted,
@@ -612,7 +612,7 @@ namespace PRIVIVAN
                 // Each patient found by name adds one guid_Patient='…' term, joined with "or". The
                 // whole list is wrapped in parentheses so that later "and" conditions apply to all
                 // of it.
-                using (DataTable Таблица = Program.DB.Пациенты_НайтиGuids(Фамилия.Text, Имя.Text, Отчество.Text, Пол.ToString(), ""))
+                using (DataTable Таблица = Program.DB.Пациенты_НайтиGuids(Фамилия.Text, Имя.Text, Отчество.Text, Пол.Text, ""))
                 {
                     for (int i = 0; i < Таблица.Rows.Count; i++)
                     {
@@ -742,7 +742,7 @@ namespace PRIVIVAN
                 // is stored. Otherwise the date is shown as dd.MM.yyyy.
                 if (ТаблицаПосещений.Rows[i].Cells["BirthDateUnknown"].Value?.ToString() == "True")
                     ТаблицаПосещений.Rows[i].Cells["ДатаРожд"].Value = "";
-                else if (!(ТаблицаПосещений.Rows[i].Cells["BirthDate"].Value == null))
+                else if (!(ТаблицаПосещений.Rows[i].Cells["BirthDate"].Value == DBNull.Value))
                     ТаблицаПосещений.Rows[i].Cells["ДатаРожд"].Value = string.Format("{0:dd.MM.yyyy}", Convert.ToDateTime(ТаблицаПосещений.Rows[i].Cells["BirthDate"].Value));
             }
 
@@ -861,7 +861,7 @@ namespace PRIVIVAN
             }
             else
             {
-                TempTable = Program.DB.Пациенты_Найти(Фамилия.Text, Имя.Text, Отчество.Text, Пол.ToString(), "", 31);
+                TempTable = Program.DB.Пациенты_Найти(Фамилия.Text, Имя.Text, Отчество.Text, Пол.Text, "", 31);
             }
 
             // Same overflow scheme as the referrals: 31 rows are requested and row index 30 is
@@ -1405,7 +1405,7 @@ namespace PRIVIVAN
                     Фамилия.Text = TempTable.Rows[0]["LastName"].ToString();
                     Имя.Text = TempTable.Rows[0]["FirstName"].ToString();
                     Отчество.Text = TempTable.Rows[0]["MidName"].ToString();
-                    ДатаРожд.Value = Convert.ToDateTime(TempTable.Rows[0]["Birthdate"]);
+                    if (TempTable.Rows[0]["Birthdate"] != DBNull.Value) ДатаРожд.Value = Convert.ToDateTime(TempTable.Rows[0]["Birthdate"]);
                     ДатаРождНеизвестна.Checked = Convert.ToBoolean(TempTable.Rows[0]["BirthDateUnknown"]);
                     // DocType is applied only when present, because the combo index cannot take
                     // DBNull.
@@ -1464,7 +1464,7 @@ namespace PRIVIVAN
                             Фамилия.Text = Таблица.CurrentRow.Cells["LastName"].Value.ToString();
                             Имя.Text = Таблица.CurrentRow.Cells["FirstName"].Value.ToString();
                             Отчество.Text = Таблица.CurrentRow.Cells["MidName"].Value.ToString();
-                            ДатаРожд.Value = Convert.ToDateTime(Таблица.CurrentRow.Cells["BirthDate"].Value);
+                            if (Таблица.CurrentRow.Cells["BirthDate"].Value != DBNull.Value) ДатаРожд.Value = Convert.ToDateTime(Таблица.CurrentRow.Cells["BirthDate"].Value);
                             ДатаРождНеизвестна.Checked = Convert.ToBoolean(Таблица.CurrentRow.Cells["BirthDateUnknown"].Value);
                             if (Таблица.CurrentRow.Cells["DocType"].Value != DBNull.Value) ТипДокумента.SelectedIndex = Convert.ToInt32(Таблица.CurrentRow.Cells["DocType"].Value);
                             Серия.Text = Таблица.CurrentRow.Cells["Serie"].Value.ToString();
@@ -1480,7 +1480,7 @@ namespace PRIVIVAN
                             Фамилия.Text = ТаблицаПациентов.CurrentRow.Cells["LastName"].Value.ToString();
                             Имя.Text = ТаблицаПациентов.CurrentRow.Cells["FirstName"].Value.ToString();
                             Отчество.Text = ТаблицаПациентов.CurrentRow.Cells["MidName"].Value.ToString();
-                            ДатаРожд.Value = Convert.ToDateTime(ТаблицаПациентов.CurrentRow.Cells["BirthDate"].Value);
+                            if (ТаблицаПациентов.CurrentRow.Cells["BirthDate"].Value != DBNull.Value) ДатаРожд.Value = Convert.ToDateTime(ТаблицаПациентов.CurrentRow.Cells["BirthDate"].Value);
                             ДатаРождНеизвестна.Checked = Convert.ToBoolean(ТаблицаПациентов.CurrentRow.Cells["BirthDateUnknown"].Value);
                             if (ТаблицаПациентов.CurrentRow.Cells["DocType"].Value != DBNull.Value) ТипДокумента.SelectedIndex = Convert.ToInt32(ТаблицаПациентов.CurrentRow.Cells["DocType"].Value);
                             Серия.Text = ТаблицаПациентов.CurrentRow.Cells["Serie"].Value.ToString();
@@ -1517,8 +1517,8 @@ namespace PRIVIVAN
                 strLpuId = "lpu_id";
                 strDepId = "dep_id";
             }
-            // With no row selected, the birth date stays at DateTime's default value and the age
-            // is computed from that.
+            // With no row selected, or no birth date stored for its patient, the birth date stays
+            // at DateTime's default value and the visit gets no age (-1, unit 255, as VISITS holds it).
             DateTime BirthDateTemp = new DateTime();
             string ПодтягиваемоеНаправлениеId_work = "";
             string ПодтягиваемоеНаправлениеId_lpu = "";
@@ -1537,18 +1537,18 @@ namespace PRIVIVAN
                     }
                     break;
                 case 1:
-                    if (ТаблицаПосещений.CurrentRow != null && ТаблицаПосещений.CurrentRow.Index != -1)
+                    if (ТаблицаПосещений.CurrentRow != null && ТаблицаПосещений.CurrentRow.Index != -1 && ТаблицаПосещений.CurrentRow.Cells["BirthDate"].Value != DBNull.Value)
                         BirthDateTemp = Convert.ToDateTime(ТаблицаПосещений.CurrentRow.Cells["BirthDate"].Value);
                     break;
                 case 2:
-                    if (ТаблицаПациентов.CurrentRow != null && ТаблицаПациентов.CurrentRow.Index != -1)
+                    if (ТаблицаПациентов.CurrentRow != null && ТаблицаПациентов.CurrentRow.Index != -1 && ТаблицаПациентов.CurrentRow.Cells["BirthDate"].Value != DBNull.Value)
                         BirthDateTemp = Convert.ToDateTime(ТаблицаПациентов.CurrentRow.Cells["BirthDate"].Value);
                     break;
             }
             int ПодобратьВозрастПодп_SelectedIndex = Пациент.ПодобратьВозрастПодп_SelectedIndex(BirthDateTemp, DateTime.Now);
             string РассчитатьВозрастStr = Пациент.РассчитатьВозраст(BirthDateTemp, DateTime.Now, ПодобратьВозрастПодп_SelectedIndex);
 
-            Program.ГлавнаяФорма.создатьПосещение(ПолучитьGuid_Patient(), Convert.ToDouble(РассчитатьВозрастStr), ПодобратьВозрастПодп_SelectedIndex, ПодтягиваемоеНаправлениеId_work, Program.id_lpu_ex, Program.id_dep_ex, "", "", "");
+            Program.ГлавнаяФорма.создатьПосещение(ПолучитьGuid_Patient(), BirthDateTemp == new DateTime() ? -1 : Convert.ToDouble(РассчитатьВозрастStr), BirthDateTemp == new DateTime() ? 255 : ПодобратьВозрастПодп_SelectedIndex, ПодтягиваемоеНаправлениеId_work, Program.id_lpu_ex, Program.id_dep_ex, "", "", "");
             this.Hide();
         }
 

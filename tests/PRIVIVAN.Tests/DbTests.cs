@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using PRIVIVAN;
 using Xunit;
 
@@ -407,6 +409,80 @@ namespace PRIVIVAN.Tests
             {
                 System.Threading.Thread.CurrentThread.CurrentCulture = Культура;
                 InstatntReqCDBCE.Execute_Ex("Environment.sdf", "delete from LPU where guid='" + guid + "'");
+            }
+        }
+
+        [Fact]
+        public void PatientSearchKeepsToTheChosenSex()
+        {
+            string Фамилия = "Т" + Guid.NewGuid().ToString("N"), Он = Guid.NewGuid().ToString(), Она = Guid.NewGuid().ToString();
+            try
+            {
+                Program.DB.Пациента_Сохранить("Петр", Фамилия, "", 1, 7, 3, 1980, Он, Он, Guid.NewGuid().ToString(), 0, 643, "", "", "", 13, 12, 2026, false);
+                Program.DB.Пациента_Сохранить("Анна", Фамилия, "", 0, 7, 3, 1980, Она, Она, Guid.NewGuid().ToString(), 0, 643, "", "", "", 13, 12, 2026, false);
+                using (ПациентыПоиск Окно = new ПациентыПоиск())
+                {
+                    Окно.tabControl1.SelectedIndex = 2;
+                    Окно.Фамилия.Text = Фамилия;
+                    Окно.Пол.SelectedIndex = 1;
+                    Окно.Искать();
+
+                    DataTable Найдено = (DataTable)((DataGridView)Окно.Controls.Find("ТаблицаПациентов", true)[0]).DataSource;
+                    Assert.Equal(new[] { Он }, Найдено.Rows.Cast<DataRow>().Select(R => R["guid_Patient"].ToString()));
+                }
+            }
+            finally
+            {
+                InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "delete from PATIENTS where LastName='" + Фамилия + "'");
+            }
+        }
+
+        [Fact]
+        public void PatientWithoutBirthDateIsLoadedAndStartsAVisit()
+        {
+            Form1 БылаФорма = Program.ГлавнаяФорма;
+            var БылПользователь = Program.Пользователь;
+            string БылоЛПУ = Program.guid_LPU;
+            string Фамилия = "Т" + Guid.NewGuid().ToString("N"), guid_Patient = Guid.NewGuid().ToString(), guid_Survey = Guid.NewGuid().ToString();
+            if (Program.ЯзыковойМодуль == null) Program.ЯзыковойМодуль = new cl_LANG("");
+            Program.ТаблицыШаблонов = Program.DB.Проект_ТаблицыШаблонов();
+            Program.ПроверитьДоступныеПротоколы();
+            Program.Пользователь = Program.DB.Пользователя_Заполнить(Program.DB.Пользователи_Найти()[0, 0], new cl_Пользователь());
+            Program.guid_LPU = Program.DB.ЛПУ_Загрузить("Скрыть", "False")[0].guid_LPU;
+            Program.ГлавнаяФорма = new Form1();
+            try
+            {
+                Program.ГлавнаяФорма.Show();
+                Program.ГлавнаяФорма.ПослеВхода();
+                Program.DB.Пациента_Сохранить("Петр", Фамилия, "", 1, 7, 3, 1980, guid_Patient, guid_Patient, Guid.NewGuid().ToString(), 0, 643, "", "", "", 13, 12, 2026, false);
+                // a birth date stored as null, as the column allows
+                InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "update PATIENTS set BirthDate=null where guid_Patient='" + guid_Patient + "'");
+                Program.ГлавнаяФорма.создатьПосещение(guid_Patient, 46, 0, "", "", "");
+                Program.DB.Обследование_Сохранить("1", guid_Survey);
+                using (ПациентыПоиск Окно = new ПациентыПоиск())
+                {
+                    Окно.ПациентыПоиск_Load();
+                    Окно.tabControl1.SelectedIndex = 1;
+                    // "Загрузить" - "Из основной формы": the patient of the open visit
+                    ((ComboBox)Окно.Controls.Find("comboBoxЗагрузить", true)[0]).SelectedIndex = 0;
+                    Assert.Equal(Фамилия, Окно.Фамилия.Text);
+
+                    Окно.Искать();
+                    typeof(ПациентыПоиск).GetMethod("КнопкаНачать_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(Окно, new object[] { null, EventArgs.Empty });
+                    // the new visit has no age, as the birth date is not known
+                    Assert.Equal(new[] { -1.0, 46.0 }, Program.DB.НайтиVISITS_ForPatient(guid_Patient).Rows.Cast<DataRow>().Select(R => Convert.ToDouble(R["Age"])).OrderBy(В => В));
+                }
+            }
+            finally
+            {
+                Program.Пользователь = БылПользователь;
+                Program.guid_LPU = БылоЛПУ;
+                Program.ГлавнаяФорма.Dispose();
+                Program.ГлавнаяФорма = БылаФорма;
+                InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "delete from PATIENTS where guid_Patient='" + guid_Patient + "'");
+                InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "delete from VISITS where guid_Patient='" + guid_Patient + "'");
+                InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "delete from SURVEYS where guid_SURVEY='" + guid_Survey + "'");
             }
         }
     }
