@@ -208,8 +208,9 @@ namespace PRIVIVAN
             return retu;
         }
         /// <summary>
-        /// Returns a time in seconds. A line ending in "msec" is divided by 1000, so "250msec"
-        /// gives 0.25. Every other unit is taken as already in seconds.
+        /// Returns a time in seconds. A line ending in "msec", "ms", "мсек" or "мс", in any case and
+        /// with trailing spaces, is divided by 1000, so "250msec" gives 0.25. Every other unit is
+        /// taken as already in seconds.
         /// </summary>
         internal string СтрокаТекста_ВыявитьЧислоВремя(string b)
         {
@@ -219,7 +220,8 @@ namespace PRIVIVAN
                 string ans = СтрокаТекста_ВыявитьЧисло(b);
                 if (Information.IsNumeric(ans))
                 {
-                    if (cl_ЗагрузчикФайловСАппарата.MyInStr(b.Substring(b.Length - 4), "msec", 1, 0) == 0)
+                    string Ед = b.TrimEnd().ToLower();
+                    if (Ед.EndsWith("msec") | Ед.EndsWith("ms") | Ед.EndsWith("мсек") | Ед.EndsWith("мс"))
                     { ans = (Convert.ToDouble(ans) / 1000).ToString(); }
 
                     retu = ans;
@@ -243,10 +245,12 @@ namespace PRIVIVAN
                     // A trailing "msec" divides by 1000.
                     if (cl_ЗагрузчикФайловСАппарата.MyInStr(b.Substring(b.Length - 4),   "msec", 1, 0) == 0)
                     { Mn /= 1000; }
-                    // "m/" found at a position above 0, with no "cm/" in the line, means metres.
-                    // The value is multiplied by 100, so "0.8 m/s" gives 80.
-                    if (cl_ЗагрузчикФайловСАппарата.MyInStrSmallLetters(b, "m/", 1, 0) > 0
+                    // "m/" (or Cyrillic "м/") found at a position above 0, with no "cm/" ("см/") in
+                    // the line, means metres. The value is multiplied by 100, so "0.8 m/s" gives 80.
+                    if ((cl_ЗагрузчикФайловСАппарата.MyInStrSmallLetters(b, "m/", 1, 0) > 0
                             & cl_ЗагрузчикФайловСАппарата.MyInStrSmallLetters(b, "cm/", 1, 0) == -1)    //доступны входа с "m/" и без "cm/"
+                        | (cl_ЗагрузчикФайловСАппарата.MyInStrSmallLetters(b, "м/", 1, 0) > 0
+                            & cl_ЗагрузчикФайловСАппарата.MyInStrSmallLetters(b, "см/", 1, 0) == -1))
                     { Mn *= 100; }
                     // The value is only converted and reformatted when a factor applies. Otherwise
                     // the extracted text is returned as it was.

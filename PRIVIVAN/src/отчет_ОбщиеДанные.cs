@@ -129,7 +129,7 @@ namespace PRIVIVAN
 							if (Visit.Rows[0]["menopauseUnit"] != DBNull.Value) {
 								string Un = Visit.Rows[0]["menopauseUnit"].ToString();
 								//0-года, 1-месяцы, 2-недели
-								if (Un == "0") VL = Текст.продолжить(VL, ГодаВТекст(Convert.ToSingle(VL)).Trim(), "");
+								if (Un == "0") VL = ГодаВТекст(Convert.ToSingle(VL)).Trim();
 								else if (Un == "1") VL = Текст.продолжить(VL, Program.ЯзыковойМодуль.Конструировать("Менопауза", "мес."), "");
 								else if (Un == "2") VL = Текст.продолжить(VL, Program.ЯзыковойМодуль.Конструировать("Менопауза", "нед."), "");
 							}

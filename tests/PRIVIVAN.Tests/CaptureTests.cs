@@ -48,6 +48,16 @@ namespace PRIVIVAN.Tests
             cl_ОбработкаЗахваченныхДанных Обработчик = new cl_ОбработкаЗахваченныхДанных();
             Assert.Equal(80.0, Convert.ToDouble(Обработчик.СтрокаТекста_ВыявитьЧислоСкорость("Vmax 0" + Десятичный + "8 m/s")));
             Assert.Equal(45.0, Convert.ToDouble(Обработчик.СтрокаТекста_ВыявитьЧислоСкорость("Vmax 45 cm/s")));
+            Assert.Equal(80.0, Convert.ToDouble(Обработчик.СтрокаТекста_ВыявитьЧислоСкорость("Vmax 0" + Десятичный + "8 м/с")));
+        }
+
+        [Fact]
+        public void RecognisedMillisecondsBecomeSeconds()
+        {
+            cl_ОбработкаЗахваченныхДанных Обработчик = new cl_ОбработкаЗахваченныхДанных();
+            Assert.Equal(0.12, Convert.ToDouble(Обработчик.СтрокаТекста_ВыявитьЧислоВремя("AT 120 ms ")));
+            Assert.Equal(0.12, Convert.ToDouble(Обработчик.СтрокаТекста_ВыявитьЧислоВремя("AT 120 мс")));
+            Assert.Equal(1.5, Convert.ToDouble(Обработчик.СтрокаТекста_ВыявитьЧислоВремя("T 1" + Десятичный + "5 s")));
         }
 
         [Fact]
