@@ -100,8 +100,7 @@ namespace PRIVIVAN
 		public void WriteFileInCETable(string FileNameInfo, out string strError, byte[] fileData, string MyFsTable, out Guid objContext)
 		{
 			objContext = Guid.NewGuid();
-			ExecuteOld("INSERT INTO[" + MyFsTable + "](FileName,FileGuid) VALUES('" + ЭкранироватьКавычки(FileNameInfo) + "','" + objContext + "')");
-			strError = "";
+			ExecuteOld("INSERT INTO[" + MyFsTable + "](FileName,FileGuid) VALUES('" + ЭкранироватьКавычки(FileNameInfo) + "','" + objContext + "')", out strError);
 			string PathtoFile;
 			PathSettoFile(out PathtoFile, objContext.ToString());
 			string fName1;
@@ -778,7 +777,7 @@ namespace PRIVIVAN
 			string sql = "sp_rename '" + OldName + "','" + NewName + "'";
 			try
 			{
-				ExecuteOld(sql);
+				ExecuteOld(sql, out strError);
 			}
 			catch (Exception ex)
 			{
@@ -914,13 +913,14 @@ namespace PRIVIVAN
 				sFileName1 = "DiassistDB";
 				Command = ПеределываемЗапрос(Command, cdsfName);
 			}
-			ExecuteOld(Command);
+			string strError;
+			ExecuteOld(Command, out strError);
 		}
 		
-		public void ExecuteOld(string Command)
+		public void ExecuteOld(string Command, out string strError)
 		{
 			int erflag = 0;
-			string strError="";
+			strError="";
 			TypeBDInd();
 			string PathtoBase;
 			PathSettoBase(out PathtoBase);

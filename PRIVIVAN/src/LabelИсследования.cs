@@ -203,9 +203,8 @@ namespace PRIVIVAN
                 
             if (_Выбран)
             {
-                Brush Кисть = new SolidBrush(Color.FromArgb(255, 248, 253, 255));
-
-                pe.Graphics.FillPolygon(Кисть, polygon);
+                using (Brush Кисть = new SolidBrush(Color.FromArgb(255, 248, 253, 255)))
+                    pe.Graphics.FillPolygon(Кисть, polygon);
             }
             
             else
@@ -214,8 +213,8 @@ namespace PRIVIVAN
                 {
                     // Hover shade grows 1% per label number, e.g. number 10 gives 55, 154, 165;
                     // for larger numbers each channel is capped at 255.
-                    Brush Кисть = new SolidBrush(Color.FromArgb(255, Math.Min(255, (int)(50 * (1 + 0.01 * Nom))), Math.Min(255, (int)(140 * (1 + 0.01 * Nom))), Math.Min(255, (int)(150 * (1 + 0.01 * Nom)))));
-                    pe.Graphics.FillPolygon(Кисть, polygon);
+                    using (Brush Кисть = new SolidBrush(Color.FromArgb(255, Math.Min(255, (int)(50 * (1 + 0.01 * Nom))), Math.Min(255, (int)(140 * (1 + 0.01 * Nom))), Math.Min(255, (int)(150 * (1 + 0.01 * Nom))))))
+                        pe.Graphics.FillPolygon(Кисть, polygon);
 
                     if (Доступен)
                     {
@@ -254,9 +253,11 @@ namespace PRIVIVAN
 
             // The layout rectangle starts at the left and top padding; width and height subtract
             // only the right and bottom padding.
+            using (Font шрифт = new Font(Font, ТипШрифта))
+            using (Brush кисть = new SolidBrush(Цвет))
             pe.Graphics.DrawString(Текст,
-                new Font(Font, ТипШрифта), 
-                new SolidBrush(Цвет), 
+                шрифт, 
+                кисть, 
                 new Rectangle(
                     Padding.Left,Padding.Top,
                     Width - Padding.Right,Height - Padding.Bottom));

@@ -237,16 +237,16 @@ namespace PRIVIVAN
             // fill, and without either no background is painted.
             if (_Выбран)
             {
-                System.Drawing.Brush brush = new System.Drawing.SolidBrush(Color.FromArgb(255, 248, 253, 255));   
-                pe.Graphics.FillPolygon(brush, pts);
+                using (System.Drawing.Brush brush = new System.Drawing.SolidBrush(Color.FromArgb(255, 248, 253, 255)))
+                    pe.Graphics.FillPolygon(brush, pts);
             }
             else
             if (ПодМышкой)
             {
                 // The hover colour brightens by 1% per step of the number in Name, e.g. number 10
                 // gives 55, 154, 165; for larger numbers each part is capped at 255.
-                System.Drawing.Brush brush = new System.Drawing.SolidBrush(Color.FromArgb(255, Math.Min(255, (Int32)(50 * (1 + 0.01 * Нумбер))), Math.Min(255, (Int32)(140 * (1 + 0.01 * Нумбер))), Math.Min(255, (Int32)(150 * (1 + 0.01 * Нумбер)))));
-                pe.Graphics.FillPolygon(brush, pts);
+                using (System.Drawing.Brush brush = new System.Drawing.SolidBrush(Color.FromArgb(255, Math.Min(255, (Int32)(50 * (1 + 0.01 * Нумбер))), Math.Min(255, (Int32)(140 * (1 + 0.01 * Нумбер))), Math.Min(255, (Int32)(150 * (1 + 0.01 * Нумбер))))))
+                    pe.Graphics.FillPolygon(brush, pts);
 
                 if (Доступен)
                 {
@@ -287,8 +287,12 @@ namespace PRIVIVAN
 
                     // The title and the command are drawn side by side; the command starts where
                     // the title column ends.
-                    pe.Graphics.DrawString(Текст, new Font(this.Font, fsn), new System.Drawing.SolidBrush(cn), new Rectangle(this.Padding.Left, this.Padding.Top, ШиринаНазвания, this.Height-this.Padding.Bottom));
-            pe.Graphics.DrawString(Команда, new Font(this.Font, fsc), new System.Drawing.SolidBrush(cc), new Rectangle(this.Padding.Left + ШиринаНазвания, this.Padding.Top, ШиринаКоманды, this.Height - this.Padding.Bottom));
+            using (Font шрифт = new Font(this.Font, fsn))
+            using (System.Drawing.Brush brush = new System.Drawing.SolidBrush(cn))
+                    pe.Graphics.DrawString(Текст, шрифт, brush, new Rectangle(this.Padding.Left, this.Padding.Top, ШиринаНазвания, this.Height-this.Padding.Bottom));
+            using (Font шрифт = new Font(this.Font, fsc))
+            using (System.Drawing.Brush brush = new System.Drawing.SolidBrush(cc))
+            pe.Graphics.DrawString(Команда, шрифт, brush, new Rectangle(this.Padding.Left + ШиринаНазвания, this.Padding.Top, ШиринаКоманды, this.Height - this.Padding.Bottom));
 
            
         }

@@ -55,6 +55,9 @@ namespace PRIVIVAN
 
         internal void УдалитьФайл()
         {
+            // The blank new-entry row holds no file, and without a current row there is nothing to delete.
+            if (dataGridРисунки.CurrentRow == null || dataGridРисунки.CurrentRow.IsNewRow)
+                return;
             string guid_Picture = dataGridРисунки.CurrentRow.Cells["guid_Picture"].Value.ToString();
             Program.DB.ЭхограммыСтроку_Удалить(guid_Picture);
 

@@ -162,15 +162,15 @@ namespace PRIVIVAN
             
             if (_Выбран)
             {
-                System.Drawing.Brush ABrush = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(255, 248, 253, 255));
-                pe.Graphics.FillPolygon(ABrush, points);
+                using (System.Drawing.Brush ABrush = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(255, 248, 253, 255)))
+                    pe.Graphics.FillPolygon(ABrush, points);
             }
             else if (_ПодМышкой || ПодМышкой)
             {
                 // The hover colour brightens by 1% per label number. Number 10 gives (55, 154,
                 // 165). Each channel is capped at 255.
-                System.Drawing.Brush ABrush = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(255, Math.Min(255, (int)(50 * (1.0 + (0.01 * BaseNuber)))), Math.Min(255, (int)(140 * (1.0 + (0.01 * BaseNuber)))), Math.Min(255, (int)(150 * (1.0 + (0.01 * BaseNuber))))));
-                pe.Graphics.FillPolygon(ABrush, points);
+                using (System.Drawing.Brush ABrush = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(255, Math.Min(255, (int)(50 * (1.0 + (0.01 * BaseNuber)))), Math.Min(255, (int)(140 * (1.0 + (0.01 * BaseNuber)))), Math.Min(255, (int)(150 * (1.0 + (0.01 * BaseNuber)))))))
+                    pe.Graphics.FillPolygon(ABrush, points);
                 if (Доступен)
                 {
                     скорректированныйЦветТекста = System.Drawing.Color.White;
@@ -190,10 +190,11 @@ namespace PRIVIVAN
             }
 
 
-            System.Drawing.Brush br = new System.Drawing.SolidBrush(скорректированныйЦветТекста);
             // The text is confined to the cell inside its padding.
+            using (System.Drawing.Brush br = new System.Drawing.SolidBrush(скорректированныйЦветТекста))
+            using (Font шрифт = new Font(this.Font, FS))
             pe.Graphics.DrawString(ABBR,
-              new Font(this.Font, FS),
+              шрифт,
               br,
               new Rectangle(label1.Padding.Left, label1.Padding.Top, label1.Width - label1.Padding.Right, label1.Height - label1.Padding.Bottom));
 

@@ -409,5 +409,13 @@ namespace PRIVIVAN.Tests
                 InstatntReqCDBCE.Execute_Ex("Environment.sdf", "delete from LPU where guid='" + guid + "'");
             }
         }
+
+        [Fact]
+        public void RenamingAMissingTableReportsTheError()
+        {
+            string Ошибка;
+            new ClassDBCE { sFileName1 = @"\" + Файл }.ReNameTable(out Ошибка, "НетТакой", "Другая");
+            Assert.NotEqual("", Ошибка);
+        }
     }
 }

@@ -298,5 +298,36 @@ namespace PRIVIVAN.Tests
                 InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "delete from VISITS where guid_Patient='" + guid_Patient + "'");
             }
         }
+
+        [Fact]
+        public void DeletingAnImageWithTheBlankRowOrNoRowCurrentDoesNothing()
+        {
+            if (Program.DB == null) Program.DB = new ДБ();
+            Form1 БылаФорма = Program.ГлавнаяФорма;
+            Program.ГлавнаяФорма = new Form1();
+            try
+            {
+                using (var Окно = new Form())
+                using (var Изображения = new SH__Изображения())
+                {
+                    var Таблица = (DataGridView)typeof(SH__Изображения).GetField("dataGridРисунки", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Изображения);
+                    Окно.Controls.Add(Изображения);
+                    Окно.Show();
+                    // Вкладка нового обследования: текущая - пустая строка для нового.
+                    Таблица.CurrentCell = Таблица.Rows[0].Cells[0];
+                    Assert.True(Таблица.CurrentRow.IsNewRow);
+                    Изображения.УдалитьФайл();
+                    // Обследование без снимков: текущей строки нет.
+                    Изображения.ЗаполнитьДанные(Guid.NewGuid());
+                    Assert.Null(Таблица.CurrentRow);
+                    Изображения.УдалитьФайл();
+                }
+            }
+            finally
+            {
+                Program.ГлавнаяФорма.Dispose();
+                Program.ГлавнаяФорма = БылаФорма;
+            }
+        }
     }
 }
