@@ -485,5 +485,13 @@ namespace PRIVIVAN.Tests
                 InstatntReqCDBCE.Execute_Ex("DATA_2.sdf", "delete from SURVEYS where guid_SURVEY='" + guid_Survey + "'");
             }
         }
+
+        [Fact]
+        public void RenamingAMissingTableReportsTheError()
+        {
+            string Ошибка;
+            new ClassDBCE { sFileName1 = @"\" + Файл }.ReNameTable(out Ошибка, "НетТакой", "Другая");
+            Assert.NotEqual("", Ошибка);
+        }
     }
 }
