@@ -1547,8 +1547,9 @@ namespace PRIVIVAN
             }
             int ПодобратьВозрастПодп_SelectedIndex = Пациент.ПодобратьВозрастПодп_SelectedIndex(BirthDateTemp, DateTime.Now);
             string РассчитатьВозрастStr = Пациент.РассчитатьВозраст(BirthDateTemp, DateTime.Now, ПодобратьВозрастПодп_SelectedIndex);
+            if (BirthDateTemp == new DateTime()) { РассчитатьВозрастStr = "-1"; ПодобратьВозрастПодп_SelectedIndex = 255; }
 
-            Program.ГлавнаяФорма.создатьПосещение(ПолучитьGuid_Patient(), BirthDateTemp == new DateTime() ? -1 : Convert.ToDouble(РассчитатьВозрастStr), BirthDateTemp == new DateTime() ? 255 : ПодобратьВозрастПодп_SelectedIndex, ПодтягиваемоеНаправлениеId_work, Program.id_lpu_ex, Program.id_dep_ex, "", "", "");
+            Program.ГлавнаяФорма.создатьПосещение(ПолучитьGuid_Patient(), Convert.ToDouble(РассчитатьВозрастStr), ПодобратьВозрастПодп_SelectedIndex, ПодтягиваемоеНаправлениеId_work, Program.id_lpu_ex, Program.id_dep_ex, "", "", "");
             this.Hide();
         }
 
